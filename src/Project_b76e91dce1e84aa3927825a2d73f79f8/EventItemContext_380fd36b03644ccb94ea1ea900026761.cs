@@ -26,28 +26,24 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             this._config = new ExtenderConfig(this);
         }
         
-        [System.Diagnostics.DebuggerStepThrough()]
         public SourceCode.Framework.Data.ResolverManager ResolverManager {
             get {
                 return this._resolverManager;
             }
         }
         
-        [System.Diagnostics.DebuggerStepThrough()]
         public SourceCode.KO.StringTable StringTable {
             get {
                 return this._context.StringTable;
             }
         }
         
-        [System.Diagnostics.DebuggerStepThrough()]
         public SourceCode.KO.ProcessInstance ProcessInstance {
             get {
                 return this._context.ProcessInstance;
             }
         }
         
-        [System.Diagnostics.DebuggerStepThrough()]
         public ExtenderConfig Configuration {
             get {
                 return this._config;
@@ -58,7 +54,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
         /// Reads and writes pass straight through to the server context, so a change here changes
         /// how the engine treats the event.
         /// </summary>
-        [System.Diagnostics.DebuggerStepThrough()]
         public bool Synchronous {
             get {
                 return this._context.Synchronous;
@@ -68,7 +63,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             }
         }
         
-        [System.Diagnostics.DebuggerStepThrough()]
         public string SerialNumber {
             get {
                 return this._context.SerialNumber;
@@ -78,7 +72,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
         /// <summary>
         /// Passes straight through to the server context; no local copy is kept.
         /// </summary>
-        [System.Diagnostics.DebuggerStepThrough()]
         public bool VerifyCredentials {
             get {
                 return this._context.VerifyCredentials;
@@ -88,21 +81,18 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             }
         }
         
-        [System.Diagnostics.DebuggerStepThrough()]
         public SourceCode.KO.ActivityInstanceDestination ActivityInstanceDestination {
             get {
                 return this._context.ActivityInstanceDestination;
             }
         }
         
-        [System.Diagnostics.DebuggerStepThrough()]
         public SourceCode.KO.Event Event {
             get {
                 return this._context.Event;
             }
         }
         
-        [System.Diagnostics.DebuggerStepThrough()]
         public SourceCode.KO.EventInstance EventInstance {
             get {
                 return this._context.EventInstance;
@@ -149,7 +139,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 this._context = context;
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string Server {
                 get {
                     // A new StringBuilder per access means concurrent reads share no mutable state
@@ -178,7 +167,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string SmartObjectGuid {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -191,7 +179,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string MethodName {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -204,7 +191,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public bool MethodIsList {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -219,7 +205,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public int InputPropertyCount {
                 get {
                     // The count of seven input properties must agree with the
@@ -236,7 +221,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyName1 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -247,7 +231,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyType1 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -258,7 +241,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyValue1 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -271,7 +253,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyName2 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -282,7 +263,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyType2 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -293,7 +273,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyValue2 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -308,7 +287,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyName3 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -319,7 +297,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyType3 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -330,7 +307,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyValue3 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -344,7 +320,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyName4 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -355,7 +330,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyType4 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -366,7 +340,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyValue4 {
                 get {
                     // This value is not a literal but a nested function resolver that converts a
@@ -405,7 +378,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyName5 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -416,7 +388,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyType5 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -427,7 +398,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyValue5 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -441,7 +411,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyName6 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -452,7 +421,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyType6 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -463,7 +431,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyValue6 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -477,7 +444,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyName7 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -488,7 +454,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyType7 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -499,7 +464,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public string InputPropertyValue7 {
                 get {
                     System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
@@ -526,7 +490,6 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
             }
             
-            [System.Diagnostics.DebuggerStepThrough()]
             public int ReturnPropertyCount {
                 get {
                     // Zero return properties means no InputProperty-style Return members are

@@ -143,7 +143,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             }
         }
 
-        public EventInstance EventInstance {
+        public SourceCode.KO.EventInstance EventInstance {
             get {
                 return this._context.EventInstance;
             }

@@ -11,13 +11,13 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 	/// Wraps the server's destination-rule context, exposing slots, destinations and queue
 	/// settings, and the designer's destination settings through Configuration.
 	/// </summary>
-	public class DestinationRuleContext_17b0c964835749a182fa29d65bfd4df8
+	public class DestinationRuleContext_694f0e845a754d88a67fda8033d609d3
 	{
 		private SourceCode.KO.DestinationRuleContext _context;
 		private ResolverManager _resolverManager;
 		private ExtenderConfig _config;
 
-		public DestinationRuleContext_17b0c964835749a182fa29d65bfd4df8(SourceCode.KO.DestinationRuleContext context, ResolverManager resolverManager)
+		public DestinationRuleContext_694f0e845a754d88a67fda8033d609d3(SourceCode.KO.DestinationRuleContext context, ResolverManager resolverManager)
 		{
 			_context = context;
 			_resolverManager = resolverManager;
@@ -92,9 +92,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 		/// </summary>
 		public class ExtenderConfig
 		{
-			private DestinationRuleContext_17b0c964835749a182fa29d65bfd4df8 _context;
+			private DestinationRuleContext_694f0e845a754d88a67fda8033d609d3 _context;
 
-			public ExtenderConfig(DestinationRuleContext_17b0c964835749a182fa29d65bfd4df8 context) 
+			public ExtenderConfig(DestinationRuleContext_694f0e845a754d88a67fda8033d609d3 context) 
 			{
 				_context = context;
 			}
