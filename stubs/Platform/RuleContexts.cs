@@ -1,0 +1,159 @@
+// Stand-in for the workflow server's rule contexts (SourceCode.KO): start, preceding, destination,
+// succeeding, event succeeding and line rules. Each records its results on the running step.
+using System;
+using System.Globalization;
+using Platform;
+
+namespace SourceCode.KO
+{
+    public class PrecedingRuleContext : ServerContext
+    {
+        private bool precedingRule;
+
+        public PrecedingRuleContext(Step step) : base(step)
+        {
+        }
+
+        public bool PrecedingRule
+        {
+            get { return precedingRule; }
+            set { precedingRule = Set("PrecedingRule", value); }
+        }
+    }
+
+    public class SucceedingRuleContext : ServerContext
+    {
+        private bool succeedingRule;
+
+        public SucceedingRuleContext(Step step) : base(step)
+        {
+        }
+
+        public bool SucceedingRule
+        {
+            get { return succeedingRule; }
+            set { succeedingRule = Set("SucceedingRule", value); }
+        }
+    }
+
+    public class EventSucceedingRuleContext : ServerContext
+    {
+        private bool succeedingRule;
+
+        public EventSucceedingRuleContext(Step step) : base(step)
+        {
+        }
+
+        public bool SucceedingRule
+        {
+            get { return succeedingRule; }
+            set { succeedingRule = Set("SucceedingRule", value); }
+        }
+    }
+
+    public class LineRuleContext : ServerContext
+    {
+        private bool lineRule;
+
+        public LineRuleContext(Step step) : base(step)
+        {
+            LineInstance = new LineInstance();
+        }
+
+        public LineInstance LineInstance { get; private set; }
+
+        public bool LineRule
+        {
+            get { return lineRule; }
+            set { lineRule = Set("LineRule", value); }
+        }
+    }
+
+    public class StartRuleContext : ServerContext
+    {
+        public StartRuleContext(Step step) : base(step)
+        {
+        }
+
+        public void SetStartRule(DateTime date)
+        {
+            Start(date, TimeSpan.Zero, null);
+        }
+
+        public void SetStartRule(int days, int hours, int minutes, int seconds)
+        {
+            Start(DateTime.Now, new TimeSpan(days, hours, minutes, seconds), null);
+        }
+
+        public void SetStartRule(DateTime date, int days, int hours, int minutes, int seconds)
+        {
+            Start(date, new TimeSpan(days, hours, minutes, seconds), null);
+        }
+
+        public void SetStartRule(int days, int hours, int minutes, int seconds, string zone)
+        {
+            Start(DateTime.Now, new TimeSpan(days, hours, minutes, seconds), null);
+        }
+
+        public void SetStartRule(DateTime date, int days, int hours, int minutes, int seconds, string zone)
+        {
+            Start(date, new TimeSpan(days, hours, minutes, seconds), zone);
+        }
+
+        /// <summary>Records the moment the activity starts: the date (read in the zone, if one is named) plus the delay.</summary>
+        private void Start(DateTime date, TimeSpan delay, string zone)
+        {
+            if (zone != null)
+            {
+                date = TimeZoneInfo.ConvertTime(DateTime.SpecifyKind(date, DateTimeKind.Unspecified), TimeZoneInfo.FindSystemTimeZoneById(zone), TimeZoneInfo.Local);
+            }
+            Step.Record("SetStartRule " + (date + delay).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+        }
+    }
+
+    public class DestinationRuleContext : ServerContext
+    {
+        private bool dynamicQueues;
+        private bool resolveQueuesToUsers;
+        private bool singleInstance;
+        private string[] slotInstanceData;
+        private int slots;
+
+        public DestinationRuleContext(Step step) : base(step)
+        {
+            Destinations = new Destinations(step);
+        }
+
+        public Destinations Destinations { get; set; }
+
+        public bool DynamicQueues
+        {
+            get { return dynamicQueues; }
+            set { dynamicQueues = Set("DynamicQueues", value); }
+        }
+
+        public bool ResolveQueuesToUsers
+        {
+            get { return resolveQueuesToUsers; }
+            set { resolveQueuesToUsers = Set("ResolveQueuesToUsers", value); }
+        }
+
+        public bool SingleInstance
+        {
+            get { return singleInstance; }
+            set { singleInstance = Set("SingleInstance", value); }
+        }
+
+        public string[] SlotInstanceData
+        {
+            get { return slotInstanceData; }
+            set { slotInstanceData = Set("SlotInstanceData", value); }
+        }
+
+        public int Slots
+        {
+            get { return slots; }
+            set { slots = Set("Slots", value); }
+        }
+    }
+}
