@@ -68,7 +68,7 @@ namespace Platform
             string[] list = value as string[];
             if (list != null)
             {
-                return "[" + string.Join(", ", list) + "]";
+                return "[" + string.Join(", ", Array.ConvertAll(list, item => "\"" + item + "\"")) + "]";
             }
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }

@@ -82,7 +82,7 @@ namespace SourceCode.KO
 
         public void SetStartRule(int days, int hours, int minutes, int seconds)
         {
-            Start(DateTime.Now, new TimeSpan(days, hours, minutes, seconds), null);
+            Start(null, new TimeSpan(days, hours, minutes, seconds), null);
         }
 
         public void SetStartRule(DateTime date, int days, int hours, int minutes, int seconds)
@@ -92,7 +92,7 @@ namespace SourceCode.KO
 
         public void SetStartRule(int days, int hours, int minutes, int seconds, string zone)
         {
-            Start(DateTime.Now, new TimeSpan(days, hours, minutes, seconds), null);
+            Start(null, new TimeSpan(days, hours, minutes, seconds), zone);
         }
 
         public void SetStartRule(DateTime date, int days, int hours, int minutes, int seconds, string zone)
@@ -100,14 +100,23 @@ namespace SourceCode.KO
             Start(date, new TimeSpan(days, hours, minutes, seconds), zone);
         }
 
-        /// <summary>Records the moment the activity starts: the date (read in the zone, if one is named) plus the delay.</summary>
-        private void Start(DateTime date, TimeSpan delay, string zone)
+        /// <summary>
+        /// Records the moment the activity starts, in the server's local time: the date (a wall-clock time in
+        /// the named zone, if one is named; else local) or now, plus the delay. An empty zone is the default zone;
+        /// a named zone must be one of the system's zone ids.
+        /// </summary>
+        private void Start(DateTime? date, TimeSpan delay, string zone)
         {
-            if (zone != null)
+            DateTime moment = date ?? DateTime.Now;
+            if (!string.IsNullOrEmpty(zone))
             {
-                date = TimeZoneInfo.ConvertTime(DateTime.SpecifyKind(date, DateTimeKind.Unspecified), TimeZoneInfo.FindSystemTimeZoneById(zone), TimeZoneInfo.Local);
+                TimeZoneInfo timeZone = TimeZoneInfo.FindSystemTimeZoneById(zone);
+                if (date.HasValue)
+                {
+                    moment = TimeZoneInfo.ConvertTime(DateTime.SpecifyKind(date.Value, DateTimeKind.Unspecified), timeZone, TimeZoneInfo.Local);
+                }
             }
-            Step.Record("SetStartRule " + (date + delay).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+            Step.Record("SetStartRule " + (moment + delay).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
         }
     }
 
