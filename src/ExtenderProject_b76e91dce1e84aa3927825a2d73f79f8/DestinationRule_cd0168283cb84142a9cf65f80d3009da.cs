@@ -50,7 +50,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     }
                 }
                 this.K2.Slots = slotIdx;
-                this.K2.SlotInstanceData = this.K2.Configuration.SlotInstanceData;
+                this.K2.SlotInstanceData = slotData;
             }
             else
             {
