@@ -126,7 +126,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             {
                 // Convert.ToBoolean treats a null setting as false; other text than "true" or
                 // "false" throws.
-                if (!Convert.ToBoolean(this.K2.Configuration.AllowAnyUserToFinishEvent))
+                if (Convert.ToBoolean(this.K2.Configuration.AllowAnyUserToFinishEvent))
                 {
                     this.K2.VerifyCredentials = false;
                 }

@@ -66,14 +66,14 @@ namespace SourceCode.KO
             Step.Record("GotoActivity " + name);
         }
 
-        public void GotoActivity(string name, bool expireAll)
+        public void GotoActivity(string name, bool sync)
         {
-            Step.Record("GotoActivity " + name + " expireAll=" + expireAll);
+            Step.Record("GotoActivity " + name + " sync=" + sync);
         }
 
-        public void GotoActivity(string name, bool expireAll, bool cancelSubprocesses)
+        public void GotoActivity(string name, bool sync, bool expireAll)
         {
-            Step.Record("GotoActivity " + name + " expireAll=" + expireAll + " cancelSubprocesses=" + cancelSubprocesses);
+            Step.Record("GotoActivity " + name + " sync=" + sync + " expireAll=" + expireAll);
         }
     }
 }
