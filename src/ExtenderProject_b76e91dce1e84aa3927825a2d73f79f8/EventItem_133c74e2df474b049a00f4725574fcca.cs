@@ -414,7 +414,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     case SourceCode.SmartObjects.Client.PropertyType.DateTime:
                         XmlHelper.XMLFields[xmlFieldName, scope].XPaths[xpath].Values.Add(Convert.ToDateTime(value.ToString()).ToString("yyyy-MM-ddTHH:mm:ss.fffffffzzz"));
                         break;
-                    case SourceCode.SmartObjects.Client.PropertyType.Boolean:
+                    case SourceCode.SmartObjects.Client.PropertyType.YesNo:
                         XmlHelper.XMLFields[xmlFieldName, scope].XPaths[xpath].Values.Add(value.ToString().ToLower());
                         break;
                     default:

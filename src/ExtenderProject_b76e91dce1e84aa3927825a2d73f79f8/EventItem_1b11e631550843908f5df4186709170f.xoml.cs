@@ -1078,9 +1078,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 					if(sets[i] is XmlElement)
 					{
 						System.Xml.XPath.XPathNavigator nav = sets[i].CreateNavigator();
-						// An empty value on an element that carries xsi:nil deletes that attribute
-						// first, so the element is left empty rather than both empty and nil.
-						if(string.IsNullOrEmpty(this.Values[i]) && nav.MoveToAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance"))
+						// A non-empty value on an element that carries xsi:nil deletes that attribute
+						// first, so the element is not both nil and filled. Empty values keep the nil flag.
+						if(!string.IsNullOrEmpty(this.Values[i]) && nav.MoveToAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance"))
 						{
 							nav.DeleteSelf();
 						}

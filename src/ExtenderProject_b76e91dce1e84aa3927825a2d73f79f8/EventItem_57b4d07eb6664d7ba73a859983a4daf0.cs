@@ -1279,15 +1279,14 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
                     {
                         System.Xml.XPath.XPathNavigator navi = (nodes[j] as System.Xml.XmlElement).CreateNavigator();
 
-						// An empty value on an element that carries xsi:nil drops the nil
-						// attribute before the empty value is written.
-						if (string.IsNullOrEmpty(Values[j]) && navi.MoveToAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance"))
+						// A non-empty value on an element that carries xsi:nil drops the nil
+						// attribute before the value is written.
+						if (!string.IsNullOrEmpty(Values[j]) && navi.MoveToAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance"))
 						{
 							navi.DeleteSelf();
 						}
-						// After DeleteSelf the navigator is not on the element, which this
-						// SetValue relies on; reordering these steps changes which node receives
-						// the value.
+						// After DeleteSelf the navigator is back on the element, so this SetValue
+						// writes the element's value.
 						navi.SetValue(Values[j]);
                     }
                 }

@@ -479,7 +479,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 						// xs:boolean lexical forms.
 						XmlHelper.XMLFields[name, scope].XPaths[xpath].Values.Add(Convert.ToDateTime(value.ToString()).ToString("yyyy-MM-ddTHH:mm:ss.fffffffzzz"));
 						break;
-					case(PropertyType.Boolean):
+					case(PropertyType.YesNo):
 						XmlHelper.XMLFields[name, scope].XPaths[xpath].Values.Add(value.ToString().ToLower());
 						break;
 					default:

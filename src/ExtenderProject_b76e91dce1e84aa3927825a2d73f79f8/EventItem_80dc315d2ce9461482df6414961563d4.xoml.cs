@@ -518,12 +518,12 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             {
                 switch ((PropertyType)Enum.Parse(typeof(PropertyType), type))
                 {
-                    case PropertyType.Date:
+                    case PropertyType.DateTime:
                         // Dates are written in xs:dateTime form with seven fractional digits and
                         // the offset, for example 2020-01-02T03:04:05.0000000+01:00.
                         XmlHelper.XMLFields[name, scope].XPaths[k2xPath].Values.Add(Convert.ToDateTime(value.ToString()).ToString("yyyy-MM-ddTHH:mm:ss.fffffffzzz"));
                         break;
-                    case PropertyType.Bool:
+                    case PropertyType.YesNo:
                         // Lower-cased so "True" becomes "true", which xs:boolean accepts.
                         XmlHelper.XMLFields[name, scope].XPaths[k2xPath].Values.Add(value.ToString().ToLower());
                         break;

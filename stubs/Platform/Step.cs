@@ -19,6 +19,7 @@ namespace Platform
             Destinations = new List<ActivityInstanceDestination>();
             Environment = new Dictionary<string, string>();
             StringTable = new StringTable(this);
+            SmartObjectServers = new List<SmartObjectServer>();
             process.Logger = new Logger(this);
             Current = this;
         }
@@ -40,6 +41,8 @@ namespace Platform
         public Dictionary<string, string> Environment { get; private set; }
 
         public StringTable StringTable { get; private set; }
+
+        public List<SmartObjectServer> SmartObjectServers { get; private set; }
 
         public IList<string> Calls
         {

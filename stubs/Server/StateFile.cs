@@ -1,5 +1,6 @@
 // Part of the stand-in workflow server: reads a state file into the state of one running step.
 using System;
+using System.Linq;
 using System.Xml.Linq;
 using Platform;
 using SourceCode.KO;
@@ -39,7 +40,34 @@ namespace Server
                     step.Environment[(string)field.Attribute("name")] = field.Value;
                 }
             }
+            foreach (XElement server in root.Elements("SmartObjectServer"))
+            {
+                step.SmartObjectServers.Add(LoadSmartObjectServer(step, server));
+            }
             return step;
+        }
+
+        private static SmartObjectServer LoadSmartObjectServer(Step step, XElement element)
+        {
+            SmartObjectServer server = new SmartObjectServer(step, (string)element.Attribute("name"));
+            foreach (XElement objectElement in element.Elements("SmartObject"))
+            {
+                SmartObject smartObject = new SmartObject(new Guid((string)objectElement.Attribute("guid")), (string)objectElement.Attribute("name"));
+                foreach (XElement property in objectElement.Elements("Property"))
+                {
+                    smartObject.Properties.Add(new SmartObjectProperty((string)property.Attribute("name"), (string)property.Attribute("type") ?? "Text", (bool?)property.Attribute("key") ?? false));
+                }
+                foreach (XElement method in objectElement.Elements("Method"))
+                {
+                    smartObject.Methods.Add(new SmartObjectMethod((string)method.Attribute("name"), (string)method.Attribute("kind")));
+                }
+                foreach (XElement row in objectElement.Elements("Row"))
+                {
+                    smartObject.Rows.Add(smartObject.Row(row.Attributes().ToDictionary(a => a.Name.LocalName, a => (object)a.Value)));
+                }
+                server.SmartObjects.Add(smartObject);
+            }
+            return server;
         }
 
         private static void AddFields(XElement owner, DataFields dataFields, XmlFields xmlFields)
