@@ -60,17 +60,13 @@ namespace SourceCode.Framework.Data
             }
             string id = Id(resolver);
             string[] reference = resolver.Value.Split(',');
-            if ((id != DataField && id != FieldWithPath) || reference.Length < 2)
-            {
-                throw new NotSupportedException("Resolver " + (string)resolver.Attribute("id") + " '" + resolver.Value + "' names no field to write.");
-            }
             if (id == FieldWithPath)
             {
                 CheckNoPath(reference);
             }
-            else if (Qualifier(reference) != "None")
+            else if (id != DataField || reference.Length != 3 || reference[2] != "None")
             {
-                throw new NotSupportedException("Writing to every destination ('" + resolver.Value + "') is not supported.");
+                throw new NotSupportedException("Resolver " + (string)resolver.Attribute("id") + (id == DataField ? " '" + resolver.Value + "'" : "") + " names no field to write.");
             }
             Field(reference[0], reference[1]).Value = ResolverValues.ToText(ResolverValues.Convert(value, TypeCode(resolver)));
         }
@@ -184,7 +180,7 @@ namespace SourceCode.Framework.Data
                 throw new FormatException("Data field reference '" + resolver.Value + "' is not 'Scope,Name,Qualifier'.");
             }
             int typeCode = TypeCode(resolver);
-            string qualifier = Qualifier(reference);
+            string qualifier = reference[2];
             if (qualifier == "None")
             {
                 return ResolverValues.Convert(Field(reference[0], reference[1]).Value, typeCode);
@@ -267,7 +263,12 @@ namespace SourceCode.Framework.Data
             {
                 throw new NotSupportedException("Unsupported decoration '" + option + "', '" + format + "', '" + bullet + "'.");
             }
-            return SecurityElement.Escape(ResolverValues.ToText(Scalar(Single(part, "Resolver"))));
+            XElement inner = part.Element("Resolver");
+            if (inner == null)
+            {
+                throw new FormatException("A decorated part holds no <Resolver>.");
+            }
+            return SecurityElement.Escape(ResolverValues.ToText(Scalar(inner)));
         }
 
         private void CheckOperator(XElement resolver, string name, string expected)
@@ -352,15 +353,14 @@ namespace SourceCode.Framework.Data
         /// <summary>"Process,WorkflowState,,,False,All": a field named by scope and name; a path into it is not supported.</summary>
         private static void CheckNoPath(string[] reference)
         {
-            if (reference.Length < 3 || reference[2].Length != 0 || (reference.Length > 3 && reference[3].Length != 0))
+            if (reference.Length < 3)
+            {
+                throw new FormatException("Field reference '" + string.Join(",", reference) + "' is not 'Scope,Name,XPath,…'.");
+            }
+            if (reference[2].Length != 0 || (reference.Length > 3 && reference[3].Length != 0))
             {
                 throw new NotSupportedException("Field reference '" + string.Join(",", reference) + "' with a path is not supported.");
             }
-        }
-
-        private static string Qualifier(string[] reference)
-        {
-            return reference.Length > 2 ? reference[2] : "";
         }
 
         private static string Id(XElement resolver)

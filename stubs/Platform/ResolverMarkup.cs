@@ -63,11 +63,19 @@ namespace SourceCode.Framework.Data
             }
             catch (XmlException exception)
             {
-                string snippet = text.Length > 120 ? text.Substring(0, 120) + "…" : text;
-                throw new FormatException("Malformed resolver markup at nesting level " + level + ": " + exception.Message + " Markup: " + snippet, exception);
+                throw new FormatException("Malformed resolver markup at nesting level " + level + ": " + exception.Message + " Near: " + Near(text, exception), exception);
             }
             element.AddAnnotation(new Level(level));
             return element;
+        }
+
+        /// <summary>The text around the place the parser stopped.</summary>
+        private static string Near(string text, XmlException exception)
+        {
+            string[] lines = text.Split('\n');
+            string line = exception.LineNumber >= 1 && exception.LineNumber <= lines.Length ? lines[exception.LineNumber - 1] : text;
+            int start = Math.Max(0, Math.Min(line.Length, exception.LinePosition - 1) - 80);
+            return line.Substring(start, Math.Min(100, line.Length - start));
         }
 
         private static int LevelOf(XElement element)
