@@ -69,12 +69,12 @@ namespace SourceCode.Workflow.Common.Xml
     {
         private const string XsiNamespace = "http://www.w3.org/2001/XMLSchema-instance";
         private readonly XmlSchemaSet schemas;
-        private readonly XmlQualifiedName element;
+        private readonly XmlQualifiedName name;
 
         public XmlSampleGenerator(XmlSchemaSet schemas, XmlQualifiedName element)
         {
             this.schemas = schemas;
-            this.element = element;
+            name = element;
             MaxThreshold = 1;
         }
 
@@ -89,7 +89,7 @@ namespace SourceCode.Workflow.Common.Xml
                 foreach (XmlSchemaObject item in schema.Items)
                 {
                     XmlSchemaElement candidate = item as XmlSchemaElement;
-                    if (root == null && candidate != null && (element.IsEmpty || candidate.QualifiedName == element))
+                    if (root == null && candidate != null && (name.IsEmpty || candidate.QualifiedName == name))
                     {
                         root = candidate;
                     }
@@ -97,7 +97,7 @@ namespace SourceCode.Workflow.Common.Xml
             }
             if (root == null)
             {
-                throw new ArgumentException("The schema has no element '" + element + "'.");
+                throw new ArgumentException("The schema has no element '" + name + "'.");
             }
             WriteElement(writer, root);
             writer.Flush();
