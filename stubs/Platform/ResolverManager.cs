@@ -129,6 +129,8 @@ namespace SourceCode.Framework.Data
                     return Evaluate(Property(resolver, "Value"));
                 case Decorated:
                     return EvaluateDecorated(Single(resolver, "DecoratorPart"));
+                case Lookup:
+                    return EvaluateLookup(resolver);
                 default:
                     throw new NotSupportedException("Unsupported resolver id '" + (string)resolver.Attribute("id") + "'.");
             }
