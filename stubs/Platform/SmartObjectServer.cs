@@ -227,7 +227,7 @@ namespace Platform
         /// <summary>The value as text in the form of this property's type; null, or empty for a type other than Text, is no value.</summary>
         public string Convert(object value, string smartObject)
         {
-            string text = System.Convert.ToString(value, CultureInfo.InvariantCulture);
+            string text = value == null ? null : System.Convert.ToString(value, CultureInfo.InvariantCulture);
             if (text == null || (text.Length == 0 && Type != "Text"))
             {
                 return null;
