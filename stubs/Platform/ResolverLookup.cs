@@ -44,6 +44,7 @@ namespace SourceCode.Framework.Data
             Guid guid = new Guid(ResolverValues.ToText(Local(locals, "Guid")));
             SmartObjectServer server = SmartObjectServer.Find(ResolverValues.ToText(Local(locals, "Server")));
             List<Dictionary<string, string>> rows = server.Run(guid, ResolverValues.ToText(Local(locals, "MethodName")), inputs);
+            // The selected return must be a property of the SmartObject (an unknown one is an error naming it).
             server.Find(guid).Property(name);
             int typeCode = TypeCode(resolver);
             if ((bool)ResolverValues.Convert(Local(locals, "IsList"), 3))
