@@ -26,7 +26,8 @@ namespace Tests
         }
 
         // J1: every start rule is configured to start now, the branch that sets no start rule; the four
-        // when-conditions cover every UseDate/UseTime pair, so a run without a SetStartRule line is that branch.
+        // when-conditions cover every UseDate/UseTime pair, so a run without a SetStartRule line is that branch,
+        // and the server starts the activity now.
         [Theory]
         [InlineData("StartRule_2a55e07d016341689350a9a9090fc13e")]
         [InlineData("StartRule_44b065abd9ef4f71a0a85e5d279006e0")]
@@ -41,7 +42,7 @@ namespace Tests
         [InlineData("StartRule_fd6502ddc0074e779ac2a08f09a12112")]
         public void StartRuleStartsNow(string extender)
         {
-            Assert.Equal("", Start.Run(State(extender, "", "")));
+            Assert.Equal(Lines("Starts now"), Start.Run(State(extender, "", "")));
         }
 
         // J2

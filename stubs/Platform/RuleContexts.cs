@@ -75,6 +75,9 @@ namespace SourceCode.KO
         {
         }
 
+        /// <summary>Whether the step set a start moment; a start rule that sets none starts the activity now.</summary>
+        public bool StartRuleSet { get; private set; }
+
         public void SetStartRule(DateTime date)
         {
             Start(date, TimeSpan.Zero, null);
@@ -116,6 +119,7 @@ namespace SourceCode.KO
                     moment = TimeZoneInfo.ConvertTime(DateTime.SpecifyKind(date.Value, DateTimeKind.Unspecified), timeZone, TimeZoneInfo.Local);
                 }
             }
+            StartRuleSet = true;
             Step.Record("SetStartRule " + (moment + delay).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
         }
     }

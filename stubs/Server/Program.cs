@@ -37,8 +37,14 @@ namespace Server
                 XElement root = XElement.Parse(state);
                 step = StateFile.Load(root);
                 before = Fields(step);
-                WorkflowContext extender = CreateExtender((string)root.Attribute("extender"), step);
+                object serverContext;
+                WorkflowContext extender = CreateExtender((string)root.Attribute("extender"), step, out serverContext);
                 ActivityRunner.Run(extender);
+                StartRuleContext startRule = serverContext as StartRuleContext;
+                if (startRule != null && !startRule.StartRuleSet)
+                {
+                    step.Record("Starts now");
+                }
                 Print(step, before, output);
                 return 0;
             }
@@ -58,7 +64,7 @@ namespace Server
         }
 
         /// <summary>Creates the named step, with its context built over the step's server context and resolver manager.</summary>
-        private static WorkflowContext CreateExtender(string name, Step step)
+        private static WorkflowContext CreateExtender(string name, Step step, out object serverContext)
         {
             Type type = Assembly.Load("ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8").GetTypes().FirstOrDefault(t => t.Name == name && typeof(WorkflowContext).IsAssignableFrom(t));
             if (type == null)
@@ -68,7 +74,7 @@ namespace Server
             Type contextInterface = type.GetInterfaces().First(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IWorkflowContext<>));
             Type contextType = contextInterface.GetGenericArguments()[0];
             ConstructorInfo constructor = contextType.GetConstructors().Single(c => c.GetParameters().Length == 2);
-            object serverContext = Activator.CreateInstance(constructor.GetParameters()[0].ParameterType, step);
+            serverContext = Activator.CreateInstance(constructor.GetParameters()[0].ParameterType, step);
             object context = constructor.Invoke(new object[] { serverContext, new ResolverManager(step) });
             WorkflowContext extender = (WorkflowContext)Activator.CreateInstance(type);
             type.GetProperty("K2").SetValue(extender, context);
