@@ -60,13 +60,7 @@ namespace Tests
 
         private static string StateFor(string extender, params string[] replacements)
         {
-            string state = State.Replace("EXTENDER", extender);
-            for (int i = 0; i < replacements.Length; i += 2)
-            {
-                Assert.Contains(replacements[i], state);
-                state = state.Replace(replacements[i], replacements[i + 1]);
-            }
-            return state;
+            return Start.State(State, extender, replacements);
         }
 
         [Fact]

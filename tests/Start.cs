@@ -15,6 +15,18 @@ namespace Tests
             return output.ToString();
         }
 
+        /// <summary>The state template with EXTENDER replaced by the step's name and each pair of texts replaced in turn.</summary>
+        public static string State(string template, string extender, params string[] replacements)
+        {
+            string state = template.Replace("EXTENDER", extender);
+            for (int i = 0; i < replacements.Length; i += 2)
+            {
+                Assert.Contains(replacements[i], state);
+                state = state.Replace(replacements[i], replacements[i + 1]);
+            }
+            return state;
+        }
+
         public static string Run(string state)
         {
             int exitCode;
