@@ -1,4 +1,5 @@
-// Stand-in for the workflow server's event contexts (SourceCode.KO): client events and their actions. Each records on the running step the calls the server would act on.
+// Stand-in for the workflow server's event contexts (SourceCode.KO): client events and their actions.
+// Each records on the running step the calls the server would act on.
 using Platform;
 
 namespace SourceCode.KO
