@@ -37,14 +37,7 @@ namespace Platform
 
         public SourceCode.KO.ActivityInstanceDestination ActivityInstanceDestination
         {
-            get
-            {
-                if (Step.CurrentDestination == null)
-                {
-                    throw new InvalidOperationException("The step has no current destination.");
-                }
-                return Step.CurrentDestination;
-            }
+            get { return Step.Destination; }
         }
 
         public SourceCode.KO.EventInstance EventInstance

@@ -207,8 +207,7 @@ namespace SourceCode.Framework.Data
             {
                 foreach (XElement input in inputsElement.Elements("Input"))
                 {
-                    XElement field = Single(input.Element("Value"), "Field");
-                    inputs[(string)input.Element("Name")] = Evaluate(Single(field.Element("PartData"), "Resolver"));
+                    inputs[(string)input.Element("Name")] = Evaluate(PartData(Single(input.Element("Value"), "Field")));
                 }
             }
             object result;
@@ -295,9 +294,9 @@ namespace SourceCode.Framework.Data
                 case "ActivityInstanceId":
                     return step.Activity.ID;
                 case "ActivityInstanceDestId":
-                    return CurrentDestination().ID;
+                    return step.Destination.ID;
                 case "ActivityInstanceDestUserName":
-                    return CurrentDestination().User;
+                    return step.Destination.User;
                 default:
                     throw new NotSupportedException("Unknown instance fact '" + name + "'.");
             }
@@ -313,19 +312,10 @@ namespace SourceCode.Framework.Data
                 case "Activity":
                     return step.Activity.DataFields[name];
                 case "Destination":
-                    return CurrentDestination().DataFields[name];
+                    return step.Destination.DataFields[name];
                 default:
                     throw new NotSupportedException("Unknown data field scope '" + scope + "'.");
             }
-        }
-
-        private ActivityInstanceDestination CurrentDestination()
-        {
-            if (step.CurrentDestination == null)
-            {
-                throw new InvalidOperationException("The step has no current destination.");
-            }
-            return step.CurrentDestination;
         }
 
         private object Scalar(XElement part)

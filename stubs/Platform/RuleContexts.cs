@@ -120,7 +120,7 @@ namespace SourceCode.KO
                 }
             }
             StartRuleSet = true;
-            Step.Record("SetStartRule " + (moment + delay).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+            Step.Record("SetStartRule " + (moment + delay).ToString(SourceCode.Framework.Data.ResolverValues.DateTimeFormat, CultureInfo.InvariantCulture));
         }
     }
 

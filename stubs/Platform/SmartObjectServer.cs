@@ -239,7 +239,7 @@ namespace Platform
                     case "Number":
                         return long.Parse(text, NumberStyles.Integer, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
                     case "DateTime":
-                        return DateTime.Parse(text, CultureInfo.InvariantCulture).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                        return DateTime.Parse(text, CultureInfo.InvariantCulture).ToString(SourceCode.Framework.Data.ResolverValues.DateTimeFormat, CultureInfo.InvariantCulture);
                     case "YesNo":
                         return bool.Parse(text).ToString();
                     default:

@@ -2,6 +2,7 @@
 // its destinations (worklist slots), the environment fields and the SmartObject servers. The
 // SourceCode.KO objects read and write this state and record here, in order, each call a real server
 // would act on, so the host can print what the step did.
+using System;
 using System.Collections.Generic;
 using SourceCode.KO;
 
@@ -37,6 +38,19 @@ namespace Platform
 
         /// <summary>The destination whose worklist slot the step runs for, if any.</summary>
         public ActivityInstanceDestination CurrentDestination { get; set; }
+
+        /// <summary>The current destination, for a step that must have one.</summary>
+        public ActivityInstanceDestination Destination
+        {
+            get
+            {
+                if (CurrentDestination == null)
+                {
+                    throw new InvalidOperationException("The step has no current destination.");
+                }
+                return CurrentDestination;
+            }
+        }
 
         public Dictionary<string, string> Environment { get; private set; }
 
