@@ -20,7 +20,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
         
         private void UntilCondition(object sender, System.Workflow.Activities.ConditionalEventArgs e)
         {
-            if ((string.IsNullOrEmpty(this.K2.Configuration.InternetUrl) && string.IsNullOrEmpty(this.K2.Configuration.MobileUrl)) && !bool.Parse(this.K2.Configuration.SendToMobile))
+            if ((string.IsNullOrEmpty(this.K2.Configuration.InternetUrl) && string.IsNullOrEmpty(this.K2.Configuration.MobileUrl)) && !bool.Parse(this.K2.Configuration.SendToExchange))
             {
                 this.K2.AddWorklist("ASP", "");
                 e.Result = true;
