@@ -1002,7 +1002,12 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                             }
                             if (nodesList[nodesList.Count - 1] is XmlElement)
                             {
-                                (nodesList[nodesList.Count - 1] as XmlElement).ParentNode.RemoveChild(nodesList[nodesList.Count - 1]);
+                                XmlNode lastElement = nodesList[nodesList.Count - 1];
+                                if (lastElement.ParentNode != xmldoc.DocumentElement)
+                                {
+                                    lastElement = lastElement.ParentNode;
+                                }
+                                lastElement.ParentNode.RemoveChild(lastElement);
                             }
                         }
                     }
