@@ -113,9 +113,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             //
             //If none of the conditions were true, do not enter the group
             //
-            if ((String.IsNullOrEmpty(K2.Configuration.InternetUrl) && String.IsNullOrEmpty(K2.Configuration.MobileUrl)) && !(Boolean.Parse(K2.Configuration.SendToMobile)))
+            if ((String.IsNullOrEmpty(K2.Configuration.InternetUrl) && String.IsNullOrEmpty(K2.Configuration.MobileUrl)) && !(Boolean.Parse(K2.Configuration.SendToExchange)))
             {
-                // With no web URL, no mobile URL and mobile sending off, one default web entry
+                // With no web URL, no mobile URL and exchange sending off, one default web entry
                 // with empty data is added and no child runs.
                 K2.AddWorklist("ASP", "");
                 e.Result = true;

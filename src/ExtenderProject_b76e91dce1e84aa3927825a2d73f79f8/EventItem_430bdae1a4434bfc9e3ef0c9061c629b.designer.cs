@@ -19,7 +19,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         private System.Workflow.Activities.ConditionedActivityGroup ClientEventActivity;
         #region Designer generated code
         private void UntilCondition(object sender, System.Workflow.Activities.ConditionalEventArgs e) {
-bool VL_14_7_0 = !(string.IsNullOrEmpty(K2.Configuration.InternetUrl) && string.IsNullOrEmpty(K2.Configuration.MobileUrl)) || bool.Parse(K2.Configuration.SendToMobile);
+bool VL_14_7_0 = !(string.IsNullOrEmpty(K2.Configuration.InternetUrl) && string.IsNullOrEmpty(K2.Configuration.MobileUrl)) || bool.Parse(K2.Configuration.SendToExchange);
 if (!VL_14_7_0) 
 {
   K2.AddWorklist("ASP", "");

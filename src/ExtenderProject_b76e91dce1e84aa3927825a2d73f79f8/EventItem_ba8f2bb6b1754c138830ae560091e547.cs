@@ -100,8 +100,8 @@ public class EventItem_ba8f2bb6b1754c138830ae560091e547 : WorkflowContext, IWork
     //---------------------------
     private void UntilCondition(object sender, ConditionalEventArgs e)
     {
-        // If no client URL is configured and mobile is not enabled, set the default worklist item.
-        if (string.IsNullOrEmpty(K2.Configuration.InternetUrl) && string.IsNullOrEmpty(K2.Configuration.MobileUrl) && !bool.Parse(K2.Configuration.SendToMobile))
+        // If no client URL is configured and exchange is not enabled, set the default worklist item.
+        if (string.IsNullOrEmpty(K2.Configuration.InternetUrl) && string.IsNullOrEmpty(K2.Configuration.MobileUrl) && !bool.Parse(K2.Configuration.SendToExchange))
         {
             K2.AddWorklist("ASP", "");
             // Ends the group before any destination condition is checked, so the default "ASP"
