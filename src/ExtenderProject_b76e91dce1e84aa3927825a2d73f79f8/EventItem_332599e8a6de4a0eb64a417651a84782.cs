@@ -955,7 +955,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                                 (nodelist[nodelist.Count - 1] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild((nodelist[nodelist.Count - 1] as System.Xml.XmlAttribute).OwnerElement);
                             }
                             if (nodelist[nodelist.Count - 1] is System.Xml.XmlElement) {
-                                (nodelist[nodelist.Count - 1] as System.Xml.XmlElement).ParentNode.RemoveChild(nodelist[nodelist.Count - 1]);
+                                System.Xml.XmlNode last = nodelist[nodelist.Count - 1];
+                                if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+                                last.ParentNode.RemoveChild(last);
                             }
                         }
                         nodelist = null;

@@ -1150,7 +1150,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                             }
                             if (tempNodeList[tempNodeList.Count - 1] is XmlElement)
                             {
-                                (tempNodeList[tempNodeList.Count - 1] as XmlElement).ParentNode.RemoveChild(tempNodeList[tempNodeList.Count - 1]);
+                                XmlNode last = tempNodeList[tempNodeList.Count - 1];
+                                if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+                                last.ParentNode.RemoveChild(last);
                             }
                         }
                     }

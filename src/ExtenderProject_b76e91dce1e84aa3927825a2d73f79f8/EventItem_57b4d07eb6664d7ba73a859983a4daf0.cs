@@ -1252,7 +1252,9 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
 
                             if (nodelst[nodelst.Count - 1] is System.Xml.XmlElement)
                             {
-                                (nodelst[nodelst.Count - 1] as System.Xml.XmlElement).ParentNode.RemoveChild(nodelst[nodelst.Count - 1]);
+                                System.Xml.XmlNode last = nodelst[nodelst.Count - 1];
+                                if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+                                last.ParentNode.RemoveChild(last);
                             }
                         }
                         nodelst = null;

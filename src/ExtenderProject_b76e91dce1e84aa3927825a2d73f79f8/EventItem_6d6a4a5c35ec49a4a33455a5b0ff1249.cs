@@ -1058,7 +1058,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
 							if( xNodes[xNodes.Count-1] is XmlElement )
 							{
-								((XmlElement)xNodes[xNodes.Count-1]).ParentNode.RemoveChild(xNodes[xNodes.Count-1]);
+								XmlNode last = xNodes[xNodes.Count - 1];
+								if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+								last.ParentNode.RemoveChild(last);
 							}
 						}
 						xNodes = null;

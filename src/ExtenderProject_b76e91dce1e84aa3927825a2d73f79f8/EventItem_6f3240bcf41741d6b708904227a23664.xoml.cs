@@ -891,7 +891,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                                 (_xmlnodelist[_xmlnodelist.Count - 1] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild((_xmlnodelist[_xmlnodelist.Count - 1] as System.Xml.XmlAttribute).OwnerElement);
                             }
                             if (_xmlnodelist[_xmlnodelist.Count - 1] is System.Xml.XmlElement) {
-                                (_xmlnodelist[_xmlnodelist.Count - 1] as System.Xml.XmlElement).ParentNode.RemoveChild(_xmlnodelist[_xmlnodelist.Count - 1]);
+                                System.Xml.XmlNode last = _xmlnodelist[_xmlnodelist.Count - 1];
+                                if (last.ParentNode != _xmldoc.DocumentElement) { last = last.ParentNode; }
+                                last.ParentNode.RemoveChild(last);
                             }
                         }
                     }

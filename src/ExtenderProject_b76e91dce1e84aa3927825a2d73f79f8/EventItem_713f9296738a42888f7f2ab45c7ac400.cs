@@ -1077,7 +1077,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 								(onodes[(onodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild((System.Xml.XmlNode)(((onodes[(onodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement)));
 							}
 							if ((onodes[(onodes.Count - 1)] is System.Xml.XmlElement)) {
-								(onodes[(onodes.Count - 1)] as System.Xml.XmlElement).ParentNode.RemoveChild(onodes[(onodes.Count - 1)]);
+								System.Xml.XmlNode last = onodes[onodes.Count - 1];
+								if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+								last.ParentNode.RemoveChild(last);
 							}
 						}
 					}

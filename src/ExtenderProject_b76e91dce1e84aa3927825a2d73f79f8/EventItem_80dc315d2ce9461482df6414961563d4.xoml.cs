@@ -1197,7 +1197,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                         }
                         if (nodes[nodes.Count - 1] is XmlElement)
                         {
-                            ((nodes[nodes.Count - 1] as XmlElement).ParentNode).RemoveChild(nodes[nodes.Count - 1]);
+                            XmlNode last = nodes[nodes.Count - 1];
+                            if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+                            last.ParentNode.RemoveChild(last);
                         }
                     }
 

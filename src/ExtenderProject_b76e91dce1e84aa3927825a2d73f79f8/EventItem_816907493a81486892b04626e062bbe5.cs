@@ -864,7 +864,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                             }
                             if (list[list.Count - 1] is XmlElement)
                             {
-                                (list[list.Count - 1] as XmlElement).ParentNode.RemoveChild(list[list.Count - 1]);
+                                XmlNode last = list[list.Count - 1];
+                                if (last.ParentNode != xml.DocumentElement) { last = last.ParentNode; }
+                                last.ParentNode.RemoveChild(last);
                             }
                         }
                         list = null;

@@ -1050,7 +1050,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
 							if (nodelist[nodelist.Count - 1] is XmlElement)
 							{
-								(nodelist[nodelist.Count - 1] as XmlElement).ParentNode.RemoveChild(nodelist[nodelist.Count - 1]);
+								XmlNode last = nodelist[nodelist.Count - 1];
+								if (last.ParentNode != xdoc.DocumentElement) { last = last.ParentNode; }
+								last.ParentNode.RemoveChild(last);
 							}
 						}
 

@@ -1147,7 +1147,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                             }
                             if (nodeList[nodeList.Count - 1] is XmlElement)
                             {
-                                (nodeList[nodeList.Count - 1] as XmlElement).ParentNode.RemoveChild(nodeList[nodeList.Count - 1]);
+                                XmlNode last = nodeList[nodeList.Count - 1];
+                                if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+                                last.ParentNode.RemoveChild(last);
                             }
                         }
                     }

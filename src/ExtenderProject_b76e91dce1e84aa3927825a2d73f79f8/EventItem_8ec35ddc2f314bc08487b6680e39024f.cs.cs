@@ -1120,7 +1120,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                             }
                             if (valuenodes[valuenodes.Count - 1] is System.Xml.XmlElement)
                             {
-                                (valuenodes[valuenodes.Count - 1] as System.Xml.XmlElement).ParentNode.RemoveChild(valuenodes[valuenodes.Count - 1]);
+                                System.Xml.XmlNode last = valuenodes[valuenodes.Count - 1];
+                                if (last.ParentNode != xmldoc.DocumentElement) { last = last.ParentNode; }
+                                last.ParentNode.RemoveChild(last);
                             }
                         }
                         valuenodes = null;

@@ -905,7 +905,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 							(xnl[xnl.Count-1] as XmlAttribute).OwnerElement.ParentNode.RemoveChild((xnl[xnl.Count-1] as XmlAttribute).OwnerElement);
 						}
 						if(xnl[xnl.Count-1] is XmlElement){
-							(xnl[xnl.Count-1] as XmlElement).ParentNode.RemoveChild(xnl[xnl.Count-1]);
+							XmlNode last = xnl[xnl.Count - 1];
+							if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+							last.ParentNode.RemoveChild(last);
 						}
 					}
 					xnl = null;

@@ -1011,7 +1011,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 							}
 							if (currentXmlNodeList[currentXmlNodeList.Count - 1] is XmlElement)
 							{
-								(currentXmlNodeList[currentXmlNodeList.Count - 1] as XmlElement).ParentNode.RemoveChild(currentXmlNodeList[currentXmlNodeList.Count - 1]);
+								XmlNode last = currentXmlNodeList[currentXmlNodeList.Count - 1];
+								if (last.ParentNode != outputXmlDoc.DocumentElement) { last = last.ParentNode; }
+								last.ParentNode.RemoveChild(last);
 							}
 						}
 						currentXmlNodeList = null;

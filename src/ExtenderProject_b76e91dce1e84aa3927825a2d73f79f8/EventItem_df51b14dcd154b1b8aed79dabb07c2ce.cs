@@ -874,7 +874,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                                 (tempNodes[(tempNodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild((tempNodes[(tempNodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement);
                             }
                             if ((tempNodes[(tempNodes.Count - 1)] is System.Xml.XmlElement)) {
-                                (tempNodes[(tempNodes.Count - 1)] as System.Xml.XmlElement).ParentNode.RemoveChild(tempNodes[(tempNodes.Count - 1)]);
+                                System.Xml.XmlNode last = tempNodes[tempNodes.Count - 1];
+                                if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+                                last.ParentNode.RemoveChild(last);
                             }
                         }
                         tempNodes = null;

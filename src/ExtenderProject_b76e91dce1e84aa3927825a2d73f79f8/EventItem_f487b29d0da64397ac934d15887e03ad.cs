@@ -806,7 +806,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                                 (nodes[(nodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild(((System.Xml.XmlNode)((nodes[(nodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement)));
                             }
                             if ((nodes[(nodes.Count - 1)] is System.Xml.XmlElement)) {
-                                (nodes[(nodes.Count - 1)] as System.Xml.XmlElement).ParentNode.RemoveChild(nodes[(nodes.Count - 1)]);
+                                System.Xml.XmlNode last = nodes[nodes.Count - 1];
+                                if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+                                last.ParentNode.RemoveChild(last);
                             }
                         }
                         nodes = null;

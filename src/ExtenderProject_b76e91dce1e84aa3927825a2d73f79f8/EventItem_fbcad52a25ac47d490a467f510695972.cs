@@ -1126,8 +1126,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
 							if (xmlNodeList[xmlNodeList.Count - 1] as XmlElement != null)
 							{
-								(xmlNodeList[xmlNodeList.Count - 1] as XmlElement).ParentNode.RemoveChild(
-									xmlNodeList[xmlNodeList.Count - 1]);
+								XmlNode last = xmlNodeList[xmlNodeList.Count - 1];
+								if (last.ParentNode != xmlDoc.DocumentElement) { last = last.ParentNode; }
+								last.ParentNode.RemoveChild(last);
 							}
 						}
 						xmlNodeList = null;
