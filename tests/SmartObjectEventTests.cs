@@ -239,17 +239,41 @@ namespace Tests
         [InlineData("EventItem_57b4d07eb6664d7ba73a859983a4daf0")]
         public void AnXmlFieldReturnFillsTheSampleXmlAndDropsTheNilMark(string extender)
         {
+            string xml = UpdateXmlField(extender, "", OrderSchema, "/Order/Status", "Done");
+            Assert.Contains(">Done</Status><Count>0</Count></Order>", xml);
+            Assert.DoesNotContain("nil=", xml);
+        }
+
+        private const string OrdersSchema = @"<xs:schema xmlns:xs='http://www.w3.org/2001/XMLSchema'>
+  <xs:element name='Orders'><xs:complexType><xs:sequence>
+    <xs:element name='Order' maxOccurs='unbounded'><xs:complexType><xs:sequence><xs:element name='Id' type='xs:int' /></xs:sequence></xs:complexType></xs:element>
+  </xs:sequence></xs:complexType></xs:element>
+</xs:schema>";
+
+        /// <summary>A field holding more records than the method returned rows loses whole records, not just their values.</summary>
+        [Theory]
+        [InlineData(ListEvent)]
+        [InlineData("EventItem_2fa52ab858d64935bebb6f4146eedebd")]
+        [InlineData("EventItem_9691c9eeee114c098380c5200a1d1c0d")]
+        public void AnXmlFieldWithMoreRecordsThanRowsDropsTheLastRecords(string extender)
+        {
+            string xml = UpdateXmlField(extender, "<Orders><Order><Id>1</Id></Order><Order><Id>2</Id></Order><Order><Id>3</Id></Order></Orders>",
+                OrdersSchema, "/Orders/Order/Id", "7", "8");
+            Assert.Equal("<Orders><Order><Id>7</Id></Order><Order><Id>8</Id></Order></Orders>", xml);
+        }
+
+        /// <summary>Runs the event's XML helper on one field: the values go to the XPath, then the field is validated.</summary>
+        private static string UpdateXmlField(string extender, string value, string schema, string path, params string[] values)
+        {
             Type type = typeof(ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8.EventItem_0807fcf5d85d4123834b0f7365392907).Assembly.GetType("ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8." + extender);
             Type fieldType = type.GetNestedType("XMLHelper_XMLField");
             Type xpathType = type.GetNestedType("XMLHelper_XPath");
-            object field = Activator.CreateInstance(fieldType, "Order", Enum.Parse(type.GetNestedType("K2Scope"), "Process"), "", OrderSchema);
-            object xpath = Activator.CreateInstance(xpathType, "/Order/Status");
-            ((List<string>)xpathType.GetProperty("Values").GetValue(xpath)).Add("Done");
+            object field = Activator.CreateInstance(fieldType, "Order", Enum.Parse(type.GetNestedType("K2Scope"), "Process"), value, schema);
+            object xpath = Activator.CreateInstance(xpathType, path);
+            ((List<string>)xpathType.GetProperty("Values").GetValue(xpath)).AddRange(values);
             ((IList)fieldType.GetProperty("XPaths").GetValue(field)).Add(xpath);
             fieldType.GetMethod("Update").Invoke(field, null);
-            string xml = (string)fieldType.GetProperty("XMLValue").GetValue(field);
-            Assert.Contains(">Done</Status><Count>0</Count></Order>", xml);
-            Assert.DoesNotContain("nil=", xml);
+            return (string)fieldType.GetProperty("XMLValue").GetValue(field);
         }
     }
 }
