@@ -176,7 +176,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 				inputPropertyIndexes.Clear();
 				retValueNotXmlFieldPropertyIndexes.Clear();
 
-				// Fetch index of IsXmlField properties first, so we don't need to retrieve values needlessly #17568
+				// Fetch index of IsXmlField properties first, so we don't need to retrieve values needlessly
 				for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++)
 				{
 					if ((bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i))
