@@ -47,7 +47,7 @@ namespace SourceCode.Framework.Data
             // The selected return must be a property of the SmartObject (an unknown one is an error naming it).
             server.Find(guid).Property(name);
             int typeCode = TypeCode(resolver);
-            if ((bool)ResolverValues.Convert(Local(locals, "IsList"), 3))
+            if ((bool)ResolverValues.Convert(Local(locals, "IsList"), (int)System.TypeCode.Boolean))
             {
                 return rows.Select(row => ResolverValues.ToText(ResolverValues.Convert(Value(row, name), typeCode))).ToArray();
             }

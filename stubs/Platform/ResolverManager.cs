@@ -213,7 +213,7 @@ namespace SourceCode.Framework.Data
             object result;
             if (type == "SourceCode.Workflow.Functions.Conversion" && method == "ToInteger" && inputs.ContainsKey("Value"))
             {
-                result = ResolverValues.Convert(inputs["Value"], 9);
+                result = ResolverValues.Convert(inputs["Value"], (int)System.TypeCode.Int32);
             }
             else if (type == "SourceCode.Workflow.Functions.DateAndTime" && method == "Now")
             {

@@ -34,13 +34,13 @@ namespace SourceCode.Framework.Data
             switch (valueType)
             {
                 case "System.Boolean":
-                    return 3;
+                    return (int)TypeCode.Boolean;
                 case "System.Int32":
-                    return 9;
+                    return (int)TypeCode.Int32;
                 case "System.DateTime":
-                    return 16;
+                    return (int)TypeCode.DateTime;
                 case "System.String":
-                    return 18;
+                    return (int)TypeCode.String;
                 default:
                     throw new NotSupportedException("Unsupported value type '" + valueType + "'.");
             }
@@ -52,7 +52,7 @@ namespace SourceCode.Framework.Data
             string text = value as string;
             switch (typeCode)
             {
-                case 3:
+                case (int)TypeCode.Boolean:
                     bool flag;
                     if (value is bool)
                     {
@@ -63,7 +63,7 @@ namespace SourceCode.Framework.Data
                         return flag;
                     }
                     break;
-                case 9:
+                case (int)TypeCode.Int32:
                     int number;
                     if (value is int)
                     {
@@ -74,7 +74,7 @@ namespace SourceCode.Framework.Data
                         return number;
                     }
                     break;
-                case 16:
+                case (int)TypeCode.DateTime:
                     DateTime date;
                     if (value is DateTime)
                     {
@@ -96,11 +96,11 @@ namespace SourceCode.Framework.Data
         {
             switch (typeCode)
             {
-                case 3:
+                case (int)TypeCode.Boolean:
                     return false;
-                case 9:
+                case (int)TypeCode.Int32:
                     return 0;
-                case 16:
+                case (int)TypeCode.DateTime:
                     return DateTime.MinValue;
                 default:
                     return "";
@@ -123,7 +123,7 @@ namespace SourceCode.Framework.Data
 
         private static string TypeName(int typeCode)
         {
-            return typeCode == 3 ? "Boolean" : typeCode == 9 ? "Int32" : "DateTime";
+            return ((TypeCode)typeCode).ToString();
         }
     }
 }
