@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Action items (job J5): the current slot's "Action Result" set, then the work item finished.</summary>
+    /// <summary>Action items: the current slot's "Action Result" set, then the work item finished.</summary>
     public class ActionItemTests
     {
         private const string Instance = "<Process name=\"P\" id=\"41\"/><Activity name=\"A\" id=\"7\"/>";

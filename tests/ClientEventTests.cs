@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Client events (job J4): worklist entries and credentials, through the conditioned activity group.</summary>
+    /// <summary>Client events: worklist entries and credentials, through the conditioned activity group.</summary>
     public class ClientEventTests
     {
         private const string Instance = "<Process name=\"P\" id=\"41\"/><Activity name=\"A\" id=\"7\"/>";

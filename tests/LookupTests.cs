@@ -4,8 +4,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Data-object lookups in configuration values: the mapping events (J7), the destination rules
-    /// that resolve users by a list (J3) and the forward history events (J6b), each run through the start.
+    /// Data-object lookups in configuration values: the mapping events, the destination rules
+    /// that resolve users by a list and the forward history events, each run through the start.
     /// </summary>
     public class LookupTests
     {
@@ -64,7 +64,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J7ItsApproverMappingCopiesTheRowReadForTheTaskId()
+        public void ItsApproverMappingCopiesTheRowReadForTheTaskId()
         {
             string output = Start.Run(StateFor(ItsApproverMapping));
             Assert.Contains("SmartObject GetITSApprover.Read {TaskActionerID=\"5\"}\n  returned {TaskActionerID=\"5\", ITSApproverUserID=\"u5\"", output.Replace("\r", ""));
@@ -78,7 +78,7 @@ namespace Tests
         [InlineData("EventItem_a1c82fcc9f9f450f8870f2f959512aab")]
         [InlineData("EventItem_a6f1c5e5d74844939191a96c7715a196")]
         [InlineData("EventItem_c0dc3b1fc95d40639f5080a54cb2d5c2")]
-        public void J7TaskActionerMappingCopiesTheForwardeeRead(string extender)
+        public void TaskActionerMappingCopiesTheForwardeeRead(string extender)
         {
             string output = Start.Run(StateFor(extender));
             Assert.Contains("SmartObject GetActionTakerForwardee.Read {TaskActionerID=\"5\"}", output);
@@ -93,7 +93,7 @@ namespace Tests
         [InlineData("DestinationRule_8189807621e8402e878e17a5c99dd496", "SYSAZA", "u2", "carol,dave")]
         [InlineData("DestinationRule_94ef8eef003042e2bfb02791095e51c4", "TDC", "u2", "erin")]
         [InlineData("DestinationRule_b1fb4ba5a6724075957e0ba5dd005f59", "TDC", "u3", "frank")]
-        public void J3DestinationRuleAddsEachUserTheListReturns(string extender, string processName, string worker, string users)
+        public void DestinationRuleAddsEachUserTheListReturns(string extender, string processName, string worker, string users)
         {
             string output = Start.Run(StateFor(extender));
             Assert.Contains("SmartObject DestinationUsers.List {UserID=\"u1\", ProcessName=\"" + processName + "\", WorkerID=\"" + worker + "\", ActivityName=\"Approve\"}", output);
@@ -105,7 +105,7 @@ namespace Tests
         [InlineData(Forward)]
         [InlineData("EventItem_6f3240bcf41741d6b708904227a23664")]
         [InlineData("EventItem_d0a3f365dfbe496bb2a9ada1fbdee795")]
-        public void J6bForwardHistoryTakesTheActionTakerFromTheRead(string extender)
+        public void ForwardHistoryTakesTheActionTakerFromTheRead(string extender)
         {
             string output = Start.Run(StateFor(extender));
             Assert.Equal(4, output.Split('\n').Count(line => line.StartsWith("SmartObject GetActionTakerForwardee.Read {TaskActionerID=\"5\"}")));

@@ -25,7 +25,7 @@ namespace Tests
             return string.Concat(lines.Select(line => line + Environment.NewLine));
         }
 
-        // J1: every start rule is configured to start now, the branch that sets no start rule; the four
+        // Every start rule is configured to start now, the branch that sets no start rule; the four
         // when-conditions cover every UseDate/UseTime pair, so a run without a SetStartRule line is that branch,
         // and the server starts the activity now.
         [Theory]
@@ -45,7 +45,6 @@ namespace Tests
             Assert.Equal(Lines("Starts now"), Start.Run(State(extender, "", "")));
         }
 
-        // J2
         [Theory]
         [InlineData("PrecedingRule_242b15e1ca0248f9bd7ba273c797c320")]
         [InlineData("PrecedingRule_2445f8f733354c2092003f885dcb074b")]
@@ -61,7 +60,6 @@ namespace Tests
             Assert.Equal(Lines("PrecedingRule = True"), Start.Run(State(extender, "", "")));
         }
 
-        // J9
         [Theory]
         [InlineData("SucceedingRule_38d8279f21f245afb8a0b19b8bb70565")]
         [InlineData("SucceedingRule_6f7bd52223674abbaef2bf24f2ff7cca")]
@@ -75,7 +73,7 @@ namespace Tests
             Assert.Equal(Lines("SucceedingRule = True"), Start.Run(State(extender, "", "")));
         }
 
-        // J8: the outcome every destination agrees on is written to the activity field Outcome and logged.
+        // The outcome every destination agrees on is written to the activity field Outcome and logged.
         [Theory]
         [InlineData("SucceedingRule_a74d6eeb177947d3b0a9c80305b8277b", "Reject")]
         [InlineData("SucceedingRule_3b79ff30ca3c4b7c95bde71233cae19a", "Complete")]
@@ -106,7 +104,7 @@ namespace Tests
                 Start.Run(State("SucceedingRule_a74d6eeb177947d3b0a9c80305b8277b", "", "")));
         }
 
-        // J10: the outcome is logged, not written.
+        // The outcome is logged, not written.
         [Theory]
         [InlineData("EventSucceedingRule_3d41583822874d75a597d161a56b858a", "Complete", "Complete", "Complete")]
         [InlineData("EventSucceedingRule_88bced0cf24b4a6cabaa01c79904a3d7", "Reject", "Reject", "Reject")]
@@ -127,7 +125,6 @@ namespace Tests
             Assert.Equal(Lines("SucceedingRule = True"), Start.Run(State(extender, "singleInstance=\"false\"", "", "Reject", "Complete")));
         }
 
-        // J11
         [Theory]
         [InlineData("Cancel", "True")]
         [InlineData("Reject", "False")]
@@ -136,7 +133,7 @@ namespace Tests
             Assert.Equal(Lines("LineRule = " + lineRule), Start.Run(State("LineRule_01750009449946a18846039d0199fa5c", "", outcome)));
         }
 
-        // J3: a slot instance gets its slots and one slot data item per slot (fixed slots: the first configured item).
+        // A slot instance gets its slots and one slot data item per slot (fixed slots: the first configured item).
         [Theory]
         [InlineData("DestinationRule_1db76db0fee14d7785384e899d908318")]
         [InlineData("DestinationRule_694f0e845a754d88a67fda8033d609d3")]

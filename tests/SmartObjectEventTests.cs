@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The SmartObject events (job J6): each runs one method on the SmartObject server stand-in.</summary>
+    /// <summary>The SmartObject events: each runs one method on the SmartObject server stand-in.</summary>
     public class SmartObjectEventTests
     {
         private const string State = @"<Step extender='EXTENDER' serialNumber='41_12'>
@@ -85,7 +85,7 @@ namespace Tests
         [Theory]
         [InlineData("carol", true)]
         [InlineData("dave", false)]
-        public void J6aListReadCopiesTheDestinationUserIntoTheWorkerFields(string user, bool matches)
+        public void ListReadCopiesTheDestinationUserIntoTheWorkerFields(string user, bool matches)
         {
             string output = Start.Run(StateFor(ListEvent, "user='carol'", "user='" + user + "'"));
             Assert.Contains("SmartObject DestinationUser.Read {ActivityInstDestUserName=\"" + user + "\"}", output);
@@ -104,7 +104,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6bCreateWritesTheHistoryRowFromProcessDestinationAndInstanceFields()
+        public void CreateWritesTheHistoryRowFromProcessDestinationAndInstanceFields()
         {
             string output = Start.Run(StateFor("EventItem_55986ce7a7be4608ac8284573ea520ba"));
             string created = Regex.Match(output, "CreatedOn=\"([^\"]*)\"").Groups[1].Value;
@@ -126,7 +126,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6cUpdateSetsTheStatusOfTheTaskRowMatchingTheKey()
+        public void UpdateSetsTheStatusOfTheTaskRowMatchingTheKey()
         {
             string output = Start.Run(StateFor("EventItem_2fa52ab858d64935bebb6f4146eedebd"));
             Assert.Contains("SmartObject Task.Update {TaskActionerID=\"5\", Status=\"Approve\", ModifiedOn=", output);
@@ -135,7 +135,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6dExecuteRegistersTheSubTaskWithItsNineInputs()
+        public void ExecuteRegistersTheSubTaskWithItsNineInputs()
         {
             string output = Start.Run(StateFor("EventItem_1b11e631550843908f5df4186709170f"));
             Assert.Contains("SmartObject SubTask.Execute {isSubTask=\"True\", ProcInstID=\"41\", ActInstID=\"12\", SubTaskID=\"5\", FormID=\"300\", "
@@ -144,7 +144,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6eExecuteSendsTheCompletedNotification()
+        public void ExecuteSendsTheCompletedNotification()
         {
             string output = Start.Run(StateFor("EventItem_380fd36b03644ccb94ea1ea900026761"));
             Assert.Contains("SmartObject CCNotification.Execute {isSubTask=\"True\", ProcInstID=\"41\", ActInstID=\"12\", SubTaskID=\"5\", FormID=\"300\", "
@@ -152,7 +152,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6fCallPushesToTheTaskActionerAndDiscardsItsResult()
+        public void CallPushesToTheTaskActionerAndDiscardsItsResult()
         {
             string output = Start.Run(StateFor("EventItem_6d6a4a5c35ec49a4a33455a5b0ff1249", "<Method name='Call' kind='execute' />",
                 "<Method name='Call' kind='execute' /><Row UserID='u2' Push='1' Result='sent' />"));
@@ -161,7 +161,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6gUpdateSetsTheProcessInstanceOfTheTaskRow()
+        public void UpdateSetsTheProcessInstanceOfTheTaskRow()
         {
             string output = Start.Run(StateFor("EventItem_133c74e2df474b049a00f4725574fcca"));
             Assert.Contains("SmartObject TaskInstance.Update {TaskActionerID=\"5\", ProcInstID=\"41\"}", output);
