@@ -1,54 +1,107 @@
+#pragma warning disable 1591
+
 namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
-    using System;
-    using Project_b76e91dce1e84aa3927825a2d73f79f8;
     
     
-    public partial class EventItem_430bdae1a4434bfc9e3ef0c9061c629b {
+    /// <summary>
+    /// Class EventItem_430bdae1a4434bfc9e3ef0c9061c629b.
+    /// </summary>
+    public partial class EventItem_430bdae1a4434bfc9e3ef0c9061c629b : SourceCode.Workflow.Common.Extenders.WorkflowContext, SourceCode.Workflow.Common.Extenders.IWorkflowContext<Project_b76e91dce1e84aa3927825a2d73f79f8.EventItemContext_430bdae1a4434bfc9e3ef0c9061c629b> {
         
+        private Project_b76e91dce1e84aa3927825a2d73f79f8.EventItemContext_430bdae1a4434bfc9e3ef0c9061c629b _k2;
+        
+        private System.Workflow.Activities.CodeActivity SendToExchange;
+        
+        private System.Workflow.Activities.CodeActivity SendToMobile;
+        
+        private System.Workflow.Activities.CodeActivity SendToInternet;
+        
+        private System.Workflow.Activities.ConditionedActivityGroup ClientEventActivity;
         #region Designer generated code
-        /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
-        /// </summary>
-        private void InitializeComponent() {
-            this.CanModifyActivities = true;
-            System.Workflow.Activities.CodeCondition codeactivity1_ConditionCodeCondition = new System.Workflow.Activities.CodeCondition();
-            System.Workflow.Activities.CodeCondition codeactivity2_ConditionCodeCondition = new System.Workflow.Activities.CodeCondition();
-            System.Workflow.Activities.CodeCondition codeactivity3_ConditionCodeCondition = new System.Workflow.Activities.CodeCondition();
-            System.Workflow.Activities.CodeCondition conditionedactivitygroup1_UntilCondition = new System.Workflow.Activities.CodeCondition();
-            this.SendToExchange = new System.Workflow.Activities.CodeActivity();
-            this.SendToMobile = new System.Workflow.Activities.CodeActivity();
-            this.SendToInternet = new System.Workflow.Activities.CodeActivity();
-            this.ClientEventActivity = new System.Workflow.Activities.ConditionedActivityGroup();
-      		codeactivity1_ConditionCodeCondition.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.ShouldSendToExchange);
-            this.SendToExchange.Name = "SendToExchange";
-			this.SendToExchange.SetValue(System.Workflow.Activities.ConditionedActivityGroup.WhenConditionProperty, codeactivity1_ConditionCodeCondition);
-			this.SendToExchange.ExecuteCode += new System.EventHandler(this.SendWorkToExchange);
-			codeactivity2_ConditionCodeCondition.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.ShouldSendToMobile);
-			this.SendToMobile.Name = "SendToMobile";
-			this.SendToMobile.SetValue(System.Workflow.Activities.ConditionedActivityGroup.WhenConditionProperty, codeactivity2_ConditionCodeCondition);
-			this.SendToMobile.ExecuteCode += new System.EventHandler(this.SendWorkToMobile);
-			codeactivity3_ConditionCodeCondition.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.ShouldSendToInternet);
-			this.SendToInternet.Name = "SendToInternet";
-			this.SendToInternet.SetValue(System.Workflow.Activities.ConditionedActivityGroup.WhenConditionProperty, codeactivity3_ConditionCodeCondition);
-			this.SendToInternet.ExecuteCode += new System.EventHandler(this.SendWorkToInternet);
-			this.ClientEventActivity.Activities.Add(this.SendToInternet);
-			this.ClientEventActivity.Activities.Add(this.SendToMobile);
-			this.ClientEventActivity.Activities.Add(this.SendToExchange);
-			this.ClientEventActivity.Name = "ClientEventActivity";
-			conditionedactivitygroup1_UntilCondition.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.UntilCondition);
-			this.ClientEventActivity.UntilCondition = conditionedactivitygroup1_UntilCondition;
-			this.Activities.Add(this.ClientEventActivity);
-			string[] Project_b76e91dce1e84aa3927825a2d73f79f8_ClientEvent_7_1_exchangeItem_lockedActivities = new string[3];
-			Project_b76e91dce1e84aa3927825a2d73f79f8_ClientEvent_7_1_exchangeItem_lockedActivities[0] = "SendToInternet";
-			Project_b76e91dce1e84aa3927825a2d73f79f8_ClientEvent_7_1_exchangeItem_lockedActivities[1] = "SendToMobile";
-			Project_b76e91dce1e84aa3927825a2d73f79f8_ClientEvent_7_1_exchangeItem_lockedActivities[2] = "SendToExchange";
-			this.LockedActivities = Project_b76e91dce1e84aa3927825a2d73f79f8_ClientEvent_7_1_exchangeItem_lockedActivities;
-            this.Name = "EventItem_430bdae1a4434bfc9e3ef0c9061c629b";
-            this.CanModifyActivities = false;
+        private void UntilCondition(object sender, System.Workflow.Activities.ConditionalEventArgs e) {
+bool VL_14_7_0 = !(string.IsNullOrEmpty(K2.Configuration.InternetUrl) && string.IsNullOrEmpty(K2.Configuration.MobileUrl)) || bool.Parse(K2.Configuration.SendToExchange);
+if (!VL_14_7_0) 
+{
+  K2.AddWorklist("ASP", "");
+  e.Result = true;
+}
+else
+{
+  VL_14_7_0 = AllowAnyUserToFinishEventDone;
+  if (!VL_14_7_0) 
+  {
+    VL_14_7_0 = !System.Convert.ToBoolean(K2.Configuration.AllowAnyUserToFinishEvent);
+    if (!VL_14_7_0) 
+    {
+      K2.VerifyCredentials = false;
+    } else {
+      K2.VerifyCredentials = true;
+    } 
+    
+    AllowAnyUserToFinishEventDone = true;
+  } 
+  
+  VL_14_7_0 = !(internetExecuted && mobileExecuted) || !exchangeExecuted;
+  if (!VL_14_7_0) 
+  {
+    e.Result = true;
+  }
+  else
+  {
+    e.Result = false;
+  }
+}
 
+}
+
+private void ShouldSendToInternet(object sender, System.Workflow.Activities.ConditionalEventArgs e) {
+  internetExecuted = true;
+  e.Result = bool.Parse(K2.Configuration.SendToInternet);
+}
+
+private void SendWorkToInternet(object sender, System.EventArgs e) {
+string VL_21_7_0 = K2.Configuration.InternetUrl;
+VL_21_7_0 = VL_21_7_0.Replace("{SERIALNO}", K2.SerialNumber); 
+
+K2.AddWorklist(K2.Configuration.InternetPlatform, System.Web.HttpUtility.UrlPathEncode(VL_21_7_0));
+
+}
+
+private void SendWorkToMobile(object sender, System.EventArgs e) {
+string VL_27_7_0 = K2.Configuration.MobileUrl;
+VL_27_7_0 = VL_27_7_0.Replace("{SERIALNO}", K2.SerialNumber); 
+
+K2.AddWorklist(K2.Configuration.MobilePlatform, System.Web.HttpUtility.UrlPathEncode(VL_27_7_0));
+
+}
+
+private void ShouldSendToMobile(object sender, System.Workflow.Activities.ConditionalEventArgs e) {
+  mobileExecuted = true;
+  e.Result = bool.Parse(K2.Configuration.SendToMobile);
+}
+
+private void ShouldSendToExchange(object sender, System.Workflow.Activities.ConditionalEventArgs e) {
+  exchangeExecuted = true;
+  e.Result = bool.Parse(K2.Configuration.SendToExchange);
+}
+
+private void SendWorkToExchange(object sender, System.EventArgs e) {
+K2.AddWorklist("EXCHANGEPROFILENAME", K2.Configuration.ExchangeProfileName);
+
+K2.AddWorklist("EXCHANGEFORMTYPE", K2.Configuration.ExchangeFormType);
+
+}
+        
+        public Project_b76e91dce1e84aa3927825a2d73f79f8.EventItemContext_430bdae1a4434bfc9e3ef0c9061c629b K2 {
+            get {
+                return this._k2;
+            }
+            set {
+                this._k2 = value;
+            }
         }
-
         #endregion
     }
 }
+
+#pragma warning restore 1591
