@@ -115,7 +115,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
         private void soExecuteList(object sender, EventArgs e)
         {
             List<int> returnPropertyXml = new List<int>(0);
-            List<int> returnPropertyValueXml = new List<int>(0);
+            List<int> returnPropertyValue = new List<int>(0);
             
             SourceCode.SmartObjects.Client.SmartListMethod method = HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
 
@@ -142,7 +142,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             if (reader.HasRows)
             {
                 returnPropertyXml.Clear();
-                returnPropertyValueXml.Clear();
+                returnPropertyValue.Clear();
 
                 for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++)
                 {
@@ -155,7 +155,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                         // A plain return is used only when its ReturnPropertyValue{n} property
                         // exists and can be written. Any other return is skipped.
                         bool hasvalue = GetK2ConfigurationHasSet(CollectionType.ReturnValue, i);
-                        if (hasvalue) { returnPropertyValueXml.Add(i); }
+                        if (hasvalue) { returnPropertyValue.Add(i); }
                     }
                 }
 
@@ -181,7 +181,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     SetXmlField();
                 }
 
-                if (returnPropertyValueXml.Count > 0) 
+                if (returnPropertyValue.Count > 0) 
                 {
                     // When no XML-field returns are set, the reader has not been advanced by the
                     // loop above. This seeks before the plain-variable values are read. When XML
@@ -191,13 +191,13 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
                     if (reader.HasRows)
                     {
-                        for (int i = 0; i <= (returnPropertyValueXml.Count - 1); ++i)
+                        for (int i = 0; i <= (returnPropertyValue.Count - 1); ++i)
                         {
-                            string name = GetK2Configuration(CollectionType.ReturnName, returnPropertyValueXml[i]).ToString();
-                            string type = GetK2Configuration(CollectionType.ReturnType, returnPropertyValueXml[i]).ToString();
+                            string name = GetK2Configuration(CollectionType.ReturnName, returnPropertyValue[i]).ToString();
+                            string type = GetK2Configuration(CollectionType.ReturnType, returnPropertyValue[i]).ToString();
 
                             object value = HostedSmartObjects.GetPropertyValue(reader, method.ReturnProperties, name, type);
-                            SetK2Configuration(CollectionType.ReturnValue, returnPropertyValueXml[i], value);
+                            SetK2Configuration(CollectionType.ReturnValue, returnPropertyValue[i], value);
                         }
                     }
                 }
@@ -206,8 +206,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             reader.Close();
             reader = null;
 
-            returnPropertyValueXml.Clear();
-            returnPropertyValueXml = null;
+            returnPropertyValue.Clear();
+            returnPropertyValue = null;
 
             returnPropertyXml.Clear();
             returnPropertyXml = null;

@@ -43,8 +43,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
         private void soExecuteList(object sender, System.EventArgs e)
         {
-            System.Collections.Generic.List<int> returnXfields = new System.Collections.Generic.List<int>();
-            System.Collections.Generic.List<int> inputfileds = new System.Collections.Generic.List<int>();
+            System.Collections.Generic.List<int> returnPropertyIndexes = new System.Collections.Generic.List<int>();
+            System.Collections.Generic.List<int> xmlFieldIndexes = new System.Collections.Generic.List<int>();
 
 
             var method = HostedSmartObjects.GetListMethod(new System.Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
@@ -63,8 +63,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             var reader = HostedSmartObjects.ExecuteListReaderMethod(method);
             if (reader.HasRows)
             {
-                returnXfields.Clear();
-                inputfileds.Clear();
+                returnPropertyIndexes.Clear();
+                xmlFieldIndexes.Clear();
                 for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++)
                 {
                     // Each return property index goes to an XML field or to a step setting, never
@@ -73,26 +73,26 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     // cast throws.
                     bool returnIsXml = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
                     if (returnIsXml)
-                        inputfileds.Add(i);
+                        xmlFieldIndexes.Add(i);
                     else
                         if (GetK2ConfigurationHasSet(CollectionType.ReturnValue, i))
-                            returnXfields.Add(i);
+                            returnPropertyIndexes.Add(i);
                 }
 
 
                 // Each row appends one value per XML return, so an XPath ends up with one value
                 // per row. For example, 3 rows give 3 values, and XMLHelper_XPath.Update grows or
                 // shrinks the matching nodes to 3.
-                if (inputfileds.Count > 0)
+                if (xmlFieldIndexes.Count > 0)
                 {
                     while (reader.Read())
                     {
-                        for (int i = 0; i <= inputfileds.Count - 1; i++)
+                        for (int i = 0; i <= xmlFieldIndexes.Count - 1; i++)
                         {
-                            var pname = GetK2Configuration(CollectionType.ReturnName, inputfileds[i]).ToString();
-                            var ptype = GetK2Configuration(CollectionType.ReturnType, inputfileds[i]).ToString();
+                            var pname = GetK2Configuration(CollectionType.ReturnName, xmlFieldIndexes[i]).ToString();
+                            var ptype = GetK2Configuration(CollectionType.ReturnType, xmlFieldIndexes[i]).ToString();
                             var pvalue = HostedSmartObjects.GetPropertyValue(reader, method.ReturnProperties, pname, ptype);
-                            SetXmlFieldValue(inputfileds[i], pvalue, ptype);
+                            SetXmlFieldValue(xmlFieldIndexes[i], pvalue, ptype);
                         }
 
                     }
@@ -101,24 +101,24 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     SetXmlField();
                 }
 
-                if (returnXfields.Count > 0)
+                if (returnPropertyIndexes.Count > 0)
                 {
                     // With no XML-field returns, reader.Read() has not moved the reader, so the
                     // reader seeks to RecordsAffected before the scalar returns are read. In the
                     // XML branch the read loop has already moved the reader past the rows, so no
                     // seek happens. The position reached there is whatever the loop left.
-                    if (inputfileds.Count == 0)
+                    if (xmlFieldIndexes.Count == 0)
                         reader.Seek(reader.RecordsAffected);
 
                     if (reader.HasRows)
                     {
-                        for (int i = 0; i <= returnXfields.Count - 1; i++)
+                        for (int i = 0; i <= returnPropertyIndexes.Count - 1; i++)
                         {
 
-                            var pname = GetK2Configuration(CollectionType.ReturnName, returnXfields[i]).ToString();
-                            var ptype = GetK2Configuration(CollectionType.ReturnType, returnXfields[i]).ToString();
+                            var pname = GetK2Configuration(CollectionType.ReturnName, returnPropertyIndexes[i]).ToString();
+                            var ptype = GetK2Configuration(CollectionType.ReturnType, returnPropertyIndexes[i]).ToString();
                             var pvalue = HostedSmartObjects.GetPropertyValue(reader, method.ReturnProperties, pname, ptype);
-                            SetK2Configuration(CollectionType.ReturnValue, returnXfields[i], pvalue);
+                            SetK2Configuration(CollectionType.ReturnValue, returnPropertyIndexes[i], pvalue);
                         }
                     }
                 }
@@ -127,10 +127,10 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             // The reader is closed on every path through this method that does not throw.
             reader.Close();
             reader = null;
-            returnXfields.Clear();
-            returnXfields = null;
-            inputfileds.Clear();
-            inputfileds = null;
+            returnPropertyIndexes.Clear();
+            returnPropertyIndexes = null;
+            xmlFieldIndexes.Clear();
+            xmlFieldIndexes = null;
         }
 
         private void soIsSingleMethod(object sender, System.Workflow.Activities.ConditionalEventArgs e)

@@ -69,7 +69,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 
         private void soExecuteList(object sender, EventArgs e) {
 
-            List<int> xmlReturnFieldIdxs = new List<int>();
+            List<int> returnPropertyIndexes = new List<int>();
             List<int> xmlPropertyIndexes = new List<int>();
             
             SourceCode.SmartObjects.Client.SmartListMethod sm;
@@ -98,14 +98,14 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
             // fields keep their earlier values.
             if (reader.HasRows) {
                 //Setup indexes of xmlfields and the two different kinds of standard properties
-                xmlReturnFieldIdxs.Clear();
+                returnPropertyIndexes.Clear();
                 xmlPropertyIndexes.Clear();
                 for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++) {
                     // Precondition: ReturnPropertyValueIsXmlField{i} must exist and hold a bool;
                     // when it is missing, GetK2Configuration returns an empty string and this cast
                     // throws.
-                    bool output = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
-                    if (output) {
+                    bool isXmlField = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
+                    if (isXmlField) {
                         xmlPropertyIndexes.Add(i);
                     }
                     else {
@@ -113,7 +113,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                         // ReturnPropertyValue{i} exists, so returns with no target setting are
                         // skipped rather than failing at write time.
                         if (GetK2ConfigurationHasSet(CollectionType.ReturnValue, i)) {
-                            xmlReturnFieldIdxs.Add(i); 
+                            returnPropertyIndexes.Add(i); 
                         }
 
                     }
@@ -139,7 +139,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
                 
                 //If there are other datatables after this one, output those back to the SO Instance/K2
-                if (xmlReturnFieldIdxs.Count > 0) {
+                if (returnPropertyIndexes.Count > 0) {
                     /* HACK - SmartDataReader.Seek() in GetPropertyValue BROKE my ability to iterate through a shifted NextResults so I do it in the reverse order always! */
                     if (xmlPropertyIndexes.Count == 0) {
                         // This seek only runs when no XML rows were read; otherwise the reader
@@ -152,11 +152,11 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     if (reader.HasRows) {
                         // Values come from the reader's current row only; Read is not called here,
                         // so at most one row is copied into the settings.
-                        for (int i = 0; i <= xmlReturnFieldIdxs.Count - 1; i++) {
-                            propName = GetK2Configuration(CollectionType.ReturnName, xmlReturnFieldIdxs[i]).ToString();
-                            propType = GetK2Configuration(CollectionType.ReturnType, xmlReturnFieldIdxs[i]).ToString();
+                        for (int i = 0; i <= returnPropertyIndexes.Count - 1; i++) {
+                            propName = GetK2Configuration(CollectionType.ReturnName, returnPropertyIndexes[i]).ToString();
+                            propType = GetK2Configuration(CollectionType.ReturnType, returnPropertyIndexes[i]).ToString();
                             propValue = HostedSmartObjects.GetPropertyValue(reader, sm.ReturnProperties, propName, propType);
-                            SetK2Configuration(CollectionType.ReturnValue, xmlReturnFieldIdxs[i], propValue);
+                            SetK2Configuration(CollectionType.ReturnValue, returnPropertyIndexes[i], propValue);
                         }
                     }
                 }
@@ -167,8 +167,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
             reader.Close();
             reader = null;
             
-            xmlReturnFieldIdxs.Clear();
-            xmlReturnFieldIdxs = null;
+            returnPropertyIndexes.Clear();
+            returnPropertyIndexes = null;
             xmlPropertyIndexes.Clear();
             xmlPropertyIndexes = null;
                                 

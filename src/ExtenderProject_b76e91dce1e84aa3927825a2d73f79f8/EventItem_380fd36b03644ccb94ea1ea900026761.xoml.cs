@@ -45,8 +45,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
         private void soExecuteList(object sender, EventArgs e)
         {
-            List<int> setRecord = new List<int>();
-            List<int> setData = new List<int>();
+            List<int> returnPropertyIndexes = new List<int>();
+            List<int> xmlFieldIndexes = new List<int>();
 
             SourceCode.SmartObjects.Client.SmartListMethod smartObjectMethod = HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
             SourceCode.SmartObjects.Client.PropertyReferenceCollection inputProperties = HostedSmartObjects.GetListMethodInputProperties(smartObjectMethod);
@@ -67,40 +67,40 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             // not reached in that case.
             if (reader.HasRows)
             {
-                setRecord.Clear();
-                setData.Clear();
+                returnPropertyIndexes.Clear();
+                xmlFieldIndexes.Clear();
 
                 // Each return slot goes to one place only. The XML-field flag is checked first, so
                 // a slot marked as XML is never also written to a process setting. Slots with no
                 // writable ReturnPropertyValue property are skipped.
                 for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++)
                 {
-                    bool getK2ConfigurationXml = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
-                    if (getK2ConfigurationXml)
+                    bool isXmlField = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
+                    if (isXmlField)
                     {
-                        setData.Add(i);
+                        xmlFieldIndexes.Add(i);
                         continue;
                     }
                     if (GetK2ConfigurationHasSet(CollectionType.ReturnValue, i))
                     {
-                        setRecord.Add(i);
+                        returnPropertyIndexes.Add(i);
                         continue;
                     }
                 }
 
-                if (setData.Count > 0)
+                if (xmlFieldIndexes.Count > 0)
                 {
                     // Every row adds one value per XML-bound slot, so after the loop each XPath
                     // holds one value per row, in reader order.
                     while (reader.Read())
                     {
-                        for (int i = 0; i <= setData.Count - 1; i++)
+                        for (int i = 0; i <= xmlFieldIndexes.Count - 1; i++)
                         {
-                            string returnName = GetK2Configuration(CollectionType.ReturnName, setData[i]).ToString();
-                            string returnType = GetK2Configuration(CollectionType.ReturnType, setData[i]).ToString();
+                            string returnName = GetK2Configuration(CollectionType.ReturnName, xmlFieldIndexes[i]).ToString();
+                            string returnType = GetK2Configuration(CollectionType.ReturnType, xmlFieldIndexes[i]).ToString();
                             object returnValue = HostedSmartObjects.GetPropertyValue(reader, smartObjectMethod.ReturnProperties, returnName, returnType);
 
-                            SetXmlFieldValue(setData[i], returnValue, returnType);
+                            SetXmlFieldValue(xmlFieldIndexes[i], returnValue, returnType);
                         }
                     }
 
@@ -109,12 +109,12 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     SetXmlField();
                 }
 
-                if (setRecord.Count > 0)
+                if (returnPropertyIndexes.Count > 0)
                 {
                     // Once the XML loop has run, the reader is already past the rows, and setting
                     // values are read from its current position. Without XML slots, it is moved to
                     // the position given by RecordsAffected.
-                    if (setData.Count == 0)
+                    if (xmlFieldIndexes.Count == 0)
                     {
                         // HasRows is checked again after the seek, before any values are read.
                         reader.Seek(reader.RecordsAffected);
@@ -122,14 +122,14 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
                     if (reader.HasRows)
                     {
-                        for (int i = 0; i <= setRecord.Count - 1; i++)
+                        for (int i = 0; i <= returnPropertyIndexes.Count - 1; i++)
                         {
-                            string returnName = GetK2Configuration(CollectionType.ReturnName, setRecord[i]).ToString();
-                            string returnType = GetK2Configuration(CollectionType.ReturnType, setRecord[i]).ToString();
+                            string returnName = GetK2Configuration(CollectionType.ReturnName, returnPropertyIndexes[i]).ToString();
+                            string returnType = GetK2Configuration(CollectionType.ReturnType, returnPropertyIndexes[i]).ToString();
 
                             object returnValue = HostedSmartObjects.GetPropertyValue(reader, smartObjectMethod.ReturnProperties, returnName, returnType);
 
-                            SetK2Configuration(CollectionType.ReturnValue, setRecord[i], returnValue);
+                            SetK2Configuration(CollectionType.ReturnValue, returnPropertyIndexes[i], returnValue);
                         }
                     }
                 }
@@ -138,11 +138,11 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             reader.Close();
             reader = null;
 
-            setRecord.Clear();
-            setRecord = null;
+            returnPropertyIndexes.Clear();
+            returnPropertyIndexes = null;
 
-            setData.Clear();
-            setData = null;
+            xmlFieldIndexes.Clear();
+            xmlFieldIndexes = null;
         }
 
         private void soIsSingleMethod(object sender, ConditionalEventArgs e)
@@ -175,8 +175,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
                 // A single method contributes one value per slot, so each XML path ends with
                 // exactly one node.
-                bool getK2ConfigurationXml = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
-                if (getK2ConfigurationXml)
+                bool isXmlField = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
+                if (isXmlField)
                 {
                     SetXmlFieldValue(i, returnValue, returnType);
                     continue;

@@ -57,8 +57,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         /// values, since one setting cannot hold a list.
         /// </summary>
         private void soExecuteList(object sender, System.EventArgs e) {
-            System.Collections.Generic.List<int> outputResultSet = new System.Collections.Generic.List<int>();
-            System.Collections.Generic.List<int> rowSetIdx = new System.Collections.Generic.List<int>();
+            System.Collections.Generic.List<int> returnPropertyIndexes = new System.Collections.Generic.List<int>();
+            System.Collections.Generic.List<int> xmlFieldIndexes = new System.Collections.Generic.List<int>();
             SourceCode.SmartObjects.Client.SmartListMethod objSMObject = this.HostedSmartObjects.GetListMethod(new System.Guid(this.K2.Configuration.SmartObjectGuid), this.K2.Configuration.MethodName);
             SourceCode.SmartObjects.Client.PropertyReferenceCollection objSMInputProperties = this.HostedSmartObjects.GetListMethodInputProperties(objSMObject);
             // Input settings are numbered from 1 to InputPropertyCount. A missing numbered
@@ -73,22 +73,22 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
             }
             SourceCode.SmartObjects.Client.SmartObjectReader dr = this.HostedSmartObjects.ExecuteListReaderMethod(objSMObject);
             if (dr.HasRows) {
-                outputResultSet.Clear();
-                rowSetIdx.Clear();
+                returnPropertyIndexes.Clear();
+                xmlFieldIndexes.Clear();
                 // Separate the result set pointers.
                 // Those pointing to return values are return value candidates
                 // Those pointing to XMLFields need to be tracked separately as well
                 for (int setIdx = 1; (setIdx <= this.K2.Configuration.ReturnPropertyCount); setIdx = (setIdx + 1)) {
-                    bool ReturnValueIsXmlField = ((bool)(this.GetK2Configuration(CollectionType.ReturnValueIsXmlField, setIdx)));
-                    if (ReturnValueIsXmlField) {
-                        rowSetIdx.Add(setIdx);
+                    bool isXmlField = ((bool)(this.GetK2Configuration(CollectionType.ReturnValueIsXmlField, setIdx)));
+                    if (isXmlField) {
+                        xmlFieldIndexes.Add(setIdx);
                     }
                     else {
                         // Scalar returns are only collected when their setting can be written. A
                         // read-only or missing one is skipped, so no value is lost at
                         // SetK2Configuration.
                         if (this.GetK2ConfigurationHasSet(CollectionType.ReturnValue, setIdx)) {
-                            outputResultSet.Add(setIdx);
+                            returnPropertyIndexes.Add(setIdx);
                         }
                     }
                 }
@@ -96,42 +96,42 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                 // First add the XmlFields, so that an IP item
                 // will be forced to persist at this step. Then
                 // add the other Scalar Return Values as necessary.
-                if ((rowSetIdx.Count > 0)) {
+                if ((xmlFieldIndexes.Count > 0)) {
                     // Reading every row leaves the reader past the last row, so the scalar block
                     // below uses whatever values the reader exposes at that point.
                     while (dr.Read()) {
-                        for (int setIdx = 0; (setIdx <= (rowSetIdx.Count - 1)); setIdx = (setIdx + 1)) {
-                            string returnPropertyName = this.GetK2Configuration(CollectionType.ReturnName, rowSetIdx[setIdx]).ToString();
-                            string returnPropertyType = this.GetK2Configuration(CollectionType.ReturnType, rowSetIdx[setIdx]).ToString();
+                        for (int setIdx = 0; (setIdx <= (xmlFieldIndexes.Count - 1)); setIdx = (setIdx + 1)) {
+                            string returnPropertyName = this.GetK2Configuration(CollectionType.ReturnName, xmlFieldIndexes[setIdx]).ToString();
+                            string returnPropertyType = this.GetK2Configuration(CollectionType.ReturnType, xmlFieldIndexes[setIdx]).ToString();
                             object returnPropertyValue = this.HostedSmartObjects.GetPropertyValue(dr, objSMObject.ReturnProperties, returnPropertyName, returnPropertyType);
-                            this.SetXmlFieldValue(rowSetIdx[setIdx], returnPropertyValue, returnPropertyType);
+                            this.SetXmlFieldValue(xmlFieldIndexes[setIdx], returnPropertyValue, returnPropertyType);
                         }                        
                     }
                     // Persist the XmlFields and update the XmlFieldReferences
                     this.SetXmlField();
                 }
-                if ((outputResultSet.Count > 0)) {
-                    if ((rowSetIdx.Count == 0)) {
+                if ((returnPropertyIndexes.Count > 0)) {
+                    if ((xmlFieldIndexes.Count == 0)) {
                         // Without XML fields, the reader is positioned with Seek(RecordsAffected)
                         // before the scalar returns are read.
                         dr.Seek(dr.RecordsAffected);
                     }
                     if (dr.HasRows) {
-                        for (int setIdx = 0; (setIdx <= (outputResultSet.Count - 1)); setIdx = (setIdx + 1)) {
-                            string returnPropertyName = this.GetK2Configuration(CollectionType.ReturnName, outputResultSet[setIdx]).ToString();
-                            string returnPropertyType = this.GetK2Configuration(CollectionType.ReturnType, outputResultSet[setIdx]).ToString();
+                        for (int setIdx = 0; (setIdx <= (returnPropertyIndexes.Count - 1)); setIdx = (setIdx + 1)) {
+                            string returnPropertyName = this.GetK2Configuration(CollectionType.ReturnName, returnPropertyIndexes[setIdx]).ToString();
+                            string returnPropertyType = this.GetK2Configuration(CollectionType.ReturnType, returnPropertyIndexes[setIdx]).ToString();
                             object returnPropertyValue = this.HostedSmartObjects.GetPropertyValue(dr, objSMObject.ReturnProperties, returnPropertyName, returnPropertyType);
-                            this.SetK2Configuration(CollectionType.ReturnValue, outputResultSet[setIdx], returnPropertyValue);
+                            this.SetK2Configuration(CollectionType.ReturnValue, returnPropertyIndexes[setIdx], returnPropertyValue);
                         }
                     }
                 }
             }
             dr.Close();
             dr = null;
-            outputResultSet.Clear();
-            outputResultSet = null;
-            rowSetIdx.Clear();
-            rowSetIdx = null;
+            returnPropertyIndexes.Clear();
+            returnPropertyIndexes = null;
+            xmlFieldIndexes.Clear();
+            xmlFieldIndexes = null;
         }
         
         private void soIsSingleMethod(object sender, System.Workflow.Activities.ConditionalEventArgs e) {
@@ -158,8 +158,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                 string returnPropertyName = this.GetK2Configuration(CollectionType.ReturnName, setIdx).ToString();
                 string returnPropertyType = this.GetK2Configuration(CollectionType.ReturnType, setIdx).ToString();
                 object returnPropertyValue = this.HostedSmartObjects.GetPropertyValue(objSMReturnProperties, returnPropertyName, returnPropertyType);
-                bool ReturnValueIsXmlField = ((bool)(this.GetK2Configuration(CollectionType.ReturnValueIsXmlField, setIdx)));
-                if (ReturnValueIsXmlField) {
+                bool isXmlField = ((bool)(this.GetK2Configuration(CollectionType.ReturnValueIsXmlField, setIdx)));
+                if (isXmlField) {
                     this.SetXmlFieldValue(setIdx, returnPropertyValue, returnPropertyType);
                 }
                 else {

@@ -158,7 +158,7 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
         /// </summary>
         private void soExecuteList(object sender, EventArgs e)
         {            
-            List<int> xmlPropertyIdxs = new List<int>();
+            List<int> returnPropertyIdxs = new List<int>();
 			List<int> xmlReturnPropertyIdxs = new List<int>();
             SourceCode.SmartObjects.Client.SmartListMethod listMethod = HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
             SourceCode.SmartObjects.Client.PropertyReferenceCollection inputProperties = HostedSmartObjects.GetListMethodInputProperties(listMethod);
@@ -177,7 +177,7 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
 
             if (returnValue.HasRows)
             {
-                xmlPropertyIdxs.Clear();
+                returnPropertyIdxs.Clear();
 				xmlReturnPropertyIdxs.Clear();
                 for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++)
                 {
@@ -189,7 +189,7 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
                     }
                     else if (GetK2ConfigurationHasSet(CollectionType.ReturnValue, i))
                     {
-                        xmlPropertyIdxs.Add(i);
+                        returnPropertyIdxs.Add(i);
                     }
                 }
                 if (xmlReturnPropertyIdxs.Count > 0)
@@ -210,7 +210,7 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
                     }
                     SetXmlField();
                 }
-                if (xmlPropertyIdxs.Count > 0)
+                if (returnPropertyIdxs.Count > 0)
                 {
 					// Without XML fields the reader has not been advanced, so it is moved to the
 					// record at RecordsAffected before reading. The comment says this is the last
@@ -221,20 +221,20 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
 					}
 					if (returnValue.HasRows)
 					{
-						for (int i = 0; i <= xmlPropertyIdxs.Count - 1; i++)
+						for (int i = 0; i <= returnPropertyIdxs.Count - 1; i++)
                     	{
-                        	string name = GetK2Configuration(CollectionType.ReturnName, xmlPropertyIdxs[i]).ToString();
-                        	string type = GetK2Configuration(CollectionType.ReturnType, xmlPropertyIdxs[i]).ToString();
+                        	string name = GetK2Configuration(CollectionType.ReturnName, returnPropertyIdxs[i]).ToString();
+                        	string type = GetK2Configuration(CollectionType.ReturnType, returnPropertyIdxs[i]).ToString();
                         	object value = HostedSmartObjects.GetPropertyValue(returnValue, listMethod.ReturnProperties, name, type);
-                        	SetK2Configuration(CollectionType.ReturnValue, xmlPropertyIdxs[i], value);
+                        	SetK2Configuration(CollectionType.ReturnValue, returnPropertyIdxs[i], value);
                     	}
 					}
                 }
             }
             returnValue.Close();
             returnValue = null;
-            xmlPropertyIdxs.Clear();
-			xmlPropertyIdxs = null;
+            returnPropertyIdxs.Clear();
+			returnPropertyIdxs = null;
 			xmlReturnPropertyIdxs.Clear();
 			xmlReturnPropertyIdxs = null;
         }

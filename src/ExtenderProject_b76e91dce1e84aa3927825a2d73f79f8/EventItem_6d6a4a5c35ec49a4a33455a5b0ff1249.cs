@@ -77,7 +77,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
 		private void soExecuteList(object sender, EventArgs e)
 		{
-			List<int>    outputPropertyXmlFieldSetIdxCollection = new List<int>();
+			List<int>    outputPropertyValueSetIdxCollection = new List<int>();
 			List<int>    returnPropertyXmlFieldSetIdxCollection = new List<int>();
 
 			// The SmartObject GUID setting must parse as a Guid, or the constructor throws before
@@ -101,7 +101,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
 			if (listReader.HasRows)
 			{
-				outputPropertyXmlFieldSetIdxCollection.Clear();
+				outputPropertyValueSetIdxCollection.Clear();
 				returnPropertyXmlFieldSetIdxCollection.Clear();
 
 				for( int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++ )
@@ -114,7 +114,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 					if( ReturnPropertyIsXmlField )
 						returnPropertyXmlFieldSetIdxCollection.Add(i);
 					else if( GetK2ConfigurationHasSet(CollectionType.ReturnValue, i) )
-						outputPropertyXmlFieldSetIdxCollection.Add(i);
+						outputPropertyValueSetIdxCollection.Add(i);
 				}
 
 				if (returnPropertyXmlFieldSetIdxCollection.Count > 0)
@@ -139,7 +139,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 					SetXmlField();
 				}
 
-				if (outputPropertyXmlFieldSetIdxCollection.Count > 0 )
+				if (outputPropertyValueSetIdxCollection.Count > 0 )
 				{
 					if (returnPropertyXmlFieldSetIdxCollection.Count == 0)
 					{
@@ -155,14 +155,14 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 					// the list is empty.
 					if( listReader.HasRows )
 					{
-						for( int i = 0 ; i <= outputPropertyXmlFieldSetIdxCollection.Count - 1 ; i++ )
+						for( int i = 0 ; i <= outputPropertyValueSetIdxCollection.Count - 1 ; i++ )
 						{
-							object returnPropertyName = GetK2Configuration(CollectionType.ReturnName,outputPropertyXmlFieldSetIdxCollection[i]);
-							object returnPropertyType = GetK2Configuration(CollectionType.ReturnType,outputPropertyXmlFieldSetIdxCollection[i]);
+							object returnPropertyName = GetK2Configuration(CollectionType.ReturnName,outputPropertyValueSetIdxCollection[i]);
+							object returnPropertyType = GetK2Configuration(CollectionType.ReturnType,outputPropertyValueSetIdxCollection[i]);
 
 							object returnPropertyValue = HostedSmartObjects.GetPropertyValue(listReader, listMethod.ReturnProperties, returnPropertyName.ToString(), returnPropertyType.ToString());
 
-							SetK2Configuration(CollectionType.ReturnValue,outputPropertyXmlFieldSetIdxCollection[i],returnPropertyValue);
+							SetK2Configuration(CollectionType.ReturnValue,outputPropertyValueSetIdxCollection[i],returnPropertyValue);
 						}
 					}
 				}
@@ -171,8 +171,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 			listReader.Close();
 			listReader = null;
 
-			outputPropertyXmlFieldSetIdxCollection.Clear();
-			outputPropertyXmlFieldSetIdxCollection = null;
+			outputPropertyValueSetIdxCollection.Clear();
+			outputPropertyValueSetIdxCollection = null;
 
 			returnPropertyXmlFieldSetIdxCollection.Clear();
 			returnPropertyXmlFieldSetIdxCollection = null;

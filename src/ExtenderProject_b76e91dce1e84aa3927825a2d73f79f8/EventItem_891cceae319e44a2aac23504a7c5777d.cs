@@ -56,7 +56,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
 		private void soExecuteList(object sender, EventArgs e)
 		{
-			List<int> inputIndices = new List<int>();
+			List<int> returnPropertyIndices = new List<int>();
 			List<int> xmlFieldIndices = new List<int>();
 
 			SmartListMethod slmethod = HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
@@ -75,11 +75,11 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				if (returnProperties.HasRows)
 				{
-					inputIndices.Clear();
+					returnPropertyIndices.Clear();
 					xmlFieldIndices.Clear();
 
 					/* -- 
-					 * Loop through return configurations and set input and xmlfield arrays that
+					 * Loop through return configurations and set return property and xmlfield arrays that
 					 * are used in reader loop processing below.  These arrays store all the ReturnPropertyValue
 					 * and ReturnPropertyValueXmlField indexes that determine what is written to K2 field or written to xml;
 					 */
@@ -93,7 +93,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 						{
 							if (GetK2ConfigurationHasSet(CollectionType.ReturnValue, i))
 							{
-								inputIndices.Add(i);
+								returnPropertyIndices.Add(i);
 							}
 						}
 					}
@@ -119,7 +119,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 						SetXmlField();
 					}
 
-					if (inputIndices.Count > 0)
+					if (returnPropertyIndices.Count > 0)
 					{
 						if (xmlFieldIndices.Count == 0)
 						{
@@ -131,14 +131,14 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 						// K2 field write backs done on last record of reader.  Should be single record of results anyway.
 						if (returnProperties.HasRows)
 						{
-							for (int i = 0; i <= inputIndices.Count - 1; i++)
+							for (int i = 0; i <= returnPropertyIndices.Count - 1; i++)
 							{
 
-								String name = GetK2Configuration(CollectionType.ReturnName, inputIndices[i]).ToString();
-								String type = GetK2Configuration(CollectionType.ReturnType, inputIndices[i]).ToString();
+								String name = GetK2Configuration(CollectionType.ReturnName, returnPropertyIndices[i]).ToString();
+								String type = GetK2Configuration(CollectionType.ReturnType, returnPropertyIndices[i]).ToString();
 								object value = HostedSmartObjects.GetPropertyValue(returnProperties, slmethod.ReturnProperties, name, type);
 
-								SetK2Configuration(CollectionType.ReturnValue, inputIndices[i], value);
+								SetK2Configuration(CollectionType.ReturnValue, returnPropertyIndices[i], value);
 							}
 						}
 
@@ -148,8 +148,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 				returnProperties.Close();
 			}
 
-			inputIndices.Clear();
-			inputIndices = null;
+			returnPropertyIndices.Clear();
+			returnPropertyIndices = null;
 			xmlFieldIndices.Clear();
 			xmlFieldIndices = null;
 

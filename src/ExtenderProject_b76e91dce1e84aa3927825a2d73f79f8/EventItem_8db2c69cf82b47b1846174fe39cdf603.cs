@@ -94,7 +94,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
         {
             //Prepare variables
             List<int> returnPropertyIndexes = new List<int>();
-            List<int> xmlActivityIndexes = new List<int>();
+            List<int> xmlFieldIndexes = new List<int>();
             SmartListMethod method = this.HostedSmartObjects.GetListMethod(new Guid(this.K2.Configuration.SmartObjectGuid), this.K2.Configuration.MethodName);
             
             //Create the input properties
@@ -118,7 +118,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             {
                 //Accumulate indexes
                 returnPropertyIndexes.Clear();
-                xmlActivityIndexes.Clear();
+                xmlFieldIndexes.Clear();
                 for (int i = 1; (i <= this.K2.Configuration.ReturnPropertyCount); i++)
                 {
                     // Sorts the returns into XML-field targets, which take one value per row, and
@@ -129,7 +129,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     
                     if (isXmlField)
                     {
-                        xmlActivityIndexes.Add(i);
+                        xmlFieldIndexes.Add(i);
                     }
                     else if (this.GetK2ConfigurationHasSet(EventItem_8db2c69cf82b47b1846174fe39cdf603.CollectionType.ReturnValue, i))
                     {
@@ -137,19 +137,19 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     }
                 }
                 
-                if (xmlActivityIndexes.Count > 0)
+                if (xmlFieldIndexes.Count > 0)
                 {
                     // Each row adds one value to every XML path, so after the loop each path holds
                     // as many values as there were rows.
                     while (reader.Read())
                     {
-                        for (int i = 0; (i <= (xmlActivityIndexes.Count - 1)); i++)
+                        for (int i = 0; (i <= (xmlFieldIndexes.Count - 1)); i++)
                         {
-                            string name = this.GetK2Configuration(EventItem_8db2c69cf82b47b1846174fe39cdf603.CollectionType.ReturnName, xmlActivityIndexes[i]).ToString();
-                            string type = this.GetK2Configuration(EventItem_8db2c69cf82b47b1846174fe39cdf603.CollectionType.ReturnType, xmlActivityIndexes[i]).ToString();
+                            string name = this.GetK2Configuration(EventItem_8db2c69cf82b47b1846174fe39cdf603.CollectionType.ReturnName, xmlFieldIndexes[i]).ToString();
+                            string type = this.GetK2Configuration(EventItem_8db2c69cf82b47b1846174fe39cdf603.CollectionType.ReturnType, xmlFieldIndexes[i]).ToString();
                             object value = this.HostedSmartObjects.GetPropertyValue(reader, method.ReturnProperties, name, type);
                             
-                            this.SetXmlFieldValue(xmlActivityIndexes[i], value, type);
+                            this.SetXmlFieldValue(xmlFieldIndexes[i], value, type);
                         }
                     }
                     this.SetXmlField();
@@ -158,7 +158,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                 if (returnPropertyIndexes.Count > 0)
                 {
                     //Make sure reader has at least run read() once so it is pointing at some data, and not before the beginning
-                    if ((xmlActivityIndexes.Count == 0))
+                    if ((xmlFieldIndexes.Count == 0))
                     {
                         // With no XML return values the reader has not yet been read, so it is
                         // positioned explicitly before values are pulled; when XML values were
@@ -187,8 +187,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             //Cleanup
             returnPropertyIndexes.Clear();
             returnPropertyIndexes = null;
-            xmlActivityIndexes.Clear();
-            xmlActivityIndexes = null;
+            xmlFieldIndexes.Clear();
+            xmlFieldIndexes = null;
         }
         
         private void soIsSingleMethod(object sender, ConditionalEventArgs e)

@@ -47,10 +47,10 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
         
         private void soExecuteList(object sender, EventArgs e)
         {
-            // setVar holds the return slots written to process settings. types holds the slots
-            // written to XML fields.
-            List<int> setVar = new List<int>();
-                List<int> types = new List<int>();
+            // returnPropertyIndexes holds the return slots written to process settings.
+            // xmlFieldIndexes holds the slots written to XML fields.
+            List<int> returnPropertyIndexes = new List<int>();
+                List<int> xmlFieldIndexes = new List<int>();
             
             // Get the List Method
                                 SourceCode.SmartObjects.Client.SmartListMethod sLstMethod = HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
@@ -74,34 +74,34 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                 SourceCode.SmartObjects.Client.SmartObjectReader results = HostedSmartObjects.ExecuteListReaderMethod(sLstMethod);
                 if (results.HasRows)
                 {
-                    setVar.Clear();
-                    types.Clear();
+                    returnPropertyIndexes.Clear();
+                    xmlFieldIndexes.Clear();
                     
                     // Return slots are 1-based. Each slot goes either to an XML field or to a
                     // writable process setting, never to both. A slot that is neither is skipped.
                     for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++)
                     {
                         if ((bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i))
-                            types.Add(i);
+                            xmlFieldIndexes.Add(i);
                         else if (GetK2ConfigurationHasSet(CollectionType.ReturnValue, i))
-                            setVar.Add(i);
+                            returnPropertyIndexes.Add(i);
                     }
                     
-                    if (types.Count > 0)
+                    if (xmlFieldIndexes.Count > 0)
                     {
                         // Each row adds one value per XML return, so the value list for an xpath
                         // grows in row order. For example, 3 rows give 3 values, and Update later
                         // makes the xpath match 3 nodes.
                         while (results.Read())
                         {
-                            for (int i = 0; i <= types.Count-1; i++)
+                            for (int i = 0; i <= xmlFieldIndexes.Count-1; i++)
                             {
-                                string name = GetK2Configuration(CollectionType.ReturnName, types[i]).ToString();
-                                                                string type = GetK2Configuration(CollectionType.ReturnType, types[i]).ToString();
+                                string name = GetK2Configuration(CollectionType.ReturnName, xmlFieldIndexes[i]).ToString();
+                                                                string type = GetK2Configuration(CollectionType.ReturnType, xmlFieldIndexes[i]).ToString();
                                 
                                 object value = HostedSmartObjects.GetPropertyValue(results, sLstMethod.ReturnProperties, name, type);
                                 
-                                SetXmlFieldValue(types[i], value, type);
+                                SetXmlFieldValue(xmlFieldIndexes[i], value, type);
                             }
                     
                         }
@@ -110,33 +110,33 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                         SetXmlField();
                     }
                     
-                    if (setVar.Count > 0)
+                    if (returnPropertyIndexes.Count > 0)
                     {
                         // Repositioning with Seek happens only when no XML field has consumed the
                         // reader. Otherwise the process settings are read from wherever the Read
                         // loop left the reader.
-                        if (types.Count == 0)
+                        if (xmlFieldIndexes.Count == 0)
                             results.Seek(results.RecordsAffected);
                         
                         					    				    if (results.HasRows)
 					    				    {
-                    for (int i = 0; i <= setVar.Count-1; i++)
+                    for (int i = 0; i <= returnPropertyIndexes.Count-1; i++)
                     {
-                        string name = GetK2Configuration(CollectionType.ReturnName, setVar[i]).ToString();
-                                                        string type = GetK2Configuration(CollectionType.ReturnType, setVar[i]).ToString();
+                        string name = GetK2Configuration(CollectionType.ReturnName, returnPropertyIndexes[i]).ToString();
+                                                        string type = GetK2Configuration(CollectionType.ReturnType, returnPropertyIndexes[i]).ToString();
                         
                         object value = HostedSmartObjects.GetPropertyValue(results, sLstMethod.ReturnProperties, name, type);
                         
-                        SetK2Configuration(CollectionType.ReturnValue, setVar[i], value);
+                        SetK2Configuration(CollectionType.ReturnValue, returnPropertyIndexes[i], value);
                     }				    				    }
 					    				}
                 }
                 results.Close();
                 results = null;
-                setVar.Clear();
-                setVar = null;
-                types.Clear();
-                types = null;
+                returnPropertyIndexes.Clear();
+                returnPropertyIndexes = null;
+                xmlFieldIndexes.Clear();
+                xmlFieldIndexes = null;
         }
         
         private void soIsSingleMethod(object sender, ConditionalEventArgs e)

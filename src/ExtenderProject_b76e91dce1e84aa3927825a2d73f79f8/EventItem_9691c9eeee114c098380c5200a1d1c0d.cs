@@ -101,7 +101,7 @@ e.Result = K2.Configuration.MethodIsList;        }
         
         private void soExecuteList(object sender, System.EventArgs e)
         {
-List<int> infopathIdx = new List<int>();
+List<int> returnPropertyIdx = new List<int>();
             List<int> xmlIdx = new List<int>();
             SourceCode.SmartObjects.Client.SmartListMethod method = HostedSmartObjects.GetListMethod(new System.Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
             SourceCode.SmartObjects.Client.PropertyReferenceCollection inputProperties = HostedSmartObjects.GetListMethodInputProperties(method);
@@ -117,7 +117,7 @@ List<int> infopathIdx = new List<int>();
             // they were.
             if (reader.HasRows)
             {
-                infopathIdx.Clear();
+                returnPropertyIdx.Clear();
                 xmlIdx.Clear();
                 for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++)
                 {
@@ -130,7 +130,7 @@ List<int> infopathIdx = new List<int>();
                     }
                     else if (GetK2ConfigurationHasSet(CollectionType.ReturnValue, i))
                     {
-                        infopathIdx.Add(i);
+                        returnPropertyIdx.Add(i);
                     }
                 }
                 if (xmlIdx.Count > 0)
@@ -149,7 +149,7 @@ List<int> infopathIdx = new List<int>();
                     }
                     SetXmlField();
                 }
-                if (infopathIdx.Count > 0)
+                if (returnPropertyIdx.Count > 0)
                 {
                     if (xmlIdx.Count == 0)
                     {
@@ -161,20 +161,20 @@ List<int> infopathIdx = new List<int>();
                     }
                     if (reader.HasRows)
                     {
-                        for (int i = 0; i <= infopathIdx.Count - 1; i++)
+                        for (int i = 0; i <= returnPropertyIdx.Count - 1; i++)
                         {
-                            string nameKey = GetK2Configuration(CollectionType.ReturnName, infopathIdx[i]).ToString();
-                            string type = GetK2Configuration(CollectionType.ReturnType, infopathIdx[i]).ToString();
+                            string nameKey = GetK2Configuration(CollectionType.ReturnName, returnPropertyIdx[i]).ToString();
+                            string type = GetK2Configuration(CollectionType.ReturnType, returnPropertyIdx[i]).ToString();
                             object value = HostedSmartObjects.GetPropertyValue(reader, method.ReturnProperties, nameKey, type);
-                            SetK2Configuration(CollectionType.ReturnValue, infopathIdx[i], value);
+                            SetK2Configuration(CollectionType.ReturnValue, returnPropertyIdx[i], value);
                         }
                     }
                 }
             }
             reader.Close();
             reader = null;
-            infopathIdx.Clear();
-            infopathIdx = null;
+            returnPropertyIdx.Clear();
+            returnPropertyIdx = null;
             xmlIdx.Clear();
             xmlIdx = null;
         }

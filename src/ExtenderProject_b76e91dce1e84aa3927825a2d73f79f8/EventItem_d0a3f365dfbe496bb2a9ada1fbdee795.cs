@@ -120,7 +120,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 		private void soExecuteList(object sender, System.EventArgs e)
 		{
             List<int> xmlfieldsetters = new List<int>();
-            List<int> xmlsetters = new List<int>();
+            List<int> returnpropertysetters = new List<int>();
             // The object is found by the GUID and method name in configuration. A malformed GUID
             // string makes the Guid constructor throw before anything runs.
             SourceCode.SmartObjects.Client.SmartListMethod method = this.HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
@@ -140,7 +140,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 			if (reader.HasRows) 
 			{
                     xmlfieldsetters.Clear();
-                    xmlsetters.Clear();
+                    returnpropertysetters.Clear();
                     // Sorts the return indexes into two groups. Indexes that target an XML field
                     // go into one group. Indexes whose ReturnPropertyValue{i} property exists and
                     // can be written go into the other. An index that matches neither is ignored.
@@ -153,7 +153,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 								}
 							else if (this.GetK2ConfigurationHasSet(CollectionType.ReturnValue, i)) 
 							{
-									xmlsetters.Add(i);
+									returnpropertysetters.Add(i);
 								}
 						}
 					
@@ -180,7 +180,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 						}
 					
 					// Update non XML field data values
-					if (xmlsetters.Count > 0) 
+					if (returnpropertysetters.Count > 0) 
 					{
 							// When no XML field consumed the rows, the reader is moved with Seek
 							// before the values are read. When rows were consumed above, the
@@ -194,12 +194,12 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 							// Store the last return data
 							if (reader.HasRows) 
 							{
-									for (int i = 0; i <= xmlsetters.Count - 1; i++) 
+									for (int i = 0; i <= returnpropertysetters.Count - 1; i++) 
 									{
-											string name = this.GetK2Configuration(CollectionType.ReturnName, xmlsetters[i]).ToString();
-											string type = this.GetK2Configuration(CollectionType.ReturnType, xmlsetters[i]).ToString();
+											string name = this.GetK2Configuration(CollectionType.ReturnName, returnpropertysetters[i]).ToString();
+											string type = this.GetK2Configuration(CollectionType.ReturnType, returnpropertysetters[i]).ToString();
 											object value = this.HostedSmartObjects.GetPropertyValue(reader, method.ReturnProperties, name, type);
-											this.SetK2Configuration(CollectionType.ReturnValue, xmlsetters[i], value);
+											this.SetK2Configuration(CollectionType.ReturnValue, returnpropertysetters[i], value);
 										}
 								}
 						}
@@ -209,8 +209,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             reader = null;
             xmlfieldsetters.Clear();
 			xmlfieldsetters = null;
-			xmlsetters.Clear();
-			xmlsetters = null;
+			returnpropertysetters.Clear();
+			returnpropertysetters = null;
 		}
 
 		#region K2 Configuration Variables

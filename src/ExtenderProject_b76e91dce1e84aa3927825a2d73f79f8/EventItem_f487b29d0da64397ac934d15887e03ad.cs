@@ -71,7 +71,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 
         #region Function soExecuteList
         private void soExecuteList(object sender, EventArgs e) {
-            List<int> xmlReturnValues = new List<int>();
+            List<int> returnValues = new List<int>();
             List<int> xmlReturnFields = new List<int>();
             SourceCode.SmartObjects.Client.SmartListMethod listMethod = HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid),K2.Configuration.MethodName);
             SourceCode.SmartObjects.Client.PropertyReferenceCollection pc = HostedSmartObjects.GetListMethodInputProperties(listMethod);
@@ -89,7 +89,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 
             if (reader.HasRows) {
                 // Initialize/Clear references.
-                xmlReturnValues.Clear();
+                returnValues.Clear();
                 xmlReturnFields.Clear();
                 // Split up return properties for processing later.
                 for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++) {
@@ -105,7 +105,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                         // SetK2Configuration silently skips read-only or missing ones.
                         if (GetK2ConfigurationHasSet(CollectionType.ReturnValue, i)) {
                             // Will process only if K2 property has a setter.
-                            xmlReturnValues.Add(i);
+                            returnValues.Add(i);
                         }
                     }
                 }
@@ -129,7 +129,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
 
                 // Process hard k2 return properties.
-                if (xmlReturnValues.Count > 0) {
+                if (returnValues.Count > 0) {
                     // If there are no xml field properties to process, move the cursor ahead before processing the return properties.
                     if (xmlReturnFields.Count == 0) {
                         reader.Seek(reader.RecordsAffected);
@@ -138,19 +138,19 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     // Also need to move the reader cursor when there are xml fields to process but no k2 hard properties hence
                     // the double Has rows check.
                     if (reader.HasRows) {
-                        for (int i = 0; i <= (xmlReturnValues.Count - 1); i++) {
-                            string propName = GetK2Configuration(CollectionType.ReturnName, xmlReturnValues[i]).ToString();
-                            string propType = GetK2Configuration(CollectionType.ReturnType, xmlReturnValues[i]).ToString();
+                        for (int i = 0; i <= (returnValues.Count - 1); i++) {
+                            string propName = GetK2Configuration(CollectionType.ReturnName, returnValues[i]).ToString();
+                            string propType = GetK2Configuration(CollectionType.ReturnType, returnValues[i]).ToString();
                             object propValue = HostedSmartObjects.GetPropertyValue(reader, listMethod.ReturnProperties, propName, propType);
-                            SetK2Configuration(CollectionType.ReturnValue, xmlReturnValues[i], propValue);
+                            SetK2Configuration(CollectionType.ReturnValue, returnValues[i], propValue);
                         }
                     }
                 }
             }
             reader.Close();
             reader = null;
-            xmlReturnValues.Clear();
-            xmlReturnValues = null;
+            returnValues.Clear();
+            returnValues = null;
             xmlReturnFields.Clear();
             xmlReturnFields = null;
         }

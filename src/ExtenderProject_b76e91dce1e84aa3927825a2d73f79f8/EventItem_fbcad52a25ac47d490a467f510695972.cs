@@ -154,8 +154,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
 		private void soExecuteList(object sender, System.EventArgs e)
 		{
-			List<int> inputPropertyIndexes = new List<int>();
-			List<int> retValueNotXmlFieldPropertyIndexes = new List<int>();
+			List<int> returnPropertyIndexes = new List<int>();
+			List<int> xmlFieldIndexes = new List<int>();
 			SmartListMethod smartListMethod = this.HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
 			PropertyReferenceCollection inputProps = this.HostedSmartObjects.GetListMethodInputProperties(smartListMethod);
 
@@ -173,61 +173,61 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 			// Retrieve list method results
 			if (smartObjectReader.HasRows)
 			{
-				inputPropertyIndexes.Clear();
-				retValueNotXmlFieldPropertyIndexes.Clear();
+				returnPropertyIndexes.Clear();
+				xmlFieldIndexes.Clear();
 
 				// Fetch index of IsXmlField properties first, so we don't need to retrieve values needlessly #17568
 				for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++)
 				{
 					if ((bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i))
 					{
-						retValueNotXmlFieldPropertyIndexes.Add(i);
+						xmlFieldIndexes.Add(i);
 					}
 					else if (GetK2ConfigurationHasSet(CollectionType.ReturnValue, i))
 					{
 						// A setting return value is collected only when a writable
 						// ReturnPropertyValue property exists for that index.
-						inputPropertyIndexes.Add(i);
+						returnPropertyIndexes.Add(i);
 					}
 				}
 
-				if (retValueNotXmlFieldPropertyIndexes.Count > 0)
+				if (xmlFieldIndexes.Count > 0)
 				{
 					// Every row adds one value to each XML-field path, so a field bound to a path
 					// ends up with one node per row.
 					while (smartObjectReader.Read())
 					{
-						for (int i = 0; i < retValueNotXmlFieldPropertyIndexes.Count; i++)
+						for (int i = 0; i < xmlFieldIndexes.Count; i++)
 						{
-							string propName = this.GetK2Configuration(CollectionType.ReturnName, retValueNotXmlFieldPropertyIndexes[i]).ToString();
-							string propType = this.GetK2Configuration(CollectionType.ReturnType, retValueNotXmlFieldPropertyIndexes[i]).ToString();
+							string propName = this.GetK2Configuration(CollectionType.ReturnName, xmlFieldIndexes[i]).ToString();
+							string propType = this.GetK2Configuration(CollectionType.ReturnType, xmlFieldIndexes[i]).ToString();
 							object propValue = this.HostedSmartObjects.GetPropertyValue(smartObjectReader, smartListMethod.ReturnProperties, propName, propType);
 
-							this.SetXmlFieldValue(retValueNotXmlFieldPropertyIndexes[i], propValue, propType);
+							this.SetXmlFieldValue(xmlFieldIndexes[i], propValue, propType);
 						}
 					}
 
 					this.SetXmlField();
 				}
 
-				if (inputPropertyIndexes.Count > 0)
+				if (returnPropertyIndexes.Count > 0)
 				{
 					// When no XML-field pass has moved the reader through the rows, it is sought
 					// to the position given by RecordsAffected before the setting values are read.
-					if (retValueNotXmlFieldPropertyIndexes.Count == 0)
+					if (xmlFieldIndexes.Count == 0)
 					{
 						smartObjectReader.Seek(smartObjectReader.RecordsAffected);
 					}
 
 					if (smartObjectReader.HasRows)
 					{
-						for (int i = 0; i < inputPropertyIndexes.Count; i++)
+						for (int i = 0; i < returnPropertyIndexes.Count; i++)
 						{
-							string propName = this.GetK2Configuration(CollectionType.ReturnName, inputPropertyIndexes[i]).ToString();
-							string propType = this.GetK2Configuration(CollectionType.ReturnType, inputPropertyIndexes[i]).ToString();
+							string propName = this.GetK2Configuration(CollectionType.ReturnName, returnPropertyIndexes[i]).ToString();
+							string propType = this.GetK2Configuration(CollectionType.ReturnType, returnPropertyIndexes[i]).ToString();
 							object propValue = this.HostedSmartObjects.GetPropertyValue(smartObjectReader, smartListMethod.ReturnProperties, propName, propType);
 
-							this.SetK2Configuration(CollectionType.ReturnValue, inputPropertyIndexes[i], propValue);
+							this.SetK2Configuration(CollectionType.ReturnValue, returnPropertyIndexes[i], propValue);
 						}
 					}
 				}
@@ -236,11 +236,11 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 			smartObjectReader.Close();
 			smartObjectReader = null;
 
-			inputPropertyIndexes.Clear();
-			inputPropertyIndexes = null;
+			returnPropertyIndexes.Clear();
+			returnPropertyIndexes = null;
 
-			retValueNotXmlFieldPropertyIndexes.Clear();
-			retValueNotXmlFieldPropertyIndexes = null;
+			xmlFieldIndexes.Clear();
+			xmlFieldIndexes = null;
 		}
 
 		private void soIsSingleMethod(object sender, ConditionalEventArgs e)
