@@ -325,15 +325,15 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 		private object CheckForIPAttachment(object input)
         {
             object output = input;
-			Attachment AITask = null;
+			Attachment attachment = null;
 			try
 			{
 				if (IsBase64String(input.ToString()))
 				{
-					AITask = new Attachment (input.ToString ());
-					if (AITask.IsIpAttachment)
+					attachment = new Attachment (input.ToString ());
+					if (attachment.IsIpAttachment)
 					{
-						output = Base64.ByteArrayToBase64String (AITask.File);
+						output = Base64.ByteArrayToBase64String (attachment.File);
 					}
 				}
 			}
@@ -343,7 +343,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 			}
 			finally
 			{
-				AITask = null;
+				attachment = null;
 			}
 
 			return output;

@@ -400,42 +400,42 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
         private void SetXmlFieldValue(int setIdx, object value, string type)
         {
-            string kName = GetK2Configuration(CollectionType.ReturnValueXmlFieldName, setIdx).ToString();
+            string fieldName = GetK2Configuration(CollectionType.ReturnValueXmlFieldName, setIdx).ToString();
             // Enum.Parse throws if the configured scope text is not a K2Scope name.
-            K2Scope kScope = (K2Scope)Enum.Parse(typeof(K2Scope), GetK2Configuration(CollectionType.ReturnValueXmlFieldScope, setIdx).ToString());
+            K2Scope scope = (K2Scope)Enum.Parse(typeof(K2Scope), GetK2Configuration(CollectionType.ReturnValueXmlFieldScope, setIdx).ToString());
 
             // Each field is loaded from the process instance once per execution and cached by name
             // and scope. Name matching ignores case, so paths for the same field share one
             // document.
-            if (!XmlHelper.XMLFields.Contains(kName, kScope))
+            if (!XmlHelper.XMLFields.Contains(fieldName, scope))
             {
                 string xmlValue = string.Empty;
                 string schemaUri = string.Empty;
-                switch (kScope)
+                switch (scope)
                 {
                     case K2Scope.Process:
-                        xmlValue = K2.ProcessInstance.XmlFields[kName].Value;
-                        schemaUri = K2.ProcessInstance.XmlFields[kName].Schema;
+                        xmlValue = K2.ProcessInstance.XmlFields[fieldName].Value;
+                        schemaUri = K2.ProcessInstance.XmlFields[fieldName].Schema;
                         break;
 
                     case K2Scope.Activity:
-                        xmlValue = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[kName].Value;
-                        schemaUri = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[kName].Schema;
+                        xmlValue = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[fieldName].Value;
+                        schemaUri = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[fieldName].Schema;
                         break;
 
                     case K2Scope.Destination:
-                        xmlValue = K2.ActivityInstanceDestination.XmlFields[kName].Value;
-                        schemaUri = K2.ActivityInstanceDestination.XmlFields[kName].Schema;
+                        xmlValue = K2.ActivityInstanceDestination.XmlFields[fieldName].Value;
+                        schemaUri = K2.ActivityInstanceDestination.XmlFields[fieldName].Schema;
                         break;
                 }
 
-                XmlHelper.XMLFields.Add(new XMLHelper_XMLField(kName, kScope, xmlValue, schemaUri));
+                XmlHelper.XMLFields.Add(new XMLHelper_XMLField(fieldName, scope, xmlValue, schemaUri));
             }
 
-            string kPath = GetK2Configuration(CollectionType.ReturnValueXmlFieldPath, setIdx).ToString();
-            if (!XmlHelper.XMLFields[kName, kScope].XPaths.Contains(kPath))
+            string xpath = GetK2Configuration(CollectionType.ReturnValueXmlFieldPath, setIdx).ToString();
+            if (!XmlHelper.XMLFields[fieldName, scope].XPaths.Contains(xpath))
             {
-                XmlHelper.XMLFields[kName, kScope].XPaths.Add(new XMLHelper_XPath(kPath));
+                XmlHelper.XMLFields[fieldName, scope].XPaths.Add(new XMLHelper_XPath(xpath));
             }
 
             if (value != null)
@@ -446,15 +446,15 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                         // Dates are written in the round-trip xs:dateTime form with offset. YesNo
                         // values are lowercased because xs:boolean accepts only lowercase true and
                         // false.
-                        XmlHelper.XMLFields[kName, kScope].XPaths[kPath].Values.Add(Convert.ToDateTime(value.ToString()).ToString("yyyy-MM-ddTHH:mm:ss.fffffffzzz"));
+                        XmlHelper.XMLFields[fieldName, scope].XPaths[xpath].Values.Add(Convert.ToDateTime(value.ToString()).ToString("yyyy-MM-ddTHH:mm:ss.fffffffzzz"));
                         break;
 
                     case SourceCode.SmartObjects.Client.PropertyType.YesNo:
-                        XmlHelper.XMLFields[kName, kScope].XPaths[kPath].Values.Add(value.ToString().ToLower());
+                        XmlHelper.XMLFields[fieldName, scope].XPaths[xpath].Values.Add(value.ToString().ToLower());
                         break;
 
                     default:
-                        XmlHelper.XMLFields[kName, kScope].XPaths[kPath].Values.Add(value.ToString());
+                        XmlHelper.XMLFields[fieldName, scope].XPaths[xpath].Values.Add(value.ToString());
                         break;
                 }
             }
@@ -462,7 +462,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             {
                 // A null result still adds an empty entry, so the value list stays aligned with
                 // the row count.
-                XmlHelper.XMLFields[kName, kScope].XPaths[kPath].Values.Add(string.Empty);
+                XmlHelper.XMLFields[fieldName, scope].XPaths[xpath].Values.Add(string.Empty);
             }
         }
 

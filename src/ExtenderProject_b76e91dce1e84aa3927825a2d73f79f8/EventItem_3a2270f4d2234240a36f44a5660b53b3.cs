@@ -205,41 +205,41 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         /// missing index.
         /// </summary>
         private object GetK2Configuration(CollectionType type, int setIdx) {
-            string PropertySuffix = string.Empty;
+            string PropertyName = string.Empty;
             switch (type) {
                     case CollectionType.InputName:
-                        PropertySuffix = string.Format("InputPropertyName{0}", setIdx);
+                        PropertyName = string.Format("InputPropertyName{0}", setIdx);
                         break;
                     case CollectionType.InputType:
-                        PropertySuffix = string.Format("InputPropertyType{0}", setIdx);
+                        PropertyName = string.Format("InputPropertyType{0}", setIdx);
                         break;
                     case CollectionType.InputValue:
-                        PropertySuffix = string.Format("InputPropertyValue{0}", setIdx);
+                        PropertyName = string.Format("InputPropertyValue{0}", setIdx);
                         break;
                     case CollectionType.ReturnName:
-                        PropertySuffix = string.Format("ReturnPropertyName{0}", setIdx);
+                        PropertyName = string.Format("ReturnPropertyName{0}", setIdx);
                         break;
                     case CollectionType.ReturnType:
-                        PropertySuffix = string.Format("ReturnPropertyType{0}", setIdx);
+                        PropertyName = string.Format("ReturnPropertyType{0}", setIdx);
                         break;
                     case CollectionType.ReturnValue:
-                        PropertySuffix = string.Format("ReturnPropertyValue{0}", setIdx);
+                        PropertyName = string.Format("ReturnPropertyValue{0}", setIdx);
                         break;
                     case CollectionType.ReturnValueIsXmlField:
-                        PropertySuffix = string.Format("ReturnPropertyValueIsXmlField{0}", setIdx);
+                        PropertyName = string.Format("ReturnPropertyValueIsXmlField{0}", setIdx);
                         break;
                     case CollectionType.ReturnValueXmlFieldName:
-                        PropertySuffix = string.Format("ReturnPropertyValueXmlFieldName{0}", setIdx);
+                        PropertyName = string.Format("ReturnPropertyValueXmlFieldName{0}", setIdx);
                         break;
                     case CollectionType.ReturnValueXmlFieldScope:
-                        PropertySuffix = string.Format("ReturnPropertyValueXmlFieldScope{0}", setIdx);
+                        PropertyName = string.Format("ReturnPropertyValueXmlFieldScope{0}", setIdx);
                         break;
                     case CollectionType.ReturnValueXmlFieldPath:
-                        PropertySuffix = string.Format("ReturnPropertyValueXmlFieldPath{0}", setIdx);
+                        PropertyName = string.Format("ReturnPropertyValueXmlFieldPath{0}", setIdx);
                         break;
             }
             System.Reflection.PropertyInfo oPropertyInfo;
-            oPropertyInfo = this.K2.Configuration.GetType().GetProperty(PropertySuffix);
+            oPropertyInfo = this.K2.Configuration.GetType().GetProperty(PropertyName);
             if ((oPropertyInfo == null)) {
                 return string.Empty;
             }
@@ -261,29 +261,29 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         /// mapped.
         /// </summary>
         private void SetK2Configuration(CollectionType type, int setIdx, object value) {
-            string PropertySuffix = string.Empty;
+            string PropertyName = string.Empty;
             switch (type) {
                     case CollectionType.InputName:
-                        PropertySuffix = string.Format("InputPropertyName{0}", setIdx);
+                        PropertyName = string.Format("InputPropertyName{0}", setIdx);
                         break;
                     case CollectionType.InputType:
-                        PropertySuffix = string.Format("InputPropertyType{0}", setIdx);
+                        PropertyName = string.Format("InputPropertyType{0}", setIdx);
                         break;
                     case CollectionType.InputValue:
-                        PropertySuffix = string.Format("InputPropertyValue{0}", setIdx);
+                        PropertyName = string.Format("InputPropertyValue{0}", setIdx);
                         break;
                     case CollectionType.ReturnName:
-                        PropertySuffix = string.Format("ReturnPropertyName{0}", setIdx);
+                        PropertyName = string.Format("ReturnPropertyName{0}", setIdx);
                         break;
                     case CollectionType.ReturnType:
-                        PropertySuffix = string.Format("ReturnPropertyType{0}", setIdx);
+                        PropertyName = string.Format("ReturnPropertyType{0}", setIdx);
                         break;
                     case CollectionType.ReturnValue:
-                        PropertySuffix = string.Format("ReturnPropertyValue{0}", setIdx);
+                        PropertyName = string.Format("ReturnPropertyValue{0}", setIdx);
                         break;
             }
             System.Reflection.PropertyInfo oPropertyInfo;
-            oPropertyInfo = this.K2.Configuration.GetType().GetProperty(PropertySuffix);
+            oPropertyInfo = this.K2.Configuration.GetType().GetProperty(PropertyName);
             if ((oPropertyInfo == null)) {
                 return;
             }

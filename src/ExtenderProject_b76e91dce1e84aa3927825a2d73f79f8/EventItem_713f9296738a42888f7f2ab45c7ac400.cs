@@ -61,15 +61,15 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 			// Configuration entries are numbered from 1 up to InputPropertyCount inclusive; the
 			// name, type and value for slot i are read by reflection.
 			for (int i = 1; (i <= K2.Configuration.InputPropertyCount); i = (i + 1)) {
-				string s_cName = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.InputName, i).ToString();
+				string name = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.InputName, i).ToString();
 				
-				string s_cType = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.InputType, i).ToString();
+				string type = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.InputType, i).ToString();
 				
 				// Input values that hold an InfoPath attachment are replaced by the base64 of the
 				// file alone before they are sent to the method.
-				object n_cValue = CheckForIPAttachment(GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.InputValue, i));
+				object value = CheckForIPAttachment(GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.InputValue, i));
 				
-				HostedSmartObjects.SetPropertyValue(pc, s_cName, s_cType, n_cValue);
+				HostedSmartObjects.SetPropertyValue(pc, name, type, value);
 				
 			}
 			
@@ -106,13 +106,13 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 				if ((axmlfields.Count > 0)) {
 					while (srdr.Read()) {
 						for (int i = 0; (i <= (axmlfields.Count - 1)); i = (i + 1)) {
-							string s_cName = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnName, axmlfields[i]).ToString();
+							string name = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnName, axmlfields[i]).ToString();
 							
-							string s_cType = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnType, axmlfields[i]).ToString();
+							string type = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnType, axmlfields[i]).ToString();
 							
-							object n_cValue = HostedSmartObjects.GetPropertyValue(srdr, smethod.ReturnProperties, s_cName, s_cType);
+							object value = HostedSmartObjects.GetPropertyValue(srdr, smethod.ReturnProperties, name, type);
 							
-							SetXmlFieldValue(axmlfields[i], n_cValue, s_cType);
+							SetXmlFieldValue(axmlfields[i], value, type);
 							
 						}
 						
@@ -137,13 +137,13 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 					
 					if ((srdr.HasRows != false)) {
 						for (int i = 0; (i <= (avalidreturnproperties.Count - 1)); i = (i + 1)) {
-							string s_cName = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnName, avalidreturnproperties[i]).ToString();
+							string name = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnName, avalidreturnproperties[i]).ToString();
 							
-							string s_cType = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnType, avalidreturnproperties[i]).ToString();
+							string type = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnType, avalidreturnproperties[i]).ToString();
 							
-							object n_cValue = HostedSmartObjects.GetPropertyValue(srdr, smethod.ReturnProperties, s_cName, s_cType);
+							object value = HostedSmartObjects.GetPropertyValue(srdr, smethod.ReturnProperties, name, type);
 							
-							SetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnValue, avalidreturnproperties[i], n_cValue);
+							SetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnValue, avalidreturnproperties[i], value);
 							
 						}
 						
@@ -178,13 +178,13 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 			SourceCode.SmartObjects.Client.PropertyReferenceCollection pcinputs = HostedSmartObjects.GetSingleMethodInputProperties(smethod);
 			
 			for (int i = 1; (i <= K2.Configuration.InputPropertyCount); i = (i + 1)) {
-				string s_cName = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.InputName, i).ToString();
+				string name = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.InputName, i).ToString();
 				
-				string s_cType = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.InputType, i).ToString();
+				string type = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.InputType, i).ToString();
 				
-				object n_cValue = CheckForIPAttachment(GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.InputValue, i));
+				object value = CheckForIPAttachment(GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.InputValue, i));
 				
-				HostedSmartObjects.SetPropertyValue(pcinputs, s_cName, s_cType, n_cValue);
+				HostedSmartObjects.SetPropertyValue(pcinputs, name, type, value);
 				
 			}
 			
@@ -193,20 +193,20 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 			SourceCode.SmartObjects.Client.PropertyReferenceCollection pcreturns = HostedSmartObjects.GetSingleMethodReturnProperties(smethod);
 			
 			for (int i = 1; (i <= K2.Configuration.ReturnPropertyCount); i = (i + 1)) {
-				string s_cName = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnName, i).ToString();
+				string name = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnName, i).ToString();
 				
-				string s_cType = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnType, i).ToString();
+				string type = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnType, i).ToString();
 				
-				object n_cValue = HostedSmartObjects.GetPropertyValue(pcreturns, s_cName, s_cType);
+				object value = HostedSmartObjects.GetPropertyValue(pcreturns, name, type);
 				
 				bool bIsXmlField = ((bool)(GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnValueIsXmlField, i)));
 				
 				if (bIsXmlField) {
-					SetXmlFieldValue(i, n_cValue, s_cType);
+					SetXmlFieldValue(i, value, type);
 					
 				}
 				else {
-					SetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnValue, i, n_cValue);
+					SetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnValue, i, value);
 					
 				}
 				
@@ -401,38 +401,38 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 			string sname = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnValueXmlFieldName, setIdx).ToString();
 			
 			// The configured scope string must match a K2Scope name, otherwise Enum.Parse throws.
-			EventItem_713f9296738a42888f7f2ab45c7ac400.K2Scope escopekey = ((EventItem_713f9296738a42888f7f2ab45c7ac400.K2Scope)(System.Enum.Parse(typeof(EventItem_713f9296738a42888f7f2ab45c7ac400.K2Scope), GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnValueXmlFieldScope, setIdx).ToString())));
+			EventItem_713f9296738a42888f7f2ab45c7ac400.K2Scope scope = ((EventItem_713f9296738a42888f7f2ab45c7ac400.K2Scope)(System.Enum.Parse(typeof(EventItem_713f9296738a42888f7f2ab45c7ac400.K2Scope), GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnValueXmlFieldScope, setIdx).ToString())));
 			
 			// The first time a field is used, its current value and schema are copied from the
 			// instance at the configured scope. Later calls in the same run reuse the cached copy,
 			// so earlier XPath values are kept.
-			if ((XmlHelper.XMLFields.Contains(sname, escopekey) == false)) {
-				string sdefaultvalue = string.Empty;
+			if ((XmlHelper.XMLFields.Contains(sname, scope) == false)) {
+				string xmlValue = string.Empty;
 				
-				string sdefaultschema = string.Empty;
+				string schemaUri = string.Empty;
 				
-				switch (escopekey) {
+				switch (scope) {
 					case EventItem_713f9296738a42888f7f2ab45c7ac400.K2Scope.Process:
-						sdefaultvalue = K2.ProcessInstance.XmlFields[sname].Value;
-						sdefaultschema = K2.ProcessInstance.XmlFields[sname].Schema;
+						xmlValue = K2.ProcessInstance.XmlFields[sname].Value;
+						schemaUri = K2.ProcessInstance.XmlFields[sname].Schema;
 						break;
 					case EventItem_713f9296738a42888f7f2ab45c7ac400.K2Scope.Activity:
-						sdefaultvalue = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[sname].Value;
-						sdefaultschema = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[sname].Schema;
+						xmlValue = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[sname].Value;
+						schemaUri = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[sname].Schema;
 						break;
 					case EventItem_713f9296738a42888f7f2ab45c7ac400.K2Scope.Destination:
-						sdefaultvalue = K2.ActivityInstanceDestination.XmlFields[sname].Value;
-						sdefaultschema = K2.ActivityInstanceDestination.XmlFields[sname].Schema;
+						xmlValue = K2.ActivityInstanceDestination.XmlFields[sname].Value;
+						schemaUri = K2.ActivityInstanceDestination.XmlFields[sname].Schema;
 						break;
 				}
-				XmlHelper.XMLFields.Add(new XMLHelper_XMLField(sname, escopekey, sdefaultvalue, sdefaultschema));
+				XmlHelper.XMLFields.Add(new XMLHelper_XMLField(sname, scope, xmlValue, schemaUri));
 				
 			}
 			
 			string sxpath = GetK2Configuration(EventItem_713f9296738a42888f7f2ab45c7ac400.CollectionType.ReturnValueXmlFieldPath, setIdx).ToString();
 			
-			if ((XmlHelper.XMLFields[sname, escopekey].XPaths.Contains(sxpath) == false)) {
-				XmlHelper.XMLFields[sname, escopekey].XPaths.Add(new XMLHelper_XPath(sxpath));
+			if ((XmlHelper.XMLFields[sname, scope].XPaths.Contains(sxpath) == false)) {
+				XmlHelper.XMLFields[sname, scope].XPaths.Add(new XMLHelper_XPath(sxpath));
 				
 			}
 			
@@ -442,20 +442,20 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 				// xs:dateTime and xs:boolean validation accept them.
 				switch (((SourceCode.SmartObjects.Client.PropertyType)(System.Enum.Parse(typeof(SourceCode.SmartObjects.Client.PropertyType), type)))) {
 					case SourceCode.SmartObjects.Client.PropertyType.DateTime:
-						XmlHelper.XMLFields[sname, escopekey].XPaths[sxpath].Values.Add(System.Convert.ToDateTime(value.ToString()).ToString(@"yyyy-MM-ddTHH:mm:ss.fffffffzzz"));
+						XmlHelper.XMLFields[sname, scope].XPaths[sxpath].Values.Add(System.Convert.ToDateTime(value.ToString()).ToString(@"yyyy-MM-ddTHH:mm:ss.fffffffzzz"));
 						break;
 					case SourceCode.SmartObjects.Client.PropertyType.YesNo:
-						XmlHelper.XMLFields[sname, escopekey].XPaths[sxpath].Values.Add(value.ToString().ToLower());
+						XmlHelper.XMLFields[sname, scope].XPaths[sxpath].Values.Add(value.ToString().ToLower());
 						break;
 					default:
-						XmlHelper.XMLFields[sname, escopekey].XPaths[sxpath].Values.Add(value.ToString());
+						XmlHelper.XMLFields[sname, scope].XPaths[sxpath].Values.Add(value.ToString());
 						break;
 				}
 			}
 			else {
 				// A null value still adds an entry, so the positions of later values line up with
 				// the node positions.
-				XmlHelper.XMLFields[sname, escopekey].XPaths[sxpath].Values.Add(string.Empty);
+				XmlHelper.XMLFields[sname, scope].XPaths[sxpath].Values.Add(string.Empty);
 			}
 		}
 		

@@ -201,8 +201,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
         private bool GetK2ConfigurationHasSet(CollectionType type, int setIdx)
 		{
 			// Get a Reference to the Configuration Object
-			string colname = string.Format("ReturnPropertyValue{0}", setIdx);
-			System.Reflection.PropertyInfo pInfo = K2.Configuration.GetType().GetProperty(colname);
+			string propertyName = string.Format("ReturnPropertyValue{0}", setIdx);
+			System.Reflection.PropertyInfo pInfo = K2.Configuration.GetType().GetProperty(propertyName);
 			if (pInfo == null)
 				return false;
 			return pInfo.CanWrite;
@@ -215,41 +215,41 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
         private object GetK2Configuration(CollectionType type, int setIdx)
 		{
 			// Get a Reference to the Configuration Object
-            string colname = string.Empty;
+            string propertyName = string.Empty;
             switch (type)
             {
                 case CollectionType.InputName:
-                    colname = string.Format("InputPropertyName{0}", setIdx);
+                    propertyName = string.Format("InputPropertyName{0}", setIdx);
                     break;
                 case CollectionType.InputType:
-                    colname = string.Format("InputPropertyType{0}", setIdx);
+                    propertyName = string.Format("InputPropertyType{0}", setIdx);
                     break;
                 case CollectionType.InputValue:
-                    colname = string.Format("InputPropertyValue{0}", setIdx);
+                    propertyName = string.Format("InputPropertyValue{0}", setIdx);
                     break;
                 case CollectionType.ReturnName:
-                    colname = string.Format("ReturnPropertyName{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyName{0}", setIdx);
                     break;
                 case CollectionType.ReturnType:
-                    colname = string.Format("ReturnPropertyType{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyType{0}", setIdx);
                     break;
                 case CollectionType.ReturnValue:
-                    colname = string.Format("ReturnPropertyValue{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValue{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueIsXmlField:
-                    colname = string.Format("ReturnPropertyValueIsXmlField{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValueIsXmlField{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueXmlFieldName:
-                    colname = string.Format("ReturnPropertyValueXmlFieldName{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValueXmlFieldName{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueXmlFieldScope:
-                    colname = string.Format("ReturnPropertyValueXmlFieldScope{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValueXmlFieldScope{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueXmlFieldPath:
-                    colname = string.Format("ReturnPropertyValueXmlFieldPath{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValueXmlFieldPath{0}", setIdx);
                     break;
             }
-			System.Reflection.PropertyInfo pInfo = K2.Configuration.GetType().GetProperty(colname);
+			System.Reflection.PropertyInfo pInfo = K2.Configuration.GetType().GetProperty(propertyName);
 			if (pInfo == null)
 				return string.Empty;
             
@@ -263,34 +263,34 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
         
         	/// <summary>
         	/// Only the six name, type and value kinds map to a property name. Any other kind
-        	/// leaves colname empty, no property is found, and the call does nothing.
+        	/// leaves propertyName empty, no property is found, and the call does nothing.
         	/// </summary>
         	private void SetK2Configuration(CollectionType type, int setIdx, object value)
 		{
 			// Get a Reference to the Configuration Object
-            string colname = string.Empty;
+            string propertyName = string.Empty;
             switch (type)
             {
                 case CollectionType.InputName:
-                    colname = string.Format("InputPropertyName{0}", setIdx);
+                    propertyName = string.Format("InputPropertyName{0}", setIdx);
                     break;
                 case CollectionType.InputType:
-                    colname = string.Format("InputPropertyType{0}", setIdx);
+                    propertyName = string.Format("InputPropertyType{0}", setIdx);
                     break;
                 case CollectionType.InputValue:
-                    colname = string.Format("InputPropertyValue{0}", setIdx);
+                    propertyName = string.Format("InputPropertyValue{0}", setIdx);
                     break;
                 case CollectionType.ReturnName:
-                    colname = string.Format("ReturnPropertyName{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyName{0}", setIdx);
                     break;
                 case CollectionType.ReturnType:
-                    colname = string.Format("ReturnPropertyType{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyType{0}", setIdx);
                     break;
                 case CollectionType.ReturnValue:
-                    colname = string.Format("ReturnPropertyValue{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValue{0}", setIdx);
                     break;
             }
-			System.Reflection.PropertyInfo pInfo = K2.Configuration.GetType().GetProperty(colname);
+			System.Reflection.PropertyInfo pInfo = K2.Configuration.GetType().GetProperty(propertyName);
 			// Without a matching writable property the value is silently dropped.
 			if (pInfo == null)
 				return;

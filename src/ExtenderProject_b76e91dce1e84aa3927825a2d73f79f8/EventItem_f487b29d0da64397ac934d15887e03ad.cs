@@ -215,8 +215,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         private bool GetK2ConfigurationHasSet(CollectionType type, int setIdx) {
             // The type argument is not used. The check always looks at
             // ReturnPropertyValue{setIdx}.
-            string methodName = string.Format("ReturnPropertyValue{0}", setIdx);
-            System.Reflection.PropertyInfo pi = K2.Configuration.GetType().GetProperty(methodName);
+            string propertyName = string.Format("ReturnPropertyValue{0}", setIdx);
+            System.Reflection.PropertyInfo pi = K2.Configuration.GetType().GetProperty(propertyName);
             
             if (pi == null)
                 return false;
@@ -226,43 +226,43 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 
         #region Function GetK2Configuration
         private object GetK2Configuration(CollectionType type, int setIdx) {
-            string methodName = string.Empty;
+            string propertyName = string.Empty;
             switch (type) {
                 case CollectionType.InputName:
-                    methodName = string.Format("InputPropertyName{0}", setIdx);
+                    propertyName = string.Format("InputPropertyName{0}", setIdx);
                     break;
                 case CollectionType.InputType:
-                    methodName = string.Format("InputPropertyType{0}", setIdx);
+                    propertyName = string.Format("InputPropertyType{0}", setIdx);
                     break;
                 case CollectionType.InputValue:
-                    methodName = string.Format("InputPropertyValue{0}", setIdx);
+                    propertyName = string.Format("InputPropertyValue{0}", setIdx);
                     break;
                 case CollectionType.ReturnName:
-                    methodName = string.Format("ReturnPropertyName{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyName{0}", setIdx);
                     break;
                 case CollectionType.ReturnType:
-                    methodName = string.Format("ReturnPropertyType{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyType{0}", setIdx);
                     break;
                 case CollectionType.ReturnValue:
-                    methodName = string.Format("ReturnPropertyValue{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValue{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueIsXmlField:
-                    methodName = string.Format("ReturnPropertyValueIsXmlField{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValueIsXmlField{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueXmlFieldName:
-                    methodName = string.Format("ReturnPropertyValueXmlFieldName{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValueXmlFieldName{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueXmlFieldScope:
-                    methodName = string.Format("ReturnPropertyValueXmlFieldScope{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValueXmlFieldScope{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueXmlFieldPath:
-                    methodName = string.Format("ReturnPropertyValueXmlFieldPath{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValueXmlFieldPath{0}", setIdx);
                     break;
             }
 
             // Missing properties or getters return string.Empty, not null, so callers can call
             // ToString safely. Boolean casts on such a result throw, though.
-            System.Reflection.PropertyInfo pi = K2.Configuration.GetType().GetProperty(methodName);
+            System.Reflection.PropertyInfo pi = K2.Configuration.GetType().GetProperty(propertyName);
             if (pi == null)
                 return string.Empty;          
             System.Reflection.MethodInfo mi = pi.GetGetMethod();
@@ -274,33 +274,33 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 
         #region Function SetK2Configuration
         private void SetK2Configuration(CollectionType type, int setIdx, object value) {
-            string methodName = string.Empty;
+            string propertyName = string.Empty;
             // Only input and return kinds are handled. For the XML kinds the name stays empty, so
             // no property is found and nothing is set.
             switch (type) {
                 case CollectionType.InputName:
-                    methodName = string.Format("InputPropertyName{0}", setIdx);
+                    propertyName = string.Format("InputPropertyName{0}", setIdx);
                     break;
                 case CollectionType.InputType:
-                    methodName = string.Format("InputPropertyType{0}", setIdx);
+                    propertyName = string.Format("InputPropertyType{0}", setIdx);
                     break;
                 case CollectionType.InputValue:
-                    methodName = string.Format("InputPropertyValue{0}", setIdx);
+                    propertyName = string.Format("InputPropertyValue{0}", setIdx);
                     break;
                 case CollectionType.ReturnName:
-                    methodName = string.Format("ReturnPropertyName{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyName{0}", setIdx);
                     break;
                 case CollectionType.ReturnType:
-                    methodName = string.Format("ReturnPropertyType{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyType{0}", setIdx);
                     break;
                 case CollectionType.ReturnValue:
-                    methodName = string.Format("ReturnPropertyValue{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValue{0}", setIdx);
                     break;
             }
 
             // A missing property or setter is ignored silently. The return value is then dropped
             // without an error.
-            System.Reflection.PropertyInfo pi = K2.Configuration.GetType().GetProperty(methodName);
+            System.Reflection.PropertyInfo pi = K2.Configuration.GetType().GetProperty(propertyName);
             if (pi == null)
                 return;
             System.Reflection.MethodInfo mi = pi.GetSetMethod();

@@ -146,9 +146,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             List<int> xmlparas = new List<int>(); // XmlField parameters
             
             // Getting object to execute
-            SourceCode.SmartObjects.Client.SmartListMethod _SoMethod = this.HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
-            SourceCode.SmartObjects.Client.PropertyReferenceCollection _SoMethodInputs = this.HostedSmartObjects.GetListMethodInputProperties(_SoMethod);
-            SourceCode.SmartObjects.Client.SmartObjectReader _SoMethodReturns;
+            SourceCode.SmartObjects.Client.SmartListMethod method = this.HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
+            SourceCode.SmartObjects.Client.PropertyReferenceCollection inputs = this.HostedSmartObjects.GetListMethodInputProperties(method);
+            SourceCode.SmartObjects.Client.SmartObjectReader reader;
             
             // Get the input values
             for (int setIdx = 1; setIdx <= this.K2.Configuration.InputPropertyCount; setIdx++) {
@@ -159,13 +159,13 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                 object InputValue = this.CheckForIPAttachment(this.GetK2Configuration(EventItem_fefc28743f1941d5b5333ba3b609bc85.CollectionType.InputValue, setIdx));
                 
                 // Set the input vlaues
-                this.HostedSmartObjects.SetPropertyValue(_SoMethodInputs, InputName, InputType, InputValue);
+                this.HostedSmartObjects.SetPropertyValue(inputs, InputName, InputType, InputValue);
             }
             
             // Get the output values
-            _SoMethodReturns = this.HostedSmartObjects.ExecuteListReaderMethod(_SoMethod);
+            reader = this.HostedSmartObjects.ExecuteListReaderMethod(method);
             // An empty result set leaves every return value and XML field untouched.
-            if (_SoMethodReturns.HasRows) {
+            if (reader.HasRows) {
                 retparas.Clear();
                 xmlparas.Clear();
                 
@@ -191,13 +191,13 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     // Every row appends one value per XML return, so a list of N rows writes N
                     // values to each XPath, and the XPath helper later grows or shrinks the nodes
                     // to N.
-                    while (_SoMethodReturns.Read()) {
+                    while (reader.Read()) {
                         // Added to help xml field values first
                         for (int xmlIdx = 0; xmlIdx <= (xmlparas.Count - 1); xmlIdx++) {
                             // Get the output values                    
                             string OutputName = this.GetK2Configuration(EventItem_fefc28743f1941d5b5333ba3b609bc85.CollectionType.ReturnName, xmlparas[xmlIdx]).ToString();
                             string OutputType = this.GetK2Configuration(EventItem_fefc28743f1941d5b5333ba3b609bc85.CollectionType.ReturnType, xmlparas[xmlIdx]).ToString();
-                            object OutputValue = this.HostedSmartObjects.GetPropertyValue(_SoMethodReturns, _SoMethod.ReturnProperties, OutputName, OutputType);
+                            object OutputValue = this.HostedSmartObjects.GetPropertyValue(reader, method.ReturnProperties, OutputName, OutputType);
                             this.SetXmlFieldValue(xmlparas[xmlIdx], OutputValue, OutputType);
                         }
                     }
@@ -212,16 +212,16 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     // XML returns, the read loop has already consumed the reader and its last row
                     // position is used.
                     if (xmlparas.Count == 0) {
-                        _SoMethodReturns.Seek(_SoMethodReturns.RecordsAffected);
+                        reader.Seek(reader.RecordsAffected);
                     }
                     
                     // Check if Return Properties has got data or not
-                    if (_SoMethodReturns.HasRows) {
+                    if (reader.HasRows) {
                         for (int retIdx = 0; retIdx <= (retparas.Count - 1); retIdx++) {
                             // Get the output values                    
                             string OutputName = this.GetK2Configuration(EventItem_fefc28743f1941d5b5333ba3b609bc85.CollectionType.ReturnName, retparas[retIdx]).ToString();
                             string OutputType = this.GetK2Configuration(EventItem_fefc28743f1941d5b5333ba3b609bc85.CollectionType.ReturnType, retparas[retIdx]).ToString();
-                            object OutputValue = this.HostedSmartObjects.GetPropertyValue(_SoMethodReturns, _SoMethod.ReturnProperties, OutputName, OutputType);
+                            object OutputValue = this.HostedSmartObjects.GetPropertyValue(reader, method.ReturnProperties, OutputName, OutputType);
                             this.SetK2Configuration(EventItem_fefc28743f1941d5b5333ba3b609bc85.CollectionType.ReturnValue, retparas[retIdx], OutputValue);
                         }
                     }
@@ -229,8 +229,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             }
             
             // The reader is closed even when no rows came back.
-            _SoMethodReturns.Close();
-            _SoMethodReturns = null;
+            reader.Close();
+            reader = null;
             retparas.Clear();
             retparas = null;
             xmlparas.Clear();
@@ -243,9 +243,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
         private void soExecuteSingle(object sender, EventArgs e) {
             // Getting object to execute
-            SourceCode.SmartObjects.Client.SmartMethod _SoMethod = this.HostedSmartObjects.GetSingleMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
-            SourceCode.SmartObjects.Client.PropertyReferenceCollection _SoMethodInputs = this.HostedSmartObjects.GetSingleMethodInputProperties(_SoMethod);
-            SourceCode.SmartObjects.Client.PropertyReferenceCollection _SoMethodRets;
+            SourceCode.SmartObjects.Client.SmartMethod method = this.HostedSmartObjects.GetSingleMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
+            SourceCode.SmartObjects.Client.PropertyReferenceCollection inputs = this.HostedSmartObjects.GetSingleMethodInputProperties(method);
+            SourceCode.SmartObjects.Client.PropertyReferenceCollection returnProperties;
             object responseData;
             
             // Get the input values
@@ -255,18 +255,18 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                 object InputValue = this.CheckForIPAttachment(this.GetK2Configuration(EventItem_fefc28743f1941d5b5333ba3b609bc85.CollectionType.InputValue, setIdx));
                 
                 // Set the input vlaues
-                this.HostedSmartObjects.SetPropertyValue(_SoMethodInputs, InputName, InputType, InputValue);
+                this.HostedSmartObjects.SetPropertyValue(inputs, InputName, InputType, InputValue);
             }
             
             // Execute the object and return the response object
-            this.HostedSmartObjects.ExecuteSingleMethod(_SoMethod);
+            this.HostedSmartObjects.ExecuteSingleMethod(method);
             
             // Get the output values
-            _SoMethodRets = this.HostedSmartObjects.GetSingleMethodReturnProperties(_SoMethod);
+            returnProperties = this.HostedSmartObjects.GetSingleMethodReturnProperties(method);
             for (int setIdx = 1; setIdx <= this.K2.Configuration.ReturnPropertyCount; setIdx++) {
                 string OutputName = this.GetK2Configuration(EventItem_fefc28743f1941d5b5333ba3b609bc85.CollectionType.ReturnName, setIdx).ToString();
                 string OutputType = this.GetK2Configuration(EventItem_fefc28743f1941d5b5333ba3b609bc85.CollectionType.ReturnType, setIdx).ToString();
-                responseData = this.HostedSmartObjects.GetPropertyValue(_SoMethodRets, OutputName, OutputType);
+                responseData = this.HostedSmartObjects.GetPropertyValue(returnProperties, OutputName, OutputType);
                 // The cast fails if ReturnPropertyValueIsXmlFieldN is missing, because the lookup
                 // then returns an empty string instead of a bool.
                 bool ReturnIsXml = (bool)this.GetK2Configuration(EventItem_fefc28743f1941d5b5333ba3b609bc85.CollectionType.ReturnValueIsXmlField, setIdx);
