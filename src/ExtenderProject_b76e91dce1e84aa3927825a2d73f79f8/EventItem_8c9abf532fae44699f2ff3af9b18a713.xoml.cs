@@ -79,7 +79,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
         private void soExecuteList(object sender, global::System.EventArgs e)
         {
-            global::System.Collections.Generic.List<Int32> activityInstanceDestinationSetIdxs = new global::System.Collections.Generic.List<Int32>();
+            global::System.Collections.Generic.List<Int32> returnPropertySetIdxs = new global::System.Collections.Generic.List<Int32>();
             global::System.Collections.Generic.List<Int32> xmlFieldSetIdxs = new global::System.Collections.Generic.List<Int32>();
             global::SourceCode.SmartObjects.Client.SmartListMethod lm = this.HostedSmartObjects.GetListMethod(new global::System.Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
             global::SourceCode.SmartObjects.Client.PropertyReferenceCollection inputProperties = this.HostedSmartObjects.GetListMethodInputProperties(lm);
@@ -101,7 +101,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             {
                 // Both lists are already empty here. Clearing them only matters if this block is
                 // ever run more than once.
-                activityInstanceDestinationSetIdxs.Clear();
+                returnPropertySetIdxs.Clear();
                 xmlFieldSetIdxs.Clear();
                 for (global::System.Int32 idx = 1; (idx <= K2.Configuration.ReturnPropertyCount); idx++)
                 {
@@ -115,7 +115,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     }
                     else if ((GetK2ConfigurationHasSet(global::ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8.EventItem_8c9abf532fae44699f2ff3af9b18a713.CollectionType.ReturnValue, idx) == true))
                     {
-                        activityInstanceDestinationSetIdxs.Add(idx);
+                        returnPropertySetIdxs.Add(idx);
                     }
                 }
                 if ((xmlFieldSetIdxs.Count > 0))
@@ -138,7 +138,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     // field is rebuilt and validated a single time.
                     SetXmlField();
                 }
-                if ((activityInstanceDestinationSetIdxs.Count > 0))
+                if ((returnPropertySetIdxs.Count > 0))
                 {
                     // With no XML fields the reader has not moved yet, so it is moved to the
                     // record given by RecordsAffected before values are read. When XML fields are
@@ -151,24 +151,24 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     // row to read from.
                     if ((reader.HasRows == true))
                     {
-                        for (global::System.Int32 idx = 0; (idx <= (activityInstanceDestinationSetIdxs.Count - 1)); idx++)
+                        for (global::System.Int32 idx = 0; (idx <= (returnPropertySetIdxs.Count - 1)); idx++)
                         {
-                            global::System.String retName = GetK2Configuration(global::ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8.EventItem_8c9abf532fae44699f2ff3af9b18a713.CollectionType.ReturnName, activityInstanceDestinationSetIdxs[idx]).ToString();
+                            global::System.String retName = GetK2Configuration(global::ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8.EventItem_8c9abf532fae44699f2ff3af9b18a713.CollectionType.ReturnName, returnPropertySetIdxs[idx]).ToString();
 
-                            global::System.String retType = GetK2Configuration(global::ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8.EventItem_8c9abf532fae44699f2ff3af9b18a713.CollectionType.ReturnType, activityInstanceDestinationSetIdxs[idx]).ToString();
+                            global::System.String retType = GetK2Configuration(global::ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8.EventItem_8c9abf532fae44699f2ff3af9b18a713.CollectionType.ReturnType, returnPropertySetIdxs[idx]).ToString();
 
                             global::System.Object retValue = this.HostedSmartObjects.GetPropertyValue(reader, lm.ReturnProperties, retName, retType);
                             // Non-XML return values are read from one row only, not from each row,
                             // so only that row's values reach the workflow values.
-                            SetK2Configuration(global::ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8.EventItem_8c9abf532fae44699f2ff3af9b18a713.CollectionType.ReturnValue, activityInstanceDestinationSetIdxs[idx], retValue);
+                            SetK2Configuration(global::ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8.EventItem_8c9abf532fae44699f2ff3af9b18a713.CollectionType.ReturnValue, returnPropertySetIdxs[idx], retValue);
                         }
                     }
                 }
             }
             reader.Close();
             reader = null;
-            activityInstanceDestinationSetIdxs.Clear();
-            activityInstanceDestinationSetIdxs = null;
+            returnPropertySetIdxs.Clear();
+            returnPropertySetIdxs = null;
             xmlFieldSetIdxs.Clear();
             xmlFieldSetIdxs = null;
         }

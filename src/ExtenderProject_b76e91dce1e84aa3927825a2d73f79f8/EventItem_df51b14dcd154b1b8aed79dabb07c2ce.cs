@@ -98,8 +98,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                 for (int i = 1; (i <= K2.Configuration.ReturnPropertyCount); i = (i + 1)) {
                     // XML-bound return properties are set apart first. They gather values across
                     // all rows, while the other return properties take a single value.
-                    bool bXmlAttachment = ((bool)(this.GetK2Configuration(EventItem_df51b14dcd154b1b8aed79dabb07c2ce.CollectionType.ReturnValueIsXmlField, i)));
-                    if (bXmlAttachment) {
+                    bool bIsXmlField = ((bool)(this.GetK2Configuration(EventItem_df51b14dcd154b1b8aed79dabb07c2ce.CollectionType.ReturnValueIsXmlField, i)));
+                    if (bIsXmlField) {
                         XmlReturnIndexes.Add(i);
                         continue;
                     }
@@ -172,8 +172,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                 string property_name = this.GetK2Configuration(EventItem_df51b14dcd154b1b8aed79dabb07c2ce.CollectionType.ReturnName, i).ToString();
                 string property_type = this.GetK2Configuration(EventItem_df51b14dcd154b1b8aed79dabb07c2ce.CollectionType.ReturnType, i).ToString();
                 object property_value = this.HostedSmartObjects.GetPropertyValue(so_properties_returned, property_name, property_type);
-                bool bXmlAttachment = ((bool)(this.GetK2Configuration(EventItem_df51b14dcd154b1b8aed79dabb07c2ce.CollectionType.ReturnValueIsXmlField, i)));
-                if (bXmlAttachment) {
+                bool bIsXmlField = ((bool)(this.GetK2Configuration(EventItem_df51b14dcd154b1b8aed79dabb07c2ce.CollectionType.ReturnValueIsXmlField, i)));
+                if (bIsXmlField) {
                     this.SetXmlFieldValue(i, property_value, property_type);
                 }
                 else {
