@@ -45,8 +45,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
         private void soExecuteList(object sender, EventArgs e)
         {
-            List<int> setRecord = new List<int>();
-            List<int> setData = new List<int>();
+            List<int> returnPropertyIndexes = new List<int>();
+            List<int> xmlFieldIndexes = new List<int>();
 
             SourceCode.SmartObjects.Client.SmartListMethod smartObjectMethod = HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
             SourceCode.SmartObjects.Client.PropertyReferenceCollection inputProperties = HostedSmartObjects.GetListMethodInputProperties(smartObjectMethod);
@@ -67,40 +67,40 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             // not reached in that case.
             if (reader.HasRows)
             {
-                setRecord.Clear();
-                setData.Clear();
+                returnPropertyIndexes.Clear();
+                xmlFieldIndexes.Clear();
 
                 // Each return slot goes to one place only. The XML-field flag is checked first, so
                 // a slot marked as XML is never also written to a process setting. Slots with no
                 // writable ReturnPropertyValue property are skipped.
                 for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++)
                 {
-                    bool getK2ConfigurationXml = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
-                    if (getK2ConfigurationXml)
+                    bool isXmlField = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
+                    if (isXmlField)
                     {
-                        setData.Add(i);
+                        xmlFieldIndexes.Add(i);
                         continue;
                     }
                     if (GetK2ConfigurationHasSet(CollectionType.ReturnValue, i))
                     {
-                        setRecord.Add(i);
+                        returnPropertyIndexes.Add(i);
                         continue;
                     }
                 }
 
-                if (setData.Count > 0)
+                if (xmlFieldIndexes.Count > 0)
                 {
                     // Every row adds one value per XML-bound slot, so after the loop each XPath
                     // holds one value per row, in reader order.
                     while (reader.Read())
                     {
-                        for (int i = 0; i <= setData.Count - 1; i++)
+                        for (int i = 0; i <= xmlFieldIndexes.Count - 1; i++)
                         {
-                            string returnName = GetK2Configuration(CollectionType.ReturnName, setData[i]).ToString();
-                            string returnType = GetK2Configuration(CollectionType.ReturnType, setData[i]).ToString();
+                            string returnName = GetK2Configuration(CollectionType.ReturnName, xmlFieldIndexes[i]).ToString();
+                            string returnType = GetK2Configuration(CollectionType.ReturnType, xmlFieldIndexes[i]).ToString();
                             object returnValue = HostedSmartObjects.GetPropertyValue(reader, smartObjectMethod.ReturnProperties, returnName, returnType);
 
-                            SetXmlFieldValue(setData[i], returnValue, returnType);
+                            SetXmlFieldValue(xmlFieldIndexes[i], returnValue, returnType);
                         }
                     }
 
@@ -109,12 +109,12 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     SetXmlField();
                 }
 
-                if (setRecord.Count > 0)
+                if (returnPropertyIndexes.Count > 0)
                 {
                     // Once the XML loop has run, the reader is already past the rows, and setting
                     // values are read from its current position. Without XML slots, it is moved to
                     // the position given by RecordsAffected.
-                    if (setData.Count == 0)
+                    if (xmlFieldIndexes.Count == 0)
                     {
                         // HasRows is checked again after the seek, before any values are read.
                         reader.Seek(reader.RecordsAffected);
@@ -122,14 +122,14 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
                     if (reader.HasRows)
                     {
-                        for (int i = 0; i <= setRecord.Count - 1; i++)
+                        for (int i = 0; i <= returnPropertyIndexes.Count - 1; i++)
                         {
-                            string returnName = GetK2Configuration(CollectionType.ReturnName, setRecord[i]).ToString();
-                            string returnType = GetK2Configuration(CollectionType.ReturnType, setRecord[i]).ToString();
+                            string returnName = GetK2Configuration(CollectionType.ReturnName, returnPropertyIndexes[i]).ToString();
+                            string returnType = GetK2Configuration(CollectionType.ReturnType, returnPropertyIndexes[i]).ToString();
 
                             object returnValue = HostedSmartObjects.GetPropertyValue(reader, smartObjectMethod.ReturnProperties, returnName, returnType);
 
-                            SetK2Configuration(CollectionType.ReturnValue, setRecord[i], returnValue);
+                            SetK2Configuration(CollectionType.ReturnValue, returnPropertyIndexes[i], returnValue);
                         }
                     }
                 }
@@ -138,11 +138,11 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             reader.Close();
             reader = null;
 
-            setRecord.Clear();
-            setRecord = null;
+            returnPropertyIndexes.Clear();
+            returnPropertyIndexes = null;
 
-            setData.Clear();
-            setData = null;
+            xmlFieldIndexes.Clear();
+            xmlFieldIndexes = null;
         }
 
         private void soIsSingleMethod(object sender, ConditionalEventArgs e)
@@ -175,8 +175,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
                 // A single method contributes one value per slot, so each XML path ends with
                 // exactly one node.
-                bool getK2ConfigurationXml = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
-                if (getK2ConfigurationXml)
+                bool isXmlField = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
+                if (isXmlField)
                 {
                     SetXmlFieldValue(i, returnValue, returnType);
                     continue;
@@ -400,42 +400,42 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
         private void SetXmlFieldValue(int setIdx, object value, string type)
         {
-            string kName = GetK2Configuration(CollectionType.ReturnValueXmlFieldName, setIdx).ToString();
+            string fieldName = GetK2Configuration(CollectionType.ReturnValueXmlFieldName, setIdx).ToString();
             // Enum.Parse throws if the configured scope text is not a K2Scope name.
-            K2Scope kScope = (K2Scope)Enum.Parse(typeof(K2Scope), GetK2Configuration(CollectionType.ReturnValueXmlFieldScope, setIdx).ToString());
+            K2Scope scope = (K2Scope)Enum.Parse(typeof(K2Scope), GetK2Configuration(CollectionType.ReturnValueXmlFieldScope, setIdx).ToString());
 
             // Each field is loaded from the process instance once per execution and cached by name
             // and scope. Name matching ignores case, so paths for the same field share one
             // document.
-            if (!XmlHelper.XMLFields.Contains(kName, kScope))
+            if (!XmlHelper.XMLFields.Contains(fieldName, scope))
             {
                 string xmlValue = string.Empty;
                 string schemaUri = string.Empty;
-                switch (kScope)
+                switch (scope)
                 {
                     case K2Scope.Process:
-                        xmlValue = K2.ProcessInstance.XmlFields[kName].Value;
-                        schemaUri = K2.ProcessInstance.XmlFields[kName].Schema;
+                        xmlValue = K2.ProcessInstance.XmlFields[fieldName].Value;
+                        schemaUri = K2.ProcessInstance.XmlFields[fieldName].Schema;
                         break;
 
                     case K2Scope.Activity:
-                        xmlValue = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[kName].Value;
-                        schemaUri = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[kName].Schema;
+                        xmlValue = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[fieldName].Value;
+                        schemaUri = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[fieldName].Schema;
                         break;
 
                     case K2Scope.Destination:
-                        xmlValue = K2.ActivityInstanceDestination.XmlFields[kName].Value;
-                        schemaUri = K2.ActivityInstanceDestination.XmlFields[kName].Schema;
+                        xmlValue = K2.ActivityInstanceDestination.XmlFields[fieldName].Value;
+                        schemaUri = K2.ActivityInstanceDestination.XmlFields[fieldName].Schema;
                         break;
                 }
 
-                XmlHelper.XMLFields.Add(new XMLHelper_XMLField(kName, kScope, xmlValue, schemaUri));
+                XmlHelper.XMLFields.Add(new XMLHelper_XMLField(fieldName, scope, xmlValue, schemaUri));
             }
 
-            string kPath = GetK2Configuration(CollectionType.ReturnValueXmlFieldPath, setIdx).ToString();
-            if (!XmlHelper.XMLFields[kName, kScope].XPaths.Contains(kPath))
+            string xpath = GetK2Configuration(CollectionType.ReturnValueXmlFieldPath, setIdx).ToString();
+            if (!XmlHelper.XMLFields[fieldName, scope].XPaths.Contains(xpath))
             {
-                XmlHelper.XMLFields[kName, kScope].XPaths.Add(new XMLHelper_XPath(kPath));
+                XmlHelper.XMLFields[fieldName, scope].XPaths.Add(new XMLHelper_XPath(xpath));
             }
 
             if (value != null)
@@ -446,15 +446,15 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                         // Dates are written in the round-trip xs:dateTime form with offset. YesNo
                         // values are lowercased because xs:boolean accepts only lowercase true and
                         // false.
-                        XmlHelper.XMLFields[kName, kScope].XPaths[kPath].Values.Add(Convert.ToDateTime(value.ToString()).ToString("yyyy-MM-ddTHH:mm:ss.fffffffzzz"));
+                        XmlHelper.XMLFields[fieldName, scope].XPaths[xpath].Values.Add(Convert.ToDateTime(value.ToString()).ToString("yyyy-MM-ddTHH:mm:ss.fffffffzzz"));
                         break;
 
                     case SourceCode.SmartObjects.Client.PropertyType.YesNo:
-                        XmlHelper.XMLFields[kName, kScope].XPaths[kPath].Values.Add(value.ToString().ToLower());
+                        XmlHelper.XMLFields[fieldName, scope].XPaths[xpath].Values.Add(value.ToString().ToLower());
                         break;
 
                     default:
-                        XmlHelper.XMLFields[kName, kScope].XPaths[kPath].Values.Add(value.ToString());
+                        XmlHelper.XMLFields[fieldName, scope].XPaths[xpath].Values.Add(value.ToString());
                         break;
                 }
             }
@@ -462,7 +462,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             {
                 // A null result still adds an empty entry, so the value list stays aligned with
                 // the row count.
-                XmlHelper.XMLFields[kName, kScope].XPaths[kPath].Values.Add(string.Empty);
+                XmlHelper.XMLFields[fieldName, scope].XPaths[xpath].Values.Add(string.Empty);
             }
         }
 

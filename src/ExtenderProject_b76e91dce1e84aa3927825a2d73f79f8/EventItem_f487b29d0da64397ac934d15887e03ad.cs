@@ -71,7 +71,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 
         #region Function soExecuteList
         private void soExecuteList(object sender, EventArgs e) {
-            List<int> xmlReturnValues = new List<int>();
+            List<int> returnValues = new List<int>();
             List<int> xmlReturnFields = new List<int>();
             SourceCode.SmartObjects.Client.SmartListMethod listMethod = HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid),K2.Configuration.MethodName);
             SourceCode.SmartObjects.Client.PropertyReferenceCollection pc = HostedSmartObjects.GetListMethodInputProperties(listMethod);
@@ -89,7 +89,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 
             if (reader.HasRows) {
                 // Initialize/Clear references.
-                xmlReturnValues.Clear();
+                returnValues.Clear();
                 xmlReturnFields.Clear();
                 // Split up return properties for processing later.
                 for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++) {
@@ -105,7 +105,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                         // SetK2Configuration silently skips read-only or missing ones.
                         if (GetK2ConfigurationHasSet(CollectionType.ReturnValue, i)) {
                             // Will process only if K2 property has a setter.
-                            xmlReturnValues.Add(i);
+                            returnValues.Add(i);
                         }
                     }
                 }
@@ -129,7 +129,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                 }
 
                 // Process hard k2 return properties.
-                if (xmlReturnValues.Count > 0) {
+                if (returnValues.Count > 0) {
                     // If there are no xml field properties to process, move the cursor ahead before processing the return properties.
                     if (xmlReturnFields.Count == 0) {
                         reader.Seek(reader.RecordsAffected);
@@ -138,19 +138,19 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     // Also need to move the reader cursor when there are xml fields to process but no k2 hard properties hence
                     // the double Has rows check.
                     if (reader.HasRows) {
-                        for (int i = 0; i <= (xmlReturnValues.Count - 1); i++) {
-                            string propName = GetK2Configuration(CollectionType.ReturnName, xmlReturnValues[i]).ToString();
-                            string propType = GetK2Configuration(CollectionType.ReturnType, xmlReturnValues[i]).ToString();
+                        for (int i = 0; i <= (returnValues.Count - 1); i++) {
+                            string propName = GetK2Configuration(CollectionType.ReturnName, returnValues[i]).ToString();
+                            string propType = GetK2Configuration(CollectionType.ReturnType, returnValues[i]).ToString();
                             object propValue = HostedSmartObjects.GetPropertyValue(reader, listMethod.ReturnProperties, propName, propType);
-                            SetK2Configuration(CollectionType.ReturnValue, xmlReturnValues[i], propValue);
+                            SetK2Configuration(CollectionType.ReturnValue, returnValues[i], propValue);
                         }
                     }
                 }
             }
             reader.Close();
             reader = null;
-            xmlReturnValues.Clear();
-            xmlReturnValues = null;
+            returnValues.Clear();
+            returnValues = null;
             xmlReturnFields.Clear();
             xmlReturnFields = null;
         }
@@ -215,8 +215,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         private bool GetK2ConfigurationHasSet(CollectionType type, int setIdx) {
             // The type argument is not used. The check always looks at
             // ReturnPropertyValue{setIdx}.
-            string methodName = string.Format("ReturnPropertyValue{0}", setIdx);
-            System.Reflection.PropertyInfo pi = K2.Configuration.GetType().GetProperty(methodName);
+            string propertyName = string.Format("ReturnPropertyValue{0}", setIdx);
+            System.Reflection.PropertyInfo pi = K2.Configuration.GetType().GetProperty(propertyName);
             
             if (pi == null)
                 return false;
@@ -226,43 +226,43 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 
         #region Function GetK2Configuration
         private object GetK2Configuration(CollectionType type, int setIdx) {
-            string methodName = string.Empty;
+            string propertyName = string.Empty;
             switch (type) {
                 case CollectionType.InputName:
-                    methodName = string.Format("InputPropertyName{0}", setIdx);
+                    propertyName = string.Format("InputPropertyName{0}", setIdx);
                     break;
                 case CollectionType.InputType:
-                    methodName = string.Format("InputPropertyType{0}", setIdx);
+                    propertyName = string.Format("InputPropertyType{0}", setIdx);
                     break;
                 case CollectionType.InputValue:
-                    methodName = string.Format("InputPropertyValue{0}", setIdx);
+                    propertyName = string.Format("InputPropertyValue{0}", setIdx);
                     break;
                 case CollectionType.ReturnName:
-                    methodName = string.Format("ReturnPropertyName{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyName{0}", setIdx);
                     break;
                 case CollectionType.ReturnType:
-                    methodName = string.Format("ReturnPropertyType{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyType{0}", setIdx);
                     break;
                 case CollectionType.ReturnValue:
-                    methodName = string.Format("ReturnPropertyValue{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValue{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueIsXmlField:
-                    methodName = string.Format("ReturnPropertyValueIsXmlField{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValueIsXmlField{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueXmlFieldName:
-                    methodName = string.Format("ReturnPropertyValueXmlFieldName{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValueXmlFieldName{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueXmlFieldScope:
-                    methodName = string.Format("ReturnPropertyValueXmlFieldScope{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValueXmlFieldScope{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueXmlFieldPath:
-                    methodName = string.Format("ReturnPropertyValueXmlFieldPath{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValueXmlFieldPath{0}", setIdx);
                     break;
             }
 
             // Missing properties or getters return string.Empty, not null, so callers can call
             // ToString safely. Boolean casts on such a result throw, though.
-            System.Reflection.PropertyInfo pi = K2.Configuration.GetType().GetProperty(methodName);
+            System.Reflection.PropertyInfo pi = K2.Configuration.GetType().GetProperty(propertyName);
             if (pi == null)
                 return string.Empty;          
             System.Reflection.MethodInfo mi = pi.GetGetMethod();
@@ -274,33 +274,33 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 
         #region Function SetK2Configuration
         private void SetK2Configuration(CollectionType type, int setIdx, object value) {
-            string methodName = string.Empty;
+            string propertyName = string.Empty;
             // Only input and return kinds are handled. For the XML kinds the name stays empty, so
             // no property is found and nothing is set.
             switch (type) {
                 case CollectionType.InputName:
-                    methodName = string.Format("InputPropertyName{0}", setIdx);
+                    propertyName = string.Format("InputPropertyName{0}", setIdx);
                     break;
                 case CollectionType.InputType:
-                    methodName = string.Format("InputPropertyType{0}", setIdx);
+                    propertyName = string.Format("InputPropertyType{0}", setIdx);
                     break;
                 case CollectionType.InputValue:
-                    methodName = string.Format("InputPropertyValue{0}", setIdx);
+                    propertyName = string.Format("InputPropertyValue{0}", setIdx);
                     break;
                 case CollectionType.ReturnName:
-                    methodName = string.Format("ReturnPropertyName{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyName{0}", setIdx);
                     break;
                 case CollectionType.ReturnType:
-                    methodName = string.Format("ReturnPropertyType{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyType{0}", setIdx);
                     break;
                 case CollectionType.ReturnValue:
-                    methodName = string.Format("ReturnPropertyValue{0}", setIdx);
+                    propertyName = string.Format("ReturnPropertyValue{0}", setIdx);
                     break;
             }
 
             // A missing property or setter is ignored silently. The return value is then dropped
             // without an error.
-            System.Reflection.PropertyInfo pi = K2.Configuration.GetType().GetProperty(methodName);
+            System.Reflection.PropertyInfo pi = K2.Configuration.GetType().GetProperty(propertyName);
             if (pi == null)
                 return;
             System.Reflection.MethodInfo mi = pi.GetSetMethod();
