@@ -163,7 +163,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SmartObject Server&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (string)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (string)this._context.ResolverManager.GetValue(sb.ToString());
                 }
                 set
                 {
@@ -181,7 +181,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;5db5e2a7-9dc9-4330-acb9-74cf8ce6d2ff&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (string)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (string)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -191,7 +191,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Update&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (string)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (string)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -205,7 +205,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (bool)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (bool)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -220,7 +220,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;3&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (int)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (int)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -230,7 +230,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ModifiedOn&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (string)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (string)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -240,7 +240,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;DateTime&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (string)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (string)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -254,7 +254,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"16\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"22d1b47c-1d4a-4a8f-9f7e-3cb991e144c6\" tc=\"16\" canRead=\"True\"&amp;gt;&amp;amp;lt;Function&amp;amp;gt;\r\n  &amp;amp;lt;ReturnType&amp;amp;gt;System.DateTime&amp;amp;lt;/ReturnType&amp;amp;gt;\r\n  &amp;amp;lt;MethodPath&amp;amp;gt;SourceCode.Workflow.Functions.DateAndTime, SourceCode.Workflow.Functions, Version=4.0.0.0, Culture=neutral, PublicKeyToken=16a2c5aaaa1b130d|Now&amp;amp;lt;/MethodPath&amp;amp;gt;\r\n  &amp;amp;lt;Inputs /&amp;amp;gt;\r\n  &amp;amp;lt;ValueType&amp;amp;gt;System.DateTime&amp;amp;lt;/ValueType&amp;amp;gt;\r\n&amp;amp;lt;/Function&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (System.DateTime)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (System.DateTime)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -264,7 +264,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;TaskActionerID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (string)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (string)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -274,7 +274,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Number&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (string)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (string)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -289,7 +289,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"22d1b47c-1d4a-4a8f-9f7e-3cb991e144c6\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;amp;lt;Function&amp;amp;gt;\r\n  &amp;amp;lt;ReturnType&amp;amp;gt;System.Int32&amp;amp;lt;/ReturnType&amp;amp;gt;\r\n  &amp;amp;lt;MethodPath&amp;amp;gt;SourceCode.Workflow.Functions.Conversion, SourceCode.Workflow.Functions, Version=4.0.0.0, Culture=neutral, PublicKeyToken=16a2c5aaaa1b130d|ToInteger&amp;amp;lt;/MethodPath&amp;amp;gt;\r\n  &amp;amp;lt;Inputs&amp;amp;gt;\r\n    &amp;amp;lt;Input&amp;amp;gt;\r\n      &amp;amp;lt;Name&amp;amp;gt;Value&amp;amp;lt;/Name&amp;amp;gt;\r\n      &amp;amp;lt;Type&amp;amp;gt;System.Object&amp;amp;lt;/Type&amp;amp;gt;\r\n      &amp;amp;lt;Value&amp;amp;gt;&amp;amp;amp;lt;Field&amp" + ";amp;amp;gt;&amp;amp;amp;lt;PartData&amp;amp;amp;gt;&amp;amp;amp;amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;amp;amp;amp;gt;Process,TaskID,None&amp;amp;amp;amp;lt;/Resolver&amp;amp;amp;amp;gt;&amp;amp;amp;lt;/PartData&amp;amp;amp;gt;&amp;amp;amp;lt;/Field&amp;amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;\r\n      &amp;amp;lt;Optional&amp;amp;gt;false&amp;amp;lt;/Optional&amp;amp;gt;\r\n      &amp;amp;lt;Deferred&amp;amp;gt;false&amp;amp;lt;/Deferred&amp;amp;gt;\r\n    &amp;amp;lt;/Input&amp;amp;gt;\r\n  &amp;amp;lt;/Inputs&amp;amp;gt;\r\n  &amp;amp;lt;ValueType&amp;amp;gt;System.String&amp;amp;lt;/ValueType&amp;amp;gt;\r\n&amp;amp;lt;/Function&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (string)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (string)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -299,7 +299,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Status&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (string)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (string)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -309,7 +309,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (string)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (string)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -323,7 +323,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstanceName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (string)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (string)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -336,7 +336,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (int)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (int)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
         }

@@ -119,7 +119,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (bool)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (bool)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -129,7 +129,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (bool)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (bool)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -143,7 +143,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"16\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"16\" canRead=\"True\"&amp;gt;1/1/0001 12:00:00 AM&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (System.DateTime)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (System.DateTime)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -157,7 +157,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (int)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (int)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -167,7 +167,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (int)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (int)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -177,7 +177,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (int)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (int)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -187,7 +187,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (int)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (int)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -201,7 +201,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (bool)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (bool)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
             
@@ -211,7 +211,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return (string)((System.Object)this._context.ResolverManager.GetValue(sb.ToString()));
+                    return (string)this._context.ResolverManager.GetValue(sb.ToString());
                 }
             }
         }
