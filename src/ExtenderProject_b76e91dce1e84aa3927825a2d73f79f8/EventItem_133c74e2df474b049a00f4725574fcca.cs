@@ -492,7 +492,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             activitybind1.Path = "K2";
             this.ExecuteSingle.Name = "ExecuteSingle";
             this.ExecuteSingle.ExecuteCode += new System.EventHandler(this.soExecuteSingle);
-            this.ExecuteSingle.SetBinding(System.Workflow.Activities.CodeActivity.DescriptionProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            this.ExecuteSingle.SetBinding(System.Workflow.Activities.CodeActivity.DescriptionProperty, activitybind1);
             // 
             // ExecuteList
             // 
@@ -500,7 +500,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             activitybind2.Path = "K2";
             this.ExecuteList.Name = "ExecuteList";
             this.ExecuteList.ExecuteCode += new System.EventHandler(this.soExecuteList);
-            this.ExecuteList.SetBinding(System.Workflow.Activities.CodeActivity.DescriptionProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            this.ExecuteList.SetBinding(System.Workflow.Activities.CodeActivity.DescriptionProperty, activitybind2);
             // 
             // SingleMethod
             // 
@@ -508,7 +508,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             activitybind3.Name = "EventItem_133c74e2df474b049a00f4725574fcca";
             activitybind3.Path = "K2";
             this.SingleMethod.Name = "SingleMethod";
-            this.SingleMethod.SetBinding(System.Workflow.Activities.IfElseBranchActivity.DescriptionProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            this.SingleMethod.SetBinding(System.Workflow.Activities.IfElseBranchActivity.DescriptionProperty, activitybind3);
             codecondition1.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.soIsSingleMethod);
             this.SingleMethod.Condition = codecondition1;
             // 
@@ -518,7 +518,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             activitybind4.Name = "EventItem_133c74e2df474b049a00f4725574fcca";
             activitybind4.Path = "K2";
             this.ListMethod.Name = "ListMethod";
-            this.ListMethod.SetBinding(System.Workflow.Activities.IfElseBranchActivity.DescriptionProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            this.ListMethod.SetBinding(System.Workflow.Activities.IfElseBranchActivity.DescriptionProperty, activitybind4);
             codecondition2.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.soIsListMethod);
             this.ListMethod.Condition = codecondition2;
             // 
@@ -528,7 +528,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             activitybind5.Path = "K2";
             this.CloseConnection.Name = "CloseConnection";
             this.CloseConnection.ExecuteCode += new System.EventHandler(this.soCloseConnection);
-            this.CloseConnection.SetBinding(System.Workflow.Activities.CodeActivity.DescriptionProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind5)));
+            this.CloseConnection.SetBinding(System.Workflow.Activities.CodeActivity.DescriptionProperty, activitybind5);
             // 
             // IsListMethodToExecute
             // 

@@ -1033,9 +1033,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 								// element itself is cloned. Otherwise its parent is cloned, so
 								// each new copy carries the whole repeating group around the
 								// matched node.
-								if((XmlNode)((nodes[0] as XmlElement).ParentNode) != doc.DocumentElement)
+								if((nodes[0] as XmlElement).ParentNode != doc.DocumentElement)
 								{
-									parent = (XmlElement)(XmlNode)((nodes[0] as XmlElement).ParentNode);
+									parent = (XmlElement)((nodes[0] as XmlElement).ParentNode);
 								}
 								else
 								{

@@ -135,7 +135,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         }
         
         private void soIsSingleMethod(object sender, System.Workflow.Activities.ConditionalEventArgs e) {
-            e.Result = !((bool)(this.K2.Configuration.MethodIsList));
+            e.Result = !(this.K2.Configuration.MethodIsList);
         }
         
         /// <summary>

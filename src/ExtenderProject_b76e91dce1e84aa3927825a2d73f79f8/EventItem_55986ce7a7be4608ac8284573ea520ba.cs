@@ -1130,7 +1130,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                                 // be one level above the matched element.
                                 if ((tempNodeList[0] as XmlElement).ParentNode == doc.DocumentElement)
                                 {
-                                    elem = (XmlElement)(tempNodeList[0] as XmlElement);
+                                    elem = (tempNodeList[0] as XmlElement);
                                 }
                                 else
                                 {

@@ -168,7 +168,7 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
                 string type = GetK2Configuration(CollectionType.InputType, i).ToString();
                 // Base64 InfoPath attachment values are reduced to the file content before being
                 // sent.
-                object value = (object)CheckForIPAttachment(GetK2Configuration(CollectionType.InputValue, i));
+                object value = CheckForIPAttachment(GetK2Configuration(CollectionType.InputValue, i));
 
                 HostedSmartObjects.SetPropertyValue(inputProperties, name, type, value);
             }
@@ -1239,7 +1239,7 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
 								{
 									parentelement = (System.Xml.XmlElement)(nodelst[0] as System.Xml.XmlElement).ParentNode;
 								}
-								parentelement.ParentNode.InsertAfter(parentelement.CloneNode(true), (System.Xml.XmlNode)parentelement);
+								parentelement.ParentNode.InsertAfter(parentelement.CloneNode(true), parentelement);
                             }
                         }
                         //remove any unused nodes

@@ -1074,7 +1074,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 							// Surplus nodes are always taken from the end, so the values at the
 							// front keep the earlier document order.
 							if ((onodes[(onodes.Count - 1)] is System.Xml.XmlAttribute)) {
-								(onodes[(onodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild((System.Xml.XmlNode)(((onodes[(onodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement)));
+								(onodes[(onodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild((onodes[(onodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement);
 							}
 							if ((onodes[(onodes.Count - 1)] is System.Xml.XmlElement)) {
 								System.Xml.XmlNode last = onodes[onodes.Count - 1];

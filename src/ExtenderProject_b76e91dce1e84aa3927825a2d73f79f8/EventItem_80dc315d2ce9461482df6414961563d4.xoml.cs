@@ -1177,7 +1177,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                             // original group.
                             if ((nodes[0] as XmlElement).ParentNode == doc.DocumentElement)
                             {
-                                ele = (XmlElement)(nodes[0] as XmlElement);
+                                ele = (nodes[0] as XmlElement);
                             }
                             else
                             {

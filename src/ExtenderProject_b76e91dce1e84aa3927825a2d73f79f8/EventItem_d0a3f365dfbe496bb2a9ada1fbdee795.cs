@@ -970,7 +970,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 						  { 
 						    if (nodes[(nodes.Count - 1)] is System.Xml.XmlAttribute) 
 						    { 
-						      (nodes[(nodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild((System.Xml.XmlNode)(nodes[(nodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement); 
+						      (nodes[(nodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild((nodes[(nodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement); 
 						    } 
 						    if (nodes[(nodes.Count - 1)] is System.Xml.XmlElement) 
 						    { 

@@ -789,8 +789,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                                 // element is cloned so the whole repeating group is copied. When
                                 // it sits directly under the root, the element itself is cloned.
                                 // The clone goes right after the original.
-                                if ((((System.Xml.XmlNode)nodes[0] as System.Xml.XmlElement).ParentNode != doc.DocumentElement)) {
-                                    element = ((System.Xml.XmlElement)(((System.Xml.XmlNode)(nodes[0] as System.Xml.XmlElement)).ParentNode));
+                                if (((nodes[0] as System.Xml.XmlElement).ParentNode != doc.DocumentElement)) {
+                                    element = ((System.Xml.XmlElement)((nodes[0] as System.Xml.XmlElement).ParentNode));
                                 }
                                 else {
                                     element = (nodes[0] as System.Xml.XmlElement);
@@ -803,7 +803,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                             // Surplus matches are removed from the end, so the first N nodes stay
                             // in document order and line up with Values[0..N-1].
                             if ((nodes[(nodes.Count - 1)] is System.Xml.XmlAttribute)) {
-                                (nodes[(nodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild(((System.Xml.XmlNode)((nodes[(nodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement)));
+                                (nodes[(nodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild((nodes[(nodes.Count - 1)] as System.Xml.XmlAttribute).OwnerElement);
                             }
                             if ((nodes[(nodes.Count - 1)] is System.Xml.XmlElement)) {
                                 System.Xml.XmlNode last = nodes[nodes.Count - 1];

@@ -1121,7 +1121,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 							if (xmlNodeList[xmlNodeList.Count - 1] as XmlAttribute != null)
 							{
 								(xmlNodeList[xmlNodeList.Count - 1] as XmlAttribute).OwnerElement.ParentNode.RemoveChild(
-									(XmlNode)(xmlNodeList[xmlNodeList.Count - 1] as XmlAttribute).OwnerElement);
+									(xmlNodeList[xmlNodeList.Count - 1] as XmlAttribute).OwnerElement);
 							}
 
 							if (xmlNodeList[xmlNodeList.Count - 1] as XmlElement != null)
