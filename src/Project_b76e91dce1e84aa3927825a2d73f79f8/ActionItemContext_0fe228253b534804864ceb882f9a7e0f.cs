@@ -236,8 +236,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                     // repeated reads repeat the work and can reflect whatever the resolver returns
                     // at that moment. The cast to string throws if the resolver yields another
                     // type.
-                    string _resval = (string)_context.ResolverManager.GetValue(_sb.ToString());
-                    return _resval;
+                    return (string)_context.ResolverManager.GetValue(_sb.ToString());
                 }
             }
 
@@ -251,8 +250,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // The unboxing cast needs a boxed bool; a null or any other type from the
                     // resolver throws here rather than defaulting to false.
-                    bool _resval = (bool)_context.ResolverManager.GetValue(_sb.ToString());
-                    return _resval;
+                    return (bool)_context.ResolverManager.GetValue(_sb.ToString());
                 }
             }
 

@@ -229,8 +229,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Reject&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // Resolved on every read; the string cast throws if the resolver returns a
                     // value of another type.
-                    string _resval = (string)_context.ResolverManager.GetValue(_sb.ToString());
-                    return _resval;
+                    return (string)_context.ResolverManager.GetValue(_sb.ToString());
                 }
             }
 
@@ -244,8 +243,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // Unboxing needs a boxed bool; a null or other type from the resolver throws
                     // instead of yielding false.
-                    bool _resval = (bool)_context.ResolverManager.GetValue(_sb.ToString());
-                    return _resval;
+                    return (bool)_context.ResolverManager.GetValue(_sb.ToString());
                 }
             }
 

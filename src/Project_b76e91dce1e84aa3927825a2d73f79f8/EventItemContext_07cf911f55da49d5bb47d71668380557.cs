@@ -177,11 +177,10 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                     // The string is rebuilt and resolved on every read, and nothing is cached in
                     // this class. Each access to a Configuration property goes through
                     // ResolverManager.GetValue again.
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
                     // This is a direct reference cast, so a null result comes back as null and any
                     // non-string result throws InvalidCastException. Every string getter here
                     // behaves the same way.
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
                 set
                 {
@@ -197,8 +196,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;da7438d8-53dc-476a-b387-bda9d8813077&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -208,8 +206,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Read&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -219,12 +216,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
                     // Unboxing to bool needs the resolver to return a boxed bool. A null result
                     // throws NullReferenceException, and a boxed string such as "True" throws
                     // InvalidCastException instead of being converted. The same holds for every
                     // bool getter in this class.
-                    return ((bool)(val));
+                    return ((bool)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -239,11 +235,10 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;1&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
                     // The same unboxing rule applies to int. A boxed long or a string from the
                     // resolver throws InvalidCastException, and null throws
                     // NullReferenceException. The same holds for ReturnPropertyCount.
-                    return ((int)(val));
+                    return ((int)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -253,8 +248,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstDestUserName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -264,8 +258,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -275,8 +268,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstanceDestUserName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -292,8 +284,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;4&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((int)(val));
+                    return ((int)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -303,8 +294,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;EmployeeID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -314,8 +304,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -334,8 +323,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                     // address different fields. The same pairing holds for Worker_FULL_NAME,
                     // Worker_USER_ID and Worker_DEPT_NAME below.
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
                 set
                 {
@@ -351,8 +339,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((bool)(val));
+                    return ((bool)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -362,8 +349,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;FullName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -373,8 +359,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -384,8 +369,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
                 set
                 {
@@ -401,8 +385,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((bool)(val));
+                    return ((bool)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -412,8 +395,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;UserID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -423,8 +405,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -434,8 +415,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
                 set
                 {
@@ -451,8 +431,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((bool)(val));
+                    return ((bool)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -462,8 +441,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;DEPT&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -473,8 +451,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
 
@@ -484,8 +461,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((string)(val));
+                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
                 set
                 {
@@ -501,8 +477,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     System.Text.StringBuilder _sb = new System.Text.StringBuilder();
                     _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    var val = (_context.ResolverManager.GetValue(_sb.ToString()));
-                    return ((bool)(val));
+                    return ((bool)(_context.ResolverManager.GetValue(_sb.ToString())));
                 }
             }
         }

@@ -109,8 +109,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Boolean)result;
+					return (System.Boolean)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -120,8 +119,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Boolean)result;
+					return (System.Boolean)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -131,8 +129,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Boolean)result;
+					return (System.Boolean)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -142,8 +139,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Boolean)result;
+					return (System.Boolean)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -157,8 +153,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Int32)result;
+					return (System.Int32)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -172,8 +167,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"SingleDimensional\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.String[])result;
+					return (System.String[])_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -187,8 +181,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;1&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Int32)result;
+					return (System.Int32)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -202,8 +195,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;true&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Boolean)result;
+					return (System.Boolean)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -217,8 +209,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"Jagged\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.String[][])result;
+					return (System.String[][])_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -232,8 +223,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"SingleDimensional\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.String[])result;
+					return (System.String[])_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -243,8 +233,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"SingleDimensional\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.String[])result;
+					return (System.String[])_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 

@@ -75,8 +75,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;true&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Boolean)result;
+					return (System.Boolean)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -90,8 +89,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"SingleDimensional\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.String[])result;
+					return (System.String[])_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -105,8 +103,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"39F80EC4-3609-4a43-A995-41F3EC4D042D\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,WorkflowState,,,False,All&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (String)result;
+					return (String)_context.ResolverManager.GetValue(sb.ToString());
 				}
 				
 				set

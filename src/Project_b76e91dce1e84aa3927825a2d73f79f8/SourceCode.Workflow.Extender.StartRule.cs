@@ -86,8 +86,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Boolean)result;
+					return (System.Boolean)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -97,8 +96,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Boolean)result;
+					return (System.Boolean)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -112,8 +110,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"16\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"16\" canRead=\"True\"&amp;gt;1/1/0001 12:00:00 AM&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.DateTime)result;
+					return (System.DateTime)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -127,8 +124,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Int32)result;
+					return (System.Int32)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -138,8 +134,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Int32)result;
+					return (System.Int32)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -149,8 +144,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Int32)result;
+					return (System.Int32)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -160,8 +154,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Int32)result;
+					return (System.Int32)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -175,8 +168,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Boolean)result;
+					return (System.Boolean)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
@@ -190,8 +182,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.String)result;
+					return (System.String)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 

@@ -70,8 +70,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					StringBuilder sb = new StringBuilder();
 					sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;true&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					object result = _context.ResolverManager.GetValue(sb.ToString());
-					return (System.Boolean)result;
+					return (System.Boolean)_context.ResolverManager.GetValue(sb.ToString());
 				}
 			}
 
