@@ -846,7 +846,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     for (int i = 0; i < x.Length; i++)
                     {
                         //[2] gets the LocalName (without the prefix)
-                        string tmp = x[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries)[1];
                         sb.Append(string.Format("/*[local-name()='{0}']",x[i].Split(new char[] {'\''}, StringSplitOptions.RemoveEmptyEntries)[1]));                        
 
                         //Get the node for the xpath so far

@@ -862,7 +862,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     for (int i = 0; i < els.Length; i++)
                     {
                         var xn = els[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
-                        var name = xn[1];
 
                         sb.Append(string.Format("/*[local-name()='{0}']", xn[1]));
                         var newNode = doc.SelectSingleNode(sb.ToString());

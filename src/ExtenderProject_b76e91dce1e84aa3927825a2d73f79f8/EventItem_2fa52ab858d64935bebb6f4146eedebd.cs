@@ -830,7 +830,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     for (int j = 0; j < xpathnodes.Length; j++)
                     {
                         string[] temp = xpathnodes[j].Split(new[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
-                        string xpathfield = temp[1];
                         sb.Append(string.Format("/*[local-name()='{0}']", temp[1]));
                         if (doc.SelectSingleNode(sb.ToString()) == null)
                         {

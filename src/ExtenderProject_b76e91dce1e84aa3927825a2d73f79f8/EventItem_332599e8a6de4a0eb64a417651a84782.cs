@@ -793,7 +793,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     System.Text.StringBuilder newXpath = new System.Text.StringBuilder();
                     for (int i = 0; i < xpathArray.Length; i++) {
                         string[] x = xpathArray[i].Split(new string[] { "'" }, StringSplitOptions.RemoveEmptyEntries);
-                        string nodeName = x[1];
 
                         newXpath.Append(string.Format("/*[local-name()='{0}']", x[1]));
                         if (doc.SelectSingleNode(newXpath.ToString()) == null) {

@@ -916,7 +916,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     for (int i = 0; i < split2.Length; i++)
                     {
                         string[] split3 = split2[i].Split(new char[] { '\'' }, System.StringSplitOptions.RemoveEmptyEntries);
-                        string k2name = split3[1];
 
                         sb.Append(string.Format("/*[local-name()='{0}']", split3[1]));
                         if (doc.SelectSingleNode(sb.ToString()) == null)

@@ -841,7 +841,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                         // The local name is taken as the text between the first pair of single
                         // quotes, so each step must have the form *[local-name()='name'] with a
                         // quoted name.
-                        string item = newstr[1];
                         LookupPath.Append(string.Format("/*[local-name()=\'{0}\']", newstr[1]));
                         System.Xml.XmlNode curnode = doc.SelectSingleNode(LookupPath.ToString());
                         if ((curnode == null)) {

@@ -951,7 +951,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     for (int idx = 0; idx < nodePaths.Length; idx++)
                     {
                         string[] split = nodePaths[idx].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
-                        string val = split[1];
                         path.Append(string.Format("/*[local-name()='{0}']", split[1]));
                         XmlNode childNode = doc.SelectSingleNode(path.ToString());
 

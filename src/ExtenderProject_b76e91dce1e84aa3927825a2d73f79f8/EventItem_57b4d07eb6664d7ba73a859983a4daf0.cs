@@ -1026,7 +1026,6 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
                         // name. For "[local-name()='Item']" that gives "Item". A segment with no
                         // quoted name makes this throw.
                         string[] nodename = arr[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
-                        string node = nodename[1];
                         sb.Append(string.Format("/*[local-name()='{0}']", nodename[1]));
                         System.Xml.XmlNode nd = doc.SelectSingleNode(sb.ToString());
                         if (nd == null)

@@ -857,7 +857,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 					for( int i = 0 ; i < pathParts.Length ; i++ )
 					{
 						string[] elementNameParts = pathParts[i].Split(new char[]{'\''}, StringSplitOptions.RemoveEmptyEntries);
-						string elementName = elementNameParts[1];
 
 						pathToSelect.Append( String.Format("/*[local-name()='{0}']", elementNameParts[1]) );
 

@@ -740,7 +740,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     System.Text.StringBuilder _xpathString = new System.Text.StringBuilder();
                     for (int _i = 0; _i < _xpathSplit.Length; _i++) {
                         string[] _nodeName = _xpathSplit[_i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
-                        string _name = _nodeName[1];
                         _xpathString.Append(string.Format("/*[local-name()='{0}']", _nodeName[1]));
                         System.Xml.XmlNode _node = doc.SelectSingleNode(_xpathString.ToString());
                         if (_node == null) {

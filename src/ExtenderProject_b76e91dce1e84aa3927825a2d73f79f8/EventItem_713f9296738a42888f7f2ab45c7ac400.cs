@@ -905,8 +905,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 						
 						// The segment text is split on quotes, and the element name is the second
 						// piece.
-						string szelement = szelements[1];
-						
 						osb.Append(string.Format("/*[local-name()=\'{0}\']", szelements[1]));
 						
 						if ((doc.SelectSingleNode(osb.ToString()) == null)) {

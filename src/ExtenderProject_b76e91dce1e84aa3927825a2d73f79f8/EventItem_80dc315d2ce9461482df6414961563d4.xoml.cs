@@ -1010,7 +1010,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     string[] node = xpatharr[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
                     // The name is the second piece when the step is split on quotes, for example
                     // *[local-name()='Item'] gives Item.
-                    string nodename = node[1];
                     sbNode.Append(string.Format("/*[local-name()='{0}']", node[1]));
                     XmlNode searchnode = doc.SelectSingleNode(sbNode.ToString());
                     if (searchnode == null)

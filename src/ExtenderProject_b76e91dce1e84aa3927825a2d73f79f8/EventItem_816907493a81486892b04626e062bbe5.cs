@@ -702,7 +702,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     for (int i = 0; i < arr.Length; i++)
                     {
                         string[] fldArr = arr[i].Split(new char[] { '\'' }, System.StringSplitOptions.RemoveEmptyEntries);
-                        string fldName = fldArr[1];
                         strPath.Append(string.Format("/*[local-name()='{0}']", fldArr[1]));
                         XmlNode tmpNode = doc.SelectSingleNode(strPath.ToString());
                         if (tmpNode == null)

@@ -846,7 +846,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 						// Splitting a step on the quote character gives "[local-name()=", "a" and
 						// "]", so index 1 is the element's local name.
 						string[] localname = xpathParts[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
-						string name = localname[1];
 
 						query.Append(string.Format("/*[local-name()='{0}']", localname[1]));
 						if (doc.SelectSingleNode(query.ToString()) == null)

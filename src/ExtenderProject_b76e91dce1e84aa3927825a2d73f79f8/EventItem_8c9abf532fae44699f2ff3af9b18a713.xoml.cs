@@ -1094,7 +1094,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                         // puts the element name at index 1. A step without quotes has no index 1
                         // and throws.
                         string[] items = itemsExceptAttributes[idx].Split(new[] { '\'' }, System.StringSplitOptions.RemoveEmptyEntries);
-                        string nodeName = items[1];
                         itemXpath.Append(string.Format("/*[local-name()='{0}']", items[1]));
                         System.Xml.XmlNode childNode = doc.SelectSingleNode(itemXpath.ToString());
                         if (childNode == null)

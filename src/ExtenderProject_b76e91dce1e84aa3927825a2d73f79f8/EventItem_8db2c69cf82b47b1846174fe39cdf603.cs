@@ -942,7 +942,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     for (int i = 0; i < pathArray2.Length; i++)
                     {
                         string[] array = pathArray2[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
-                        String localName = array[1];
                         sb.Append(string.Format("/*[local-name()='{0}']", array[1]));
 
                         XmlNode xmlToCopy = doc.SelectSingleNode(sb.ToString());

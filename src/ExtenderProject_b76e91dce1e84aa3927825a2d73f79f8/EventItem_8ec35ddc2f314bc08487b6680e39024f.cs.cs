@@ -925,7 +925,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     StringBuilder sb = new StringBuilder();
 					for(int i = 0; i < xpathNodes.Length; i++)
                     {
-                        string nodename = xpathNodes[i].Split(new char[]{'\''},StringSplitOptions.RemoveEmptyEntries)[1];
                         sb.Append(string.Format("/*[local-name()='{0}']", xpathNodes[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries)[1]));
                         if (!(doc.SelectSingleNode(sb.ToString()) != null))
                         {

@@ -755,7 +755,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 					for (int i = 0; i < nodes.Length; i++)
 					{
 						string[] node = nodes[i].Split(new char[]{'\''}, StringSplitOptions.RemoveEmptyEntries);
-						string name = node[1];
 						
 						sb.Append(string.Format("/*[local-name()='{0}']", node[1]));
 						XmlNode xn = doc.SelectSingleNode(sb.ToString());

@@ -829,7 +829,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 					for (int i = 0; i < xpaths.Length; i++)
 					{
 						string[] parts = xpaths[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
-						string nodeName = parts[1];
 
 						locations.Append(string.Format("/*[local-name()='{0}']", parts[1]));
 						if (doc.SelectSingleNode(locations.ToString()) == null)

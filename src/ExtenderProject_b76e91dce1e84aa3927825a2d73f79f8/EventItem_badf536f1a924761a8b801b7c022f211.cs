@@ -787,7 +787,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     for ( int i = 0; (i < split.Length); i = (i + 1) ) {
                         string[] splitted = split[i].Split(new string[] {
                                     "'"}, StringSplitOptions.RemoveEmptyEntries);
-                        string name = splitted[1];
                         str.Append(string.Format("/*[local-name()='{0}']", splitted[1]));
                         XmlNode node = doc.SelectSingleNode(str.ToString());
                         // A missing element is copied without its children from the reference

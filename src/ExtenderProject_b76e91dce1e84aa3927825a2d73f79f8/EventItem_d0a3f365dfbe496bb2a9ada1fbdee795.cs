@@ -798,7 +798,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 							for (int i = 0;i < nodes.Length ; i ++ ) 
 							{ 
 								string[] checkNAmespace = nodes[i].Split(new char[]{'\''},StringSplitOptions.RemoveEmptyEntries);
-								string nodeName = checkNAmespace[1]; // FORMAT: /*[local-name()='{0}']
 								newPath.Append(string.Format("/*[local-name()='{0}']",checkNAmespace[1])); 
 								n = doc.SelectSingleNode(newPath.ToString()); 
 								if ((n == null)) 

@@ -716,7 +716,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     for (int p = 0; (p < pathNodes.Length); p = (p + 1)) {
                         string[] localNames = pathNodes[p].Split(new char[] {
                                     '\''}, System.StringSplitOptions.RemoveEmptyEntries);
-                        string localName = localNames[1];
                         drillDownPath.Append(string.Format("/*[local-name()='{0}']", localNames[1]));
                         System.Xml.XmlNode nodeToCheck = doc.SelectSingleNode(drillDownPath.ToString());
                         Boolean inserted = false;

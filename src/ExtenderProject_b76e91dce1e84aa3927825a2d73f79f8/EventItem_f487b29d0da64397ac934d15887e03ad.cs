@@ -647,7 +647,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                                     '\''}, System.StringSplitOptions.RemoveEmptyEntries);
                         // The name is the text between the first pair of single quotes in each
                         // step, so names with quotes are not supported by this split.
-                        string name = nodeSplit[1];
                         xpathBuilder.Append(string.Format("/*[local-name()='{0}']", nodeSplit[1]));
                         System.Xml.XmlNode elementXPathNode = doc.SelectSingleNode(xpathBuilder.ToString());
                         if ((elementXPathNode == null)) {

@@ -936,7 +936,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 					for (int i = 0; i < paths.Length; i++)
 					{
 						string[] path = paths[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
-						string nodeName = path[1];
 
 						xpathBuilder.Append(string.Format("/*[local-name()='{0}']", path[1]));
 

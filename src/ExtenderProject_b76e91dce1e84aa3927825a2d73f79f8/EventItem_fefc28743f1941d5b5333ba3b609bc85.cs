@@ -888,9 +888,6 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                         string[] tmp = nodeNames[nodeIdx].Split(new char[] {
                                     '\''}, System.StringSplitOptions.RemoveEmptyEntries);
                         
-                        // This is the value we are looking for
-                        string searchName = tmp[1];
-                        
                         newXpath.Append(string.Format("/*[local-name()='{0}']", tmp[1]));
                         
                         System.Xml.XmlNode newNode = doc.SelectSingleNode(newXpath.ToString());
