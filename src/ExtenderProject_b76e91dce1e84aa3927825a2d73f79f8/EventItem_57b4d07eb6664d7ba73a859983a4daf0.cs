@@ -168,7 +168,7 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
                 string type = GetK2Configuration(CollectionType.InputType, i).ToString();
                 // Base64 InfoPath attachment values are reduced to the file content before being
                 // sent.
-                object value = (object)CheckForIPAttachment(GetK2Configuration(CollectionType.InputValue, i));
+                object value = CheckForIPAttachment(GetK2Configuration(CollectionType.InputValue, i));
 
                 HostedSmartObjects.SetPropertyValue(inputProperties, name, type, value);
             }
@@ -1026,7 +1026,6 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
                         // name. For "[local-name()='Item']" that gives "Item". A segment with no
                         // quoted name makes this throw.
                         string[] nodename = arr[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
-                        string node = nodename[1];
                         sb.Append(string.Format("/*[local-name()='{0}']", nodename[1]));
                         System.Xml.XmlNode nd = doc.SelectSingleNode(sb.ToString());
                         if (nd == null)
@@ -1239,7 +1238,7 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
 								{
 									parentelement = (System.Xml.XmlElement)(nodelst[0] as System.Xml.XmlElement).ParentNode;
 								}
-								parentelement.ParentNode.InsertAfter(parentelement.CloneNode(true), (System.Xml.XmlNode)parentelement);
+								parentelement.ParentNode.InsertAfter(parentelement.CloneNode(true), parentelement);
                             }
                         }
                         //remove any unused nodes
