@@ -877,8 +877,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 				// can grow them to the number of values.
 				if (string.IsNullOrEmpty(XMLValue))
 				{
-					System.Xml.Schema.XmlSchemaSet sSet = SchemaSet;
-					SourceCode.Workflow.Common.Xml.XmlSampleGenerator generator = new SourceCode.Workflow.Common.Xml.XmlSampleGenerator(sSet, System.Xml.XmlQualifiedName.Empty);
+					SourceCode.Workflow.Common.Xml.XmlSampleGenerator generator = new SourceCode.Workflow.Common.Xml.XmlSampleGenerator(SchemaSet, System.Xml.XmlQualifiedName.Empty);
 					generator.MaxThreshold = 1;
 					using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
 					{

@@ -706,8 +706,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
             
             public void EnsureXpathExists(System.Xml.XmlDocument doc, string xpath, System.Xml.XmlDocument initialDoc) {
                 if ((doc.SelectNodes(xpath).Count == 0)) {
-                    string temp = xpath;
-                    string[] withAttribute = temp.Split(new string[] {
+                    string[] withAttribute = xpath.Split(new string[] {
                                 "/@"}, System.StringSplitOptions.RemoveEmptyEntries);
                     string[] pathNodes = withAttribute[0].Split(new string[] {
                                 "/*"}, System.StringSplitOptions.RemoveEmptyEntries);
