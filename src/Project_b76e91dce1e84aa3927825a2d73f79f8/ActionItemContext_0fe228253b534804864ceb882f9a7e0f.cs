@@ -226,17 +226,17 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    StringBuilder _sb = new StringBuilder();
+                    StringBuilder resolverXml = new StringBuilder();
                     // The outer resolver carries an XML-escaped copy of an inner resolver, one
                     // escaping level deeper; the inner text here is the literal Complete. tc is 18
                     // for this text value, while the flag below uses 3. Edit the literal only with
                     // its escaping kept intact, or resolution will fail.
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Complete&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Complete&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // The value is resolved anew on every read through the resolver manager, so
                     // repeated reads repeat the work and can reflect whatever the resolver returns
                     // at that moment. The cast to string throws if the resolver yields another
                     // type.
-                    return (string)_context.ResolverManager.GetValue(_sb.ToString());
+                    return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
                 }
             }
 
@@ -244,13 +244,13 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    StringBuilder _sb = new StringBuilder();
+                    StringBuilder resolverXml = new StringBuilder();
                     // Same nested form as the action result, but with tc 3 and the inner literal
                     // True, which the resolver is expected to return as a boolean.
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // The unboxing cast needs a boxed bool; a null or any other type from the
                     // resolver throws here rather than defaulting to false.
-                    return (bool)_context.ResolverManager.GetValue(_sb.ToString());
+                    return (bool)_context.ResolverManager.GetValue(resolverXml.ToString());
                 }
             }
 

@@ -222,14 +222,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    StringBuilder _sb = new StringBuilder();
+                    StringBuilder resolverXml = new StringBuilder();
                     // Same nested, doubly escaped resolver form as the Complete action, with
                     // Reject as the inner text literal and tc 18. The escaping levels must stay
                     // matched when the literal is edited.
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Reject&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Reject&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // Resolved on every read; the string cast throws if the resolver returns a
                     // value of another type.
-                    return (string)_context.ResolverManager.GetValue(_sb.ToString());
+                    return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
                 }
             }
 
@@ -237,13 +237,13 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    StringBuilder _sb = new StringBuilder();
+                    StringBuilder resolverXml = new StringBuilder();
                     // The finish flag uses the same True literal as the Complete action, so both
                     // actions are configured to finish the task.
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // Unboxing needs a boxed bool; a null or other type from the resolver throws
                     // instead of yielding false.
-                    return (bool)_context.ResolverManager.GetValue(_sb.ToString());
+                    return (bool)_context.ResolverManager.GetValue(resolverXml.ToString());
                 }
             }
 

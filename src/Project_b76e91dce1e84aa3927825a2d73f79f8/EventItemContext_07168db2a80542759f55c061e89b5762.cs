@@ -142,16 +142,16 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
 					// The template is an escaped resolver XML document with an inner resolver
 					// whose text is "false"; ResolverManager.GetValue evaluates it at read time,
 					// and the result is cast to string, so a non-string result throws
 					// InvalidCastException. SendToInternet, SendToMobile, SendToExchange and
 					// AllowAnyUserToFinishEvent use the identical template.
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -159,14 +159,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
 					// The inner payload here is an empty "cd" element, so whatever the resolver
 					// makes of an empty value is returned; InternetUrl, MobileUrl,
 					// ExchangeFormType and ExchangeProfileName use the same empty template.
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -174,13 +174,13 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
 					// Same shape as SendToSmartForm, but the inner resolver has no text, unlike
 					// the "ASP" value in InternetPlatform and MobilePlatform.
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -188,11 +188,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -200,11 +200,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -212,13 +212,13 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
 					// The inner resolver carries the literal text ASP; MobilePlatform uses the
 					// identical template.
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -226,11 +226,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -238,11 +238,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -250,11 +250,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -262,11 +262,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -274,11 +274,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -286,11 +286,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -298,11 +298,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{ 
-					System.Text.StringBuilder template = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 
-					template.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					
-					return (string)_context.ResolverManager.GetValue(template.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 		}

@@ -167,26 +167,26 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // The nested Resolver is XML-escaped as text twice: once as &lt; inside the
                     // outer Resolver, and again as &amp;lt; for the inner one. When editing the
                     // literal between the inner tags, keep both levels. A value containing < or &
                     // has to be escaped twice as well, or the string no longer parses into the
                     // same nested structure.
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SmartObject Server&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SmartObject Server&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // The string is rebuilt and resolved on every read, and nothing is cached in
                     // this class. Each access to a Configuration property goes through
                     // ResolverManager.GetValue again.
                     // This is a direct reference cast, so a null result comes back as null and any
                     // non-string result throws InvalidCastException. Every string getter here
                     // behaves the same way.
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    _context.ResolverManager.SetValue(_sb.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    _context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -194,9 +194,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;da7438d8-53dc-476a-b387-bda9d8813077&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;da7438d8-53dc-476a-b387-bda9d8813077&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -204,9 +204,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Read&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Read&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -214,13 +214,13 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // Unboxing to bool needs the resolver to return a boxed bool. A null result
                     // throws NullReferenceException, and a boxed string such as "True" throws
                     // InvalidCastException instead of being converted. The same holds for every
                     // bool getter in this class.
-                    return ((bool)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    return ((bool)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -233,12 +233,12 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;1&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;1&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // The same unboxing rule applies to int. A boxed long or a string from the
                     // resolver throws InvalidCastException, and null throws
                     // NullReferenceException. The same holds for ReturnPropertyCount.
-                    return ((int)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    return ((int)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -246,9 +246,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstDestUserName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstDestUserName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -256,9 +256,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -266,9 +266,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstanceDestUserName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstanceDestUserName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -282,9 +282,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;4&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((int)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;4&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((int)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -292,9 +292,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;EmployeeID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;EmployeeID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -302,9 +302,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -317,19 +317,19 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // The getter and the setter carry identical payloads naming the process field
                     // Worker_EMPLOYEE. A rename must be made in both strings, or reads and writes
                     // address different fields. The same pairing holds for Worker_FULL_NAME,
                     // Worker_USER_ID and Worker_DEPT_NAME below.
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    _context.ResolverManager.SetValue(_sb.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    _context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -337,9 +337,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((bool)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((bool)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -347,9 +347,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;FullName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;FullName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -357,9 +357,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -367,15 +367,15 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    _context.ResolverManager.SetValue(_sb.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    _context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -383,9 +383,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((bool)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((bool)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -393,9 +393,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;UserID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;UserID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -403,9 +403,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -413,15 +413,15 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    _context.ResolverManager.SetValue(_sb.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    _context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -429,9 +429,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((bool)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((bool)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -439,9 +439,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;DEPT&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;DEPT&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -449,9 +449,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -459,15 +459,15 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    _context.ResolverManager.SetValue(_sb.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    _context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -475,9 +475,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _sb = new System.Text.StringBuilder();
-                    _sb.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((bool)(_context.ResolverManager.GetValue(_sb.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((bool)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
         }

@@ -143,65 +143,65 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                 get {
                     // A new StringBuilder per access means concurrent reads share no mutable state
                     // in this class.
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // The getter resolves a read/write field resolver whose literal content is the
                     // server setting text; both canRead and canWrite are set, and that is what
                     // lets the setter below exist.
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             " canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc" +
                             "=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SmartObject Server&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;" +
                             "</Resolver>");
                     // GetValue returns object, and the cast to string throws if the resolver
                     // yields a non-string value; a null result passes through as null.
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // The setter path differs from the getter's: its inner resolver element is
                     // empty, so SetValue targets the field itself instead of the literal text the
                     // getter resolves.
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             " canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc" +
                             "=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(propertyPath.ToString(), value);
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
             
             public string SmartObjectGuid {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // The GUID is a literal inside the fixed-text resolver, so it only changes
                     // when this path string is edited.
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;c1e36c1c-9dee-4ee0-9a65-290b430c9ebf&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string MethodName {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // The method name is a literal in the path, so renaming the data object method
                     // means editing this text.
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;Execute&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public bool MethodIsList {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;" +
                             "cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" " +
                             "tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;" +
                             "</Resolver>");
                     // Unboxing to bool requires the resolver to return a boxed Boolean for this
                     // tc="3" path; any other type throws InvalidCastException rather than
                     // converting.
-                    return ((bool)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((bool)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -210,133 +210,133 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                     // The count of seven input properties must agree with the
                     // InputPropertyName/Type/Value triplets 1 to 7 below; adding or removing a
                     // triplet without changing this number breaks that match.
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;c" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;c" +
                             "d&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=" +
                             "\"9\" canRead=\"True\"&amp;gt;7&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // The cast to int is an unboxing conversion, so the resolver must return a
                     // boxed Int32 for this tc="9" path; a string or long would throw
                     // InvalidCastException here.
-                    return ((int)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((int)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyName1 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;isSubTask&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyType1 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;YesNo&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyValue1 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // A literal "True" stored as text; the paired type YesNo is carried only as a
                     // string here, and no conversion happens in this class.
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyName2 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;ProcessName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyType2 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyValue2 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // Unlike the Name and Type entries, this value uses a different inner resolver
                     // id, so it is resolved from the running process instead of being a fixed
                     // literal.
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18" +
                             "\" canRead=\"True\"&amp;gt;ProcessName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd" +
                             "&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyName3 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;ActInstID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyType3 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;Number&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyValue3 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // Resolved from the running context like InputPropertyValue2, not from fixed
                     // text, so its value changes from one instance to the next.
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18" +
                             "\" canRead=\"True\"&amp;gt;ActivityInstanceDestId&amp;lt;/Resolver&amp;gt;&lt;/p" +
                             "&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyName4 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;FormID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyType4 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;Number&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -345,8 +345,8 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                     // This value is not a literal but a nested function resolver that converts a
                     // process field to an integer; the escaping depth grows with each nesting
                     // level, so editing by hand means re-escaping every inner level consistently.
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"22d1b47c-1d4a-4a8f-9f7e-3cb991e144c6\" tc=" +
                             "\"18\" canRead=\"True\"&amp;gt;&amp;amp;lt;Function&amp;amp;gt;\r\n  &amp;amp;lt;Return" +
                             "Type&amp;amp;gt;System.Int32&amp;amp;lt;/ReturnType&amp;amp;gt;\r\n  &amp;amp;lt;MethodPath&amp;amp;gt;" +
@@ -358,14 +358,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                     // literal manageable; the pieces join into one path, so every entity must stay
                     // intact across the seams, and each deeper nesting level adds one more "amp;"
                     // to its escapes.
-                    propertyPath.Append("amp;amp;gt;&amp;amp;amp;lt;PartData&amp;amp;amp;gt;&amp;amp;amp;amp;lt;Resolver id=\"71a54e2e-9109-41da-851d-" +
+                    resolverXml.Append("amp;amp;gt;&amp;amp;amp;lt;PartData&amp;amp;amp;gt;&amp;amp;amp;amp;lt;Resolver id=\"71a54e2e-9109-41da-851d-" +
                             "ea8b86404e0c\" tc=\"18\" canRead=\"True\"&amp;amp;amp;amp;gt;&amp;amp;amp;amp;amp;lt;Value&amp;amp;amp;amp;amp;gt;&a" +
                             "mp;amp;amp;amp;amp;lt;Code&amp;amp;amp;amp;amp;gt;DA0DAAZTdHJpbmcAC1BsYWNlaG9sZGVyAQAAAQEC&amp;amp;amp;amp;amp;lt;/Code&amp;amp;amp;amp" +
                             ";amp;gt;&amp;amp;amp;amp;amp;lt;Fields&amp;amp;amp;amp;amp;gt;&amp;amp;amp;amp;amp;lt;Field&amp;amp;amp;amp;amp;gt;&amp;amp;amp;amp;amp;amp;lt" +
                             ";Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;amp;amp;amp;amp;amp;gt;Proces" +
                             "s,FormID,None&amp;amp;amp;amp;amp;amp;lt;/Resolver&amp;amp;amp;amp;amp;amp;gt;&amp;amp;amp;amp;amp;lt;/Field&amp;amp;amp;a" +
                             "mp;amp;gt;&amp;amp;amp;amp;amp;lt;/Fields&amp;amp;amp;amp;");
-                    propertyPath.Append("amp;gt;&amp;amp;amp;amp;amp;lt;/Value&amp;amp;amp;amp;amp;gt;&amp;amp;amp;amp;lt;/Resolver&amp;amp;amp;amp;" +
+                    resolverXml.Append("amp;gt;&amp;amp;amp;amp;amp;lt;/Value&amp;amp;amp;amp;amp;gt;&amp;amp;amp;amp;lt;/Resolver&amp;amp;amp;amp;" +
                             "gt;&amp;amp;amp;lt;/PartData&amp;amp;amp;gt;&amp;amp;amp;lt;/Field&amp;amp;amp;gt;&amp;amp;lt;/Value&amp;amp" +
                             ";gt;\r\n      &amp;amp;lt;Optional&amp;amp;gt;false&amp;amp;lt;/Optional&amp;amp;gt;\r\n      &amp;am" +
                             "p;lt;Deferred&amp;amp;gt;false&amp;amp;lt;/Deferred&amp;amp;gt;\r\n    &amp;amp;lt;/Input&amp;amp;gt;\r\n  " +
@@ -374,103 +374,103 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                     // The cast to string matches the ValueType declared inside the function XML
                     // even though ToInteger returns System.Int32; if the resolver hands back a
                     // boxed int instead, this cast throws InvalidCastException.
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyName5 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;ActivityName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyType5 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyValue5 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // This value is a literal string in the fixed-text resolver, so every
                     // execution passes the same text.
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;CompletedCCNotification&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&l" +
                             "t;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyName6 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;ProcInstID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyType6 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;Number&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyValue6 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // Also resolved per instance through the context resolver id, not from a
                     // literal.
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18" +
                             "\" canRead=\"True\"&amp;gt;ProcessId&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</" +
                             "Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyName7 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;SubTaskID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyType7 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" can" +
                             "Read=\"True\"&amp;gt;Number&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
             public string InputPropertyValue7 {
                 get {
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // Same shape as InputPropertyValue4: the resolver runs ToInteger on a process
                     // field and the result is read back as a string, so the declared System.String
                     // value type must keep matching the cast below.
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\"" +
                             ">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"22d1b47c-1d4a-4a8f-9f7e-3cb991e144c6\" tc=" +
                             "\"18\" canRead=\"True\"&amp;gt;&amp;amp;lt;Function&amp;amp;gt;\r\n  &amp;amp;lt;Return" +
                             "Type&amp;amp;gt;System.Int32&amp;amp;lt;/ReturnType&amp;amp;gt;\r\n  &amp;amp;lt;MethodPath&amp;amp;gt;" +
@@ -478,7 +478,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                             "2c5aaaa1b130d|ToInteger&amp;amp;lt;/MethodPath&amp;amp;gt;\r\n  &amp;amp;lt;Inputs&amp;amp;gt;\r\n  " +
                             "  &amp;amp;lt;Input&amp;amp;gt;\r\n      &amp;amp;lt;Name&amp;amp;gt;Value&amp;amp;lt;/Name&amp;amp;gt;\r\n " +
                             "     &amp;amp;lt;Type&amp;amp;gt;System.Object&amp;amp;lt;/Type&amp;amp;gt;\r\n      &amp;amp;lt;Value&amp;amp;gt;&amp;amp;amp;lt;Field&amp;");
-                    propertyPath.Append("amp;amp;gt;&amp;amp;amp;lt;PartData&amp;amp;amp;gt;&amp;amp;amp;amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9" +
+                    resolverXml.Append("amp;amp;gt;&amp;amp;amp;lt;PartData&amp;amp;amp;gt;&amp;amp;amp;amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9" +
                             "CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;amp;amp;amp;gt;Process,TaskID,None&amp;amp;amp;amp;lt;/" +
                             "Resolver&amp;amp;amp;amp;gt;&amp;amp;amp;lt;/PartData&amp;amp;amp;gt;&amp;amp;amp;lt;/Field&amp;amp;amp;gt;&am" +
                             "p;amp;lt;/Value&amp;amp;gt;\r\n      &amp;amp;lt;Optional&amp;amp;gt;false&amp;amp;lt;/Optional&amp;amp;gt;\r\n  " +
@@ -486,7 +486,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                             "\r\n  &amp;amp;lt;/Inputs&amp;amp;gt;\r\n  &amp;amp;lt;ValueType&amp;amp;gt;System.String&amp;amp;lt;/" +
                             "ValueType&amp;amp;gt;\r\n&amp;amp;lt;/Function&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;" +
                             "/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -495,11 +495,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
                     // Zero return properties means no InputProperty-style Return members are
                     // declared; raising this count needs matching return property members
                     // alongside it.
-                    System.Text.StringBuilder propertyPath = new System.Text.StringBuilder();
-                    propertyPath.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;c" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;c" +
                             "d&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=" +
                             "\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((int)(this._context.ResolverManager.GetValue(propertyPath.ToString())));
+                    return ((int)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
         }

@@ -52,14 +52,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // Every setting is stored as resolver XML with escaped inner markup and is
                     // only turned into a value when read, so each get calls the resolver manager
                     // again rather than returning a cached result.
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // The cast assumes the resolver returns a string; any other result type throws
                     // InvalidCastException, and a null result comes back as null.
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -67,11 +67,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // An empty definition is resolved here, so callers should expect an empty or
                     // null string and handle that case.
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -79,9 +79,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -89,9 +89,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -99,9 +99,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -109,9 +109,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -119,9 +119,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -129,9 +129,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -139,9 +139,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -149,9 +149,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -159,9 +159,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -169,9 +169,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -183,9 +183,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder tmp = new System.Text.StringBuilder();
-                    tmp.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(_context.ResolverManager.GetValue(tmp.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(_context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
         }

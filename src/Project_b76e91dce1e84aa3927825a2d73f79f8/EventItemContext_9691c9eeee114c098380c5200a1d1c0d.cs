@@ -130,16 +130,16 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public string Server {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SmartObject Server&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SmartObject Server&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // The result is cast to string. A non-string result throws
                     // InvalidCastException, and a null result comes back as null.
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(__xmlText.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
             /// <summary>
@@ -148,16 +148,16 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public string SmartObjectGuid {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;da7438d8-53dc-476a-b387-bda9d8813077&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;da7438d8-53dc-476a-b387-bda9d8813077&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             public string MethodName {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Read&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Read&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             /// <summary>
@@ -167,9 +167,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public bool MethodIsList {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((bool)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((bool)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             /// <summary>
@@ -179,10 +179,10 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public int InputPropertyCount {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;1&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;1&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // Unboxing to int fails on null or on any other numeric type, such as a long.
-                    return ((int)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    return ((int)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             /// <summary>
@@ -192,16 +192,16 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public string InputPropertyName1 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstDestUserName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstDestUserName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             public string InputPropertyType1 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             /// <summary>
@@ -210,9 +210,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public string InputPropertyValue1 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstanceDestUserName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstanceDestUserName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             /// <summary>
@@ -222,9 +222,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public int ReturnPropertyCount {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;4&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((int)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;4&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((int)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             /// <summary>
@@ -233,16 +233,16 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public string ReturnPropertyName1 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;EmployeeID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;EmployeeID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             public string ReturnPropertyType1 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             /// <summary>
@@ -252,16 +252,16 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public string ReturnPropertyValue1 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // Writes the lookup's EmployeeID result into the process field named in the
                     // fragment. The value is passed through without any conversion.
-                    this._context.ResolverManager.SetValue(__xmlText.ToString(), value);
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
             /// <summary>
@@ -270,23 +270,23 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public bool ReturnPropertyValueIsXmlField1 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((bool)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((bool)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             public string ReturnPropertyName2 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;FullName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;FullName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             public string ReturnPropertyType2 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             /// <summary>
@@ -294,35 +294,35 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public string ReturnPropertyValue2 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(__xmlText.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
             public bool ReturnPropertyValueIsXmlField2 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((bool)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((bool)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             public string ReturnPropertyName3 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;UserID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;UserID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             public string ReturnPropertyType3 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             /// <summary>
@@ -330,35 +330,35 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public string ReturnPropertyValue3 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(__xmlText.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
             public bool ReturnPropertyValueIsXmlField3 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((bool)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((bool)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             public string ReturnPropertyName4 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;DEPT&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;DEPT&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             public string ReturnPropertyType4 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             /// <summary>
@@ -367,14 +367,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public string ReturnPropertyValue4 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(__xmlText.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,Worker_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
             /// <summary>
@@ -382,9 +382,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             public bool ReturnPropertyValueIsXmlField4 {
                 get {
-                    System.Text.StringBuilder __xmlText = new System.Text.StringBuilder();
-                    __xmlText.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((bool)(this._context.ResolverManager.GetValue(__xmlText.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((bool)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
         }

@@ -230,32 +230,32 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 					// content holds one inner resolver and the design-time value, and hands the
 					// whole string to ResolverManager. A fresh builder on every access means
 					// nothing is cached, so each read is resolved again.
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 					// Outer resolver id and attributes stay the same across all properties; only
 					// the inner resolver and its value change.
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;");
 					// The inner text sits inside the escaped inner resolver, so any change must
 					// keep the double escaping (&amp;lt; inside &lt;cd&gt;) intact.
-					__guidBuilder.Append("SmartObject Server");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("SmartObject Server");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					// GetValue returns object; the cast throws InvalidCastException if the
 					// resolved value is not a string. A null result passes through as null.
-					return (string) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 				set
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					// SetValue receives the same outer and inner resolver ids as the getter, but
 					// this definition has no text between the inner tags.
-					_context.ResolverManager.SetValue(__guidBuilder.ToString(), value);
+					_context.ResolverManager.SetValue(resolverXml.ToString(), value);
 				}
 			}
 			
@@ -268,16 +268,16 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 				{
 					// Read-only: there is no setter, and the resolvers here carry canRead but not
 					// canWrite.
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
-					__guidBuilder.Append("9d5208f7-f012-4c4d-89f1-6cfbc176b633");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
+					resolverXml.Append("9d5208f7-f012-4c4d-89f1-6cfbc176b633");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					// Cast to string as for Server; a non-string resolved value throws
 					// InvalidCastException.
-					return (string) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -288,14 +288,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
-					__guidBuilder.Append("Call");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
+					resolverXml.Append("Call");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -306,16 +306,16 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;");
-					__guidBuilder.Append("False");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;");
+					resolverXml.Append("False");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					// Unboxing to bool: a null resolved value throws NullReferenceException and a
 					// value of another type throws InvalidCastException.
-					return (bool) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					return (bool) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -326,16 +326,16 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;");
-					__guidBuilder.Append("2");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;");
+					resolverXml.Append("2");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					// Unboxing to int, with the same null and type rules as the bool properties;
 					// this count is 2 and matches the two numbered input property groups below.
-					return (int) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					return (int) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -346,14 +346,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
-					__guidBuilder.Append("UserID");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
+					resolverXml.Append("UserID");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -364,14 +364,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
-					__guidBuilder.Append("Text");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
+					resolverXml.Append("Text");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -382,31 +382,31 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;");
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;");
 					// The text is a comma-separated design-time reference kept exactly as written;
 					// ResolverManager resolves it when the value is read.
-					__guidBuilder.Append("Process,TaskActioner_USER_ID,None");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("Process,TaskActioner_USER_ID,None");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					// Cast to string as for the other text settings; a non-string resolved value
 					// throws InvalidCastException.
-					return (string) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			set
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;");
-					__guidBuilder.Append("Process,TaskActioner_USER_ID,None");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;");
+					resolverXml.Append("Process,TaskActioner_USER_ID,None");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					// Only this input value and Server can be written; the setter builds the same
 					// definition as the getter, including the reference text.
-					_context.ResolverManager.SetValue(__guidBuilder.ToString(), value);
+					_context.ResolverManager.SetValue(resolverXml.ToString(), value);
 				}
 			}
 			
@@ -417,14 +417,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
-					__guidBuilder.Append("Push");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
+					resolverXml.Append("Push");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -435,14 +435,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
-					__guidBuilder.Append("Number");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
+					resolverXml.Append("Number");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -453,18 +453,18 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
 					// This value is 0 here and 1 in the other step's context; apart from the class
 					// names, this is the only place the two classes differ.
-					__guidBuilder.Append("0");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("0");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					// Returned as a string even though InputPropertyType2 reads Number; any
 					// conversion is left to the caller.
-					return (string) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -475,16 +475,16 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;");
-					__guidBuilder.Append("1");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;");
+					resolverXml.Append("1");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					// Unboxing to int; the count of 1 matches the single numbered return property
 					// group below.
-					return (int) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					return (int) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -495,14 +495,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
-					__guidBuilder.Append("Result");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
+					resolverXml.Append("Result");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -513,14 +513,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
-					__guidBuilder.Append("Text");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
+					resolverXml.Append("Text");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -531,17 +531,17 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;");
 					// No design-time text is placed between the inner resolver tags for this
 					// value.
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					// A null resolved value is returned as null here, while the bool and int
 					// properties would throw on null.
-					return (string) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					return (string) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			
@@ -552,16 +552,16 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder __guidBuilder = new System.Text.StringBuilder();
-					__guidBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;");
-					__guidBuilder.Append("&lt;p&gt;");
-					__guidBuilder.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;");
-					__guidBuilder.Append("False");
-					__guidBuilder.Append("&amp;lt;/Resolver&amp;gt;");
-					__guidBuilder.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;");
+					resolverXml.Append("&lt;p&gt;");
+					resolverXml.Append("&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;");
+					resolverXml.Append("False");
+					resolverXml.Append("&amp;lt;/Resolver&amp;gt;");
+					resolverXml.Append("&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					// Unboxing to bool; null or a non-bool resolved value throws, as for
 					// MethodIsList.
-					return (bool) _context.ResolverManager.GetValue(__guidBuilder.ToString());
+					return (bool) _context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 		}

@@ -175,29 +175,29 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                 {
                     // A new builder is made on every read. The key text is constant, so repeated
                     // reads produce identical keys.
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // The resolver key is an XML string with nested, escaped resolver markup, and
                     // the manager looks the value up by that text. Changing any character,
                     // including entity escaping, makes it a different key.
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canW" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canW" +
                             "rite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-" +
                             "3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SmartObject" +
                             " Server&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // The result is cast to string, which allows null but throws if the resolver
                     // returns a boxed value of another type.
-                    return ((string)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canW" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canW" +
                             "rite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-" +
                             "3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;lt;/Reso" +
                             "lver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // The assigned value is stored through the resolver manager, not in a field of
                     // this class. A later read returns only what the manager resolves for the
                     // getter's key.
-                    this._context.ResolverManager.SetValue(keyBuilder.ToString(), value);
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
             
@@ -209,12 +209,12 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" " +
                             "tc=\"18\" canRead=\"True\"&amp;gt;5db5e2a7-9dc9-4330-acb9-74cf8ce6d2ff&amp;lt;" +
                             "/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -226,12 +226,12 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" " +
                             "tc=\"18\" canRead=\"True\"&amp;gt;Update&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/" +
                             "cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -242,15 +242,15 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt" +
                             ";cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\"" +
                             " tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/" +
                             "cd&gt;</Resolver>");
                     // Unboxing to bool needs the resolver to return a boxed Boolean. A null result
                     // throws NullReferenceException, and a boxed string such as "False" throws
                     // InvalidCastException rather than being parsed.
-                    return ((bool)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((bool)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -258,15 +258,15 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&l" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" " +
                             "tc=\"9\" canRead=\"True\"&amp;gt;3&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt" +
                             ";</Resolver>");
                     // The key declares the count as 3, matching the three Name/Type/Value property
                     // groups below. If a group is added or removed, this count and the numbered
                     // properties must change together.
-                    return ((int)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((int)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -278,12 +278,12 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" " +
                             "tc=\"18\" canRead=\"True\"&amp;gt;ModifiedOn&amp;lt;/Resolver&amp;gt;&lt;/p&gt;" +
                             "&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -295,12 +295,12 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" " +
                             "tc=\"18\" canRead=\"True\"&amp;gt;DateTime&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&l" +
                             "t;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -308,8 +308,8 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"16\" canRead=\"True\">&l" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"16\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"22d1b47c-1d4a-4a8f-9f7e-3cb991e144c6\" " +
                             "tc=\"16\" canRead=\"True\"&amp;gt;&amp;amp;lt;Function&amp;amp;gt;\r\n  &amp;amp" +
                             ";lt;ReturnType&amp;amp;gt;System.DateTime&amp;amp;lt;/ReturnType&amp;amp;gt;" +
@@ -322,7 +322,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                     // The key holds a Now function, so each read is resolved again and returns the
                     // current time, not a value fixed when the event started. Two reads can
                     // differ.
-                    return ((System.DateTime)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((System.DateTime)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -330,12 +330,12 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" " +
                             "tc=\"18\" canRead=\"True\"&amp;gt;TaskActionerID&amp;lt;/Resolver&amp;gt;&lt;/p" +
                             "&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -347,12 +347,12 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" " +
                             "tc=\"18\" canRead=\"True\"&amp;gt;Number&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;" +
                             "/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -360,8 +360,8 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"22d1b47c-1d4a-4a8f-9f7e-3cb991e144c6\" " +
                             "tc=\"18\" canRead=\"True\"&amp;gt;&amp;amp;lt;Function&amp;amp;gt;\r\n  &amp;amp" +
                             ";lt;ReturnType&amp;amp;gt;System.Int32&amp;amp;lt;/ReturnType&amp;amp;gt;\r\n" +
@@ -386,7 +386,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                     // is Int32, but this key's type code (18) and the cast here are string. The
                     // cast throws InvalidCastException if the resolver returns a boxed Int32
                     // instead of a string.
-                    return ((string)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -394,12 +394,12 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" " +
                             "tc=\"18\" canRead=\"True\"&amp;gt;Status&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/" +
                             "cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -407,13 +407,13 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // "Text" pairs with the string value of the activity instance name below.
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" " +
                             "tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd" +
                             "&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -421,14 +421,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" " +
                             "tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstanceName&amp;lt;/Resolver&amp;gt;&" +
                             "lt;/p&gt;&lt;/cd&gt;</Resolver>");
                     // This reads the name of the activity instance when the property is read. The
                     // same event in a different activity therefore writes a different Status text.
-                    return ((string)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -436,16 +436,16 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder keyBuilder = new System.Text.StringBuilder();
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
                     // This uses the same key pattern as InputPropertyCount with type code 9, and
                     // is unboxed to int. A null result throws.
-                    keyBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&l" +
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&l" +
                             "t;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" " +
                             "tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt" +
                             ";</Resolver>");
                     // The key declares 0 return properties, so the Update call is configured to
                     // map no result values back into the process.
-                    return ((int)(this._context.ResolverManager.GetValue(keyBuilder.ToString())));
+                    return ((int)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
         }

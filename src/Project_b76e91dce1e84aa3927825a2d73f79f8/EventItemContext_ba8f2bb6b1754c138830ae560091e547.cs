@@ -122,123 +122,123 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 					// The outer resolver carries XML-escaped content whose <p> parts each hold a
 					// nested resolver, escaped once more. Keep both escaping levels when editing,
 					// or GetValue will be handed malformed markup.
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
 					// Every setting is resolved again on each read, and no value is cached. The
 					// cast to string throws if the resolver hands back a different type.
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			public string SmartFormUrl
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 					// An empty <cd /> body has no parts, so this URL is whatever the resolver
 					// makes of empty content.
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			public string SmartFormPlatform
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 					// This nested resolver holds empty text, unlike the sibling settings, so the
 					// platform is resolved from an empty literal.
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			public string SendToInternet
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 					// Only SendToInternet carries "true". The SmartForm, mobile and Exchange flags
 					// all carry "false".
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;true&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;true&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			public string InternetUrl
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 					// Builds the URL from three parts: the SPAUrl value, the fixed path and query
 					// start, and SN={SERIALNO}. The &amp;amp;amp; level of escaping leaves one '&'
 					// between the path and SN once all escaping layers are undone.
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SPAUrl&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;/home/request.html?formtype=processtasks&amp;amp;amp;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SN={SERIALNO}&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SPAUrl&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;/home/request.html?formtype=processtasks&amp;amp;amp;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SN={SERIALNO}&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			public string InternetPlatform
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			public string SendToMobile
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			public string MobileUrl
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
 					// Like SmartFormUrl, this has an empty definition.
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			public string MobilePlatform
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ASP&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			public string SendToExchange
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			public string ExchangeFormType
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			public string ExchangeProfileName
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 			/// <summary>
@@ -248,9 +248,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
 			{
 				get
 				{
-					System.Text.StringBuilder data = new System.Text.StringBuilder();
-					data.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-					return (string)_context.ResolverManager.GetValue(data.ToString());
+					System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+					resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;false&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+					return (string)_context.ResolverManager.GetValue(resolverXml.ToString());
 				}
 			}
 		}

@@ -147,15 +147,15 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SmartObject Server&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;SmartObject Server&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(_scBuilder.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -163,9 +163,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;10af8cdb-5b5a-4702-af5e-9254930f9b57&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;10af8cdb-5b5a-4702-af5e-9254930f9b57&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -173,9 +173,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Create&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Create&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -183,9 +183,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((bool)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((bool)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
             
@@ -193,9 +193,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;18&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((int)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;18&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((int)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -203,9 +203,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;FormID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;FormID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -213,9 +213,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Number&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Number&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -223,15 +223,15 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,FormID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,FormID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,FormID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(_scBuilder.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,FormID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
             
@@ -239,9 +239,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;CommentedOn&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;CommentedOn&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -249,9 +249,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;DateTime&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;DateTime&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -259,9 +259,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"16\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"16\" canRead=\"True\"&amp;gt;1/1/0001 12:00:00 AM&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((System.DateTime)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"16\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"16\" canRead=\"True\"&amp;gt;1/1/0001 12:00:00 AM&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((System.DateTime)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -269,9 +269,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionOwnerEmployeeID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionOwnerEmployeeID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -279,9 +279,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -289,15 +289,15 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(_scBuilder.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_EMPLOYEE,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -305,9 +305,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -315,9 +315,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -325,9 +325,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstanceName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstanceName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -335,9 +335,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionOwnerFullName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionOwnerFullName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -345,9 +345,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -355,15 +355,15 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(_scBuilder.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_FULL_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -371,9 +371,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionTakerFullName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionTakerFullName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -381,9 +381,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -391,8 +391,8 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
                             "p;lt;Name&amp;amp;gt;MethodType&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Type&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;SourceCode.SmartFunctions.Syntax.Expressions.SmartObjectExp&amp;amp;amp;lt;/Resolver&amp;amp" +
                             ";amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;Read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Server&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=" +
                             "\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;amp;amp;gt;SmartObject Server&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;IsList&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;amp;amp;gt;False&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodDisplay" +
@@ -404,12 +404,12 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                             "mp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerEmployeeID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;" +
                             "Name&amp;amp;gt;ActionTakerFullName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;True&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerUserID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&" +
                             "amp;amp;gt;&amp;amp;lt;/Returns&amp;amp;gt;&amp;amp;lt;ListOptions /&amp;amp;gt;&amp;amp;lt;/Properties&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
                             "p;lt;Name&amp;amp;gt;MethodType&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Type&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;SourceCode.SmartFunctions.Syntax.Expressions.SmartObjectExp&amp;amp;amp;lt;/Resolver&amp;amp" +
                             ";amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;Read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Server&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=" +
                             "\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;amp;amp;gt;SmartObject Server&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;IsList&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;amp;amp;gt;False&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodDisplay" +
@@ -421,7 +421,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                             "mp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerEmployeeID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;" +
                             "Name&amp;amp;gt;ActionTakerFullName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;True&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerUserID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&" +
                             "amp;amp;gt;&amp;amp;lt;/Returns&amp;amp;gt;&amp;amp;lt;/Properties&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(_scBuilder.ToString(), value);
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
             
@@ -429,9 +429,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;CreatedOn&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;CreatedOn&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -439,9 +439,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;DateTime&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;DateTime&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -449,9 +449,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"16\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"22d1b47c-1d4a-4a8f-9f7e-3cb991e144c6\" tc=\"16\" canRead=\"True\"&amp;gt;&amp;amp;lt;Function&amp;amp;gt;\r\n  &amp;amp;lt;ReturnType&amp;amp;gt;System.DateTime&amp;amp;lt;/ReturnType&amp;amp;gt;\r\n  &amp;amp;lt;MethodPath&amp;amp;gt;SourceCode.Workflow.Functions.DateAndTime, SourceCode.Workflow.Functions, Version=4.0.0.0, Culture=neutral, PublicKeyToken=16a2c5aaaa1b130d|Now&amp;amp;lt;/MethodPath&amp;amp;gt;\r\n  &amp;amp;lt;Inputs /&amp;amp;gt;\r\n  &amp;amp;lt;ValueType&amp;amp;gt;System.DateTime&amp;amp;lt;/ValueType&amp;amp;gt;\r\n&amp;amp;lt;/Function&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((System.DateTime)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"16\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"22d1b47c-1d4a-4a8f-9f7e-3cb991e144c6\" tc=\"16\" canRead=\"True\"&amp;gt;&amp;amp;lt;Function&amp;amp;gt;\r\n  &amp;amp;lt;ReturnType&amp;amp;gt;System.DateTime&amp;amp;lt;/ReturnType&amp;amp;gt;\r\n  &amp;amp;lt;MethodPath&amp;amp;gt;SourceCode.Workflow.Functions.DateAndTime, SourceCode.Workflow.Functions, Version=4.0.0.0, Culture=neutral, PublicKeyToken=16a2c5aaaa1b130d|Now&amp;amp;lt;/MethodPath&amp;amp;gt;\r\n  &amp;amp;lt;Inputs /&amp;amp;gt;\r\n  &amp;amp;lt;ValueType&amp;amp;gt;System.DateTime&amp;amp;lt;/ValueType&amp;amp;gt;\r\n&amp;amp;lt;/Function&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((System.DateTime)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -459,9 +459,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ProcInstID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ProcInstID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -469,9 +469,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -479,9 +479,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ProcessId&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ProcessId&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -489,9 +489,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionTakerComment&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionTakerComment&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -499,9 +499,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -509,9 +509,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -519,9 +519,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionResult&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionResult&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -529,9 +529,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -539,9 +539,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Forwarded&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Forwarded&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -549,9 +549,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionTakerDeptName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionTakerDeptName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -559,9 +559,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -569,8 +569,8 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
                             "p;lt;Name&amp;amp;gt;MethodType&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Type&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;SourceCode.SmartFunctions.Syntax.Expressions.SmartObjectExp&amp;amp;amp;lt;/Resolver&amp;amp" +
                             ";amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;Read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Server&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=" +
                             "\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;amp;amp;gt;SmartObject Server&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;IsList&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;amp;amp;gt;False&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodDisplay" +
@@ -582,12 +582,12 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                             "mp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;True&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerEmployeeID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;N" +
                             "ame&amp;amp;gt;ActionTakerFullName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerUserID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&" +
                             "amp;amp;gt;&amp;amp;lt;/Returns&amp;amp;gt;&amp;amp;lt;ListOptions /&amp;amp;gt;&amp;amp;lt;/Properties&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
                             "p;lt;Name&amp;amp;gt;MethodType&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Type&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;SourceCode.SmartFunctions.Syntax.Expressions.SmartObjectExp&amp;amp;amp;lt;/Resolver&amp;amp" +
                             ";amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;Read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Server&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=" +
                             "\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;amp;amp;gt;SmartObject Server&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;IsList&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;amp;amp;gt;False&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodDisplay" +
@@ -599,7 +599,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                             "mp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;True&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerEmployeeID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;N" +
                             "ame&amp;amp;gt;ActionTakerFullName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerUserID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&" +
                             "amp;amp;gt;&amp;amp;lt;/Returns&amp;amp;gt;&amp;amp;lt;/Properties&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(_scBuilder.ToString(), value);
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -607,9 +607,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionOwnerDeptName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionOwnerDeptName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -617,9 +617,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -627,15 +627,15 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(_scBuilder.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_DEPT_NAME,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -643,9 +643,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ProcessName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ProcessName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -653,9 +653,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -663,9 +663,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ProcessName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ProcessName&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -673,9 +673,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionTakerUserID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionTakerUserID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -683,9 +683,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -693,8 +693,8 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
                             "p;lt;Name&amp;amp;gt;MethodType&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Type&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;SourceCode.SmartFunctions.Syntax.Expressions.SmartObjectExp&amp;amp;amp;lt;/Resolver&amp;amp" +
                             ";amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;Read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Server&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=" +
                             "\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;amp;amp;gt;SmartObject Server&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;IsList&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;amp;amp;gt;False&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodDisplay" +
@@ -706,12 +706,12 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                             "mp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerEmployeeID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;" +
                             "Name&amp;amp;gt;ActionTakerFullName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerUserID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;True&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&" +
                             "amp;amp;gt;&amp;amp;lt;/Returns&amp;amp;gt;&amp;amp;lt;ListOptions /&amp;amp;gt;&amp;amp;lt;/Properties&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
                             "p;lt;Name&amp;amp;gt;MethodType&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Type&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;SourceCode.SmartFunctions.Syntax.Expressions.SmartObjectExp&amp;amp;amp;lt;/Resolver&amp;amp" +
                             ";amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;Read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Server&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=" +
                             "\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;amp;amp;gt;SmartObject Server&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;IsList&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;amp;amp;gt;False&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodDisplay" +
@@ -723,7 +723,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                             "mp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerEmployeeID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;" +
                             "Name&amp;amp;gt;ActionTakerFullName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerUserID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;True&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&" +
                             "amp;amp;gt;&amp;amp;lt;/Returns&amp;amp;gt;&amp;amp;lt;/Properties&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(_scBuilder.ToString(), value);
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -731,9 +731,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Remark&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Remark&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -741,9 +741,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -751,9 +751,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -761,9 +761,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionOwnerUserID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionOwnerUserID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -771,9 +771,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -781,15 +781,15 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(_scBuilder.ToString(), value);
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,TaskActioner_USER_ID,None&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -797,9 +797,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionTakerEmployeeID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActionTakerEmployeeID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -807,9 +807,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -817,8 +817,8 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
                             "p;lt;Name&amp;amp;gt;MethodType&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Type&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;SourceCode.SmartFunctions.Syntax.Expressions.SmartObjectExp&amp;amp;amp;lt;/Resolver&amp;amp" +
                             ";amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;Read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Server&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=" +
                             "\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;amp;amp;gt;SmartObject Server&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;IsList&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;amp;amp;gt;False&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodDisplay" +
@@ -830,12 +830,12 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                             "mp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerEmployeeID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;True&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;N" +
                             "ame&amp;amp;gt;ActionTakerFullName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerUserID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&" +
                             "amp;amp;gt;&amp;amp;lt;/Returns&amp;amp;gt;&amp;amp;lt;ListOptions /&amp;amp;gt;&amp;amp;lt;/Properties&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
                 set
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;&amp;amp;lt;Properties&amp;amp;gt;&amp;amp;lt;Locals&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Guid&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;c2dbf58c-d2b6-4647-9e64-97a1f82108f7&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;am" +
                             "p;lt;Name&amp;amp;gt;MethodType&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Type&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;SourceCode.SmartFunctions.Syntax.Expressions.SmartObjectExp&amp;amp;amp;lt;/Resolver&amp;amp" +
                             ";amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;amp;amp;gt;Read&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;Server&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=" +
                             "\"08DF2548-ADC5-4b80-80EF-3C52EE1D520E\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;amp;amp;gt;SmartObject Server&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;IsList&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field&amp;amp;gt;&amp;amp;lt;PartData&amp;amp;gt;&amp;amp;amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;amp;amp;gt;False&amp;amp;amp;lt;/Resolver&amp;amp;amp;gt;&amp;amp;lt;/PartData&amp;amp;gt;&amp;amp;lt;/Field&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;/Local&amp;amp;gt;&amp;amp;lt;Local&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;MethodDisplay" +
@@ -847,7 +847,7 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
                             "mp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerEmployeeID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;True&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;N" +
                             "ame&amp;amp;gt;ActionTakerFullName&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&amp;amp;gt;&amp;amp;lt;Return&amp;amp;gt;&amp;amp;lt;Name&amp;amp;gt;ActionTakerUserID&amp;amp;lt;/Name&amp;amp;gt;&amp;amp;lt;Type&amp;amp;gt;Text&amp;amp;lt;/Type&amp;amp;gt;&amp;amp;lt;Value&amp;amp;gt;&amp;amp;lt;Field /&amp;amp;gt;&amp;amp;lt;/Value&amp;amp;gt;&amp;amp;lt;IsList&amp;amp;gt;False&amp;amp;lt;/IsList&amp;amp;gt;&amp;amp;lt;IsSelected&amp;amp;gt;False&amp;amp;lt;/IsSelected&amp;amp;gt;&amp;amp;lt;/Return&" +
                             "amp;amp;gt;&amp;amp;lt;/Returns&amp;amp;gt;&amp;amp;lt;/Properties&amp;amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    this._context.ResolverManager.SetValue(_scBuilder.ToString(), value);
+                    this._context.ResolverManager.SetValue(resolverXml.ToString(), value);
                 }
             }
 
@@ -855,9 +855,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActInstID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;ActInstID&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -865,9 +865,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Text&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -875,9 +875,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstanceId&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((string)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"2EF2EECE-C347-480a-BAC4-81ADF8872B26\" tc=\"18\" canRead=\"True\"&amp;gt;ActivityInstanceId&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((string)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
 
@@ -885,9 +885,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
                 get
                 {
-                    System.Text.StringBuilder _scBuilder = new System.Text.StringBuilder();
-                    _scBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-                    return ((int)(this._context.ResolverManager.GetValue(_scBuilder.ToString())));
+                    System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+                    resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+                    return ((int)(this._context.ResolverManager.GetValue(resolverXml.ToString())));
                 }
             }
         }

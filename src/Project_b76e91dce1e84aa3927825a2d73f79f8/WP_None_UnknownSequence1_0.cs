@@ -89,14 +89,14 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
             	// The inner Resolver element is escaped twice because it is text inside the outer
             	// element's cd content, which is itself escaped once. Any edit must keep both
             	// levels, or the outer XML will no longer nest the inner one.
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;true&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;true&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
             	// This is an unboxing cast, so it throws if the resolver returns null or anything
             	// other than a Boolean.
-            	return ((System.Boolean)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	return ((System.Boolean)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -104,11 +104,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"SingleDimensional\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"SingleDimensional\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
             	// The cd content is empty here. Casting a null result to an array type gives null,
             	// so callers should check before they enumerate.
-            	return ((System.String[])(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	return ((System.String[])(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -116,19 +116,19 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
             	// The getter and setter must carry the same resolver XML, character for character,
             	// so that a value written is the value later read back.
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"39F80EC4-3609-4a43-A995-41F3EC4D042D\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,WorkflowState,,,False,All&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.String)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"39F80EC4-3609-4a43-A995-41F3EC4D042D\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,WorkflowState,,,False,All&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.String)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             	set {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"39F80EC4-3609-4a43-A995-41F3EC4D042D\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,WorkflowState,,,False,All&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"39F80EC4-3609-4a43-A995-41F3EC4D042D\" tc=\"18\" canRead=\"True\" canWrite=\"True\"&amp;gt;Process,WorkflowState,,,False,All&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
             	// Writes through the resolver rather than through ProcessInstance; the same XML in
             	// the getter makes the change visible on the next read.
-            	_context.ResolverManager.SetValue(_resolverBuilder.ToString(), value);
+            	_context.ResolverManager.SetValue(resolverXml.ToString(), value);
             	
             		}
             }
@@ -239,9 +239,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Boolean)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Boolean)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -249,9 +249,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Boolean)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Boolean)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -259,11 +259,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"16\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"16\" canRead=\"True\"&amp;gt;1/1/0001 12:00:00 AM&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"16\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"16\" canRead=\"True\"&amp;gt;1/1/0001 12:00:00 AM&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
             	// This is an unboxing cast to DateTime, so it throws if the resolver returns null
             	// or a value of another type.
-            	return ((System.DateTime)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	return ((System.DateTime)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -271,11 +271,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
             	// The same unboxing rule applies to each Int32 getter: a null or non-Int32 result
             	// throws instead of defaulting to 0.
-            	return ((System.Int32)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	return ((System.Int32)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -283,9 +283,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Int32)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Int32)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -293,9 +293,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Int32)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Int32)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -303,9 +303,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Int32)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Int32)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -313,9 +313,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Boolean)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;True&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Boolean)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -323,10 +323,10 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
             	// The literal between the inner tags is empty.
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.String)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.String)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -450,9 +450,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Boolean)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Boolean)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -460,9 +460,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Boolean)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Boolean)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -470,9 +470,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Boolean)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Boolean)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -480,9 +480,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Boolean)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"3\" canRead=\"True\"&amp;gt;False&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Boolean)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -490,9 +490,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Int32)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;0&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Int32)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -500,11 +500,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
             	// The list's one inner element holds empty text, so the result is not the same as
             	// the cd-empty lists below.
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"SingleDimensional\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.String[])(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"SingleDimensional\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.String[])(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -512,11 +512,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
             	// The set count and the suffixed properties must stay in step: if this literal
             	// goes above 1, properties with matching suffixes must exist.
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;1&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Int32)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"9\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"9\" canRead=\"True\"&amp;gt;1&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Int32)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -524,9 +524,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;true&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Boolean)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;true&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Boolean)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -534,11 +534,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"Jagged\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"Jagged\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
             	// Cast to a jagged array, which matches listType Jagged in the XML. Changing
             	// either one alone makes the cast fail at run time.
-            	return ((System.String[][])(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	return ((System.String[][])(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -546,11 +546,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"SingleDimensional\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"SingleDimensional\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
             	// The cd content is empty, so callers should handle a null or empty result before
             	// use.
-            	return ((System.String[])(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	return ((System.String[])(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -558,9 +558,9 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"SingleDimensional\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
-            	return ((System.String[])(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"18\" isList=\"True\" listType=\"SingleDimensional\" canRead=\"True\">&lt;cd /&gt;</Resolver>");
+            	return ((System.String[])(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
@@ -640,11 +640,11 @@ namespace Project_b76e91dce1e84aa3927825a2d73f79f8
             {
             	get {
             	
-            	System.Text.StringBuilder _resolverBuilder = new System.Text.StringBuilder();
+            	System.Text.StringBuilder resolverXml = new System.Text.StringBuilder();
             	// This uses the same doubly escaped nesting as the preceding rule's Rule, and the
             	// same unboxing cast, which throws if the result is not a Boolean.
-            	_resolverBuilder.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;true&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
-            	return ((System.Boolean)(_context.ResolverManager.GetValue(_resolverBuilder.ToString())));
+            	resolverXml.Append("<Resolver id=\"106C5886-18B1-4c09-BEB3-6F7342669D18\" tc=\"3\" canRead=\"True\">&lt;cd&gt;&lt;p&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;true&amp;lt;/Resolver&amp;gt;&lt;/p&gt;&lt;/cd&gt;</Resolver>");
+            	return ((System.Boolean)(_context.ResolverManager.GetValue(resolverXml.ToString())));
             	}
             }
             
