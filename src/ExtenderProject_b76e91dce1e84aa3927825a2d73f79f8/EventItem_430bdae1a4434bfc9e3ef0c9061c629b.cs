@@ -19,19 +19,19 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         private System.Workflow.Activities.ConditionedActivityGroup ClientEventActivity;
         #region Designer generated code
         private void UntilCondition(object sender, System.Workflow.Activities.ConditionalEventArgs e) {
-bool VL_14_7_0 = !(string.IsNullOrEmpty(K2.Configuration.InternetUrl) && string.IsNullOrEmpty(K2.Configuration.MobileUrl)) || bool.Parse(K2.Configuration.SendToExchange);
-if (!VL_14_7_0) 
+bool condition = !(string.IsNullOrEmpty(K2.Configuration.InternetUrl) && string.IsNullOrEmpty(K2.Configuration.MobileUrl)) || bool.Parse(K2.Configuration.SendToExchange);
+if (!condition) 
 {
   K2.AddWorklist("ASP", "");
   e.Result = true;
 }
 else
 {
-  VL_14_7_0 = AllowAnyUserToFinishEventDone;
-  if (!VL_14_7_0) 
+  condition = AllowAnyUserToFinishEventDone;
+  if (!condition) 
   {
-    VL_14_7_0 = !System.Convert.ToBoolean(K2.Configuration.AllowAnyUserToFinishEvent);
-    if (!VL_14_7_0) 
+    condition = !System.Convert.ToBoolean(K2.Configuration.AllowAnyUserToFinishEvent);
+    if (!condition) 
     {
       K2.VerifyCredentials = false;
     } else {
@@ -41,8 +41,8 @@ else
     AllowAnyUserToFinishEventDone = true;
   } 
   
-  VL_14_7_0 = !(internetExecuted && mobileExecuted) || !exchangeExecuted;
-  if (!VL_14_7_0) 
+  condition = !(internetExecuted && mobileExecuted) || !exchangeExecuted;
+  if (!condition) 
   {
     e.Result = true;
   }
@@ -60,18 +60,18 @@ private void ShouldSendToInternet(object sender, System.Workflow.Activities.Cond
 }
 
 private void SendWorkToInternet(object sender, System.EventArgs e) {
-string VL_21_7_0 = K2.Configuration.InternetUrl;
-VL_21_7_0 = VL_21_7_0.Replace("{SERIALNO}", K2.SerialNumber); 
+string url = K2.Configuration.InternetUrl;
+url = url.Replace("{SERIALNO}", K2.SerialNumber); 
 
-K2.AddWorklist(K2.Configuration.InternetPlatform, System.Web.HttpUtility.UrlPathEncode(VL_21_7_0));
+K2.AddWorklist(K2.Configuration.InternetPlatform, System.Web.HttpUtility.UrlPathEncode(url));
 
 }
 
 private void SendWorkToMobile(object sender, System.EventArgs e) {
-string VL_27_7_0 = K2.Configuration.MobileUrl;
-VL_27_7_0 = VL_27_7_0.Replace("{SERIALNO}", K2.SerialNumber); 
+string url = K2.Configuration.MobileUrl;
+url = url.Replace("{SERIALNO}", K2.SerialNumber); 
 
-K2.AddWorklist(K2.Configuration.MobilePlatform, System.Web.HttpUtility.UrlPathEncode(VL_27_7_0));
+K2.AddWorklist(K2.Configuration.MobilePlatform, System.Web.HttpUtility.UrlPathEncode(url));
 
 }
 
