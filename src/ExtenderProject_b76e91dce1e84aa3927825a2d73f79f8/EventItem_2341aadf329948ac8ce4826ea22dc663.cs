@@ -73,11 +73,11 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             // EventItem_2341aadf329948ac8ce4826ea22dc663
             // 
             this.Activities.Add(this.ClientEventActivity);
-            string[] items = new string[3];
-            items[0] = "SendToInternet";
-            items[1] = "SendToMobile";
-            items[2] = "SendToExchange";
-            this.LockedActivities = items;
+            string[] lockedActivities = new string[3];
+            lockedActivities[0] = "SendToInternet";
+            lockedActivities[1] = "SendToMobile";
+            lockedActivities[2] = "SendToExchange";
+            this.LockedActivities = lockedActivities;
             this.Name = "EventItem_2341aadf329948ac8ce4826ea22dc663";
             this.CanModifyActivities = false;
         }

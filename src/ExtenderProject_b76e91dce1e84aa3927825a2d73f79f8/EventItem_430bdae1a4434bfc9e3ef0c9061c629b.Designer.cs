@@ -39,11 +39,11 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 			conditionedactivitygroup1_UntilCondition.Condition += new System.EventHandler<System.Workflow.Activities.ConditionalEventArgs>(this.UntilCondition);
 			this.ClientEventActivity.UntilCondition = conditionedactivitygroup1_UntilCondition;
 			this.Activities.Add(this.ClientEventActivity);
-			string[] Project_b76e91dce1e84aa3927825a2d73f79f8_ClientEvent_7_1_exchangeItem_lockedActivities = new string[3];
-			Project_b76e91dce1e84aa3927825a2d73f79f8_ClientEvent_7_1_exchangeItem_lockedActivities[0] = "SendToInternet";
-			Project_b76e91dce1e84aa3927825a2d73f79f8_ClientEvent_7_1_exchangeItem_lockedActivities[1] = "SendToMobile";
-			Project_b76e91dce1e84aa3927825a2d73f79f8_ClientEvent_7_1_exchangeItem_lockedActivities[2] = "SendToExchange";
-			this.LockedActivities = Project_b76e91dce1e84aa3927825a2d73f79f8_ClientEvent_7_1_exchangeItem_lockedActivities;
+			string[] lockedActivities = new string[3];
+			lockedActivities[0] = "SendToInternet";
+			lockedActivities[1] = "SendToMobile";
+			lockedActivities[2] = "SendToExchange";
+			this.LockedActivities = lockedActivities;
             this.Name = "EventItem_430bdae1a4434bfc9e3ef0c9061c629b";
             this.CanModifyActivities = false;
 

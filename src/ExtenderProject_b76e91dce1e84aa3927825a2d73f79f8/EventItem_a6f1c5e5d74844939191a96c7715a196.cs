@@ -209,10 +209,10 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
             // 
             this.Activities.Add(this.Properties);
             this.Activities.Add(this.Mapper);
-            string[] _activityordering = new string[2];
-            _activityordering[0] = "Properties";
-            _activityordering[1] = "Mapper";
-            this.LockedActivities = _activityordering;
+            string[] lockedActivities = new string[2];
+            lockedActivities[0] = "Properties";
+            lockedActivities[1] = "Mapper";
+            this.LockedActivities = lockedActivities;
             this.Name = "EventItem_a6f1c5e5d74844939191a96c7715a196";
             this.CanModifyActivities = false;
 
