@@ -908,16 +908,16 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                 if (doc.SelectNodes(xpath).Count == 0)
                 {
                     string[] split = xpath.Split(new string[] { "/@" }, System.StringSplitOptions.RemoveEmptyEntries);
-                    string[] split2 = split[0].Split(new string[] { "/*" }, System.StringSplitOptions.RemoveEmptyEntries);
+                    string[] steps = split[0].Split(new string[] { "/*" }, System.StringSplitOptions.RemoveEmptyEntries);
 
                     System.Xml.XmlNode node = doc.DocumentElement;
                     System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
-                    for (int i = 0; i < split2.Length; i++)
+                    for (int i = 0; i < steps.Length; i++)
                     {
-                        string[] split3 = split2[i].Split(new char[] { '\'' }, System.StringSplitOptions.RemoveEmptyEntries);
+                        string[] nameParts = steps[i].Split(new char[] { '\'' }, System.StringSplitOptions.RemoveEmptyEntries);
 
-                        sb.Append(string.Format("/*[local-name()='{0}']", split3[1]));
+                        sb.Append(string.Format("/*[local-name()='{0}']", nameParts[1]));
                         if (doc.SelectSingleNode(sb.ToString()) == null)
                         {
                             System.Xml.XmlNode xmlDestNode = initialDoc.SelectSingleNode(sb.ToString());

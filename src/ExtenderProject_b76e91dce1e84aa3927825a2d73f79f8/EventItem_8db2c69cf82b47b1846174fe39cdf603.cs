@@ -933,15 +933,15 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     // split xpath
                     // copy up stream elements
                     string[] pathArray = xpath.Split(new string[] { "/@" }, StringSplitOptions.RemoveEmptyEntries);
-                    string[] pathArray2 = pathArray[0].Split(new string[] { "/*" }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] steps = pathArray[0].Split(new string[] { "/*" }, StringSplitOptions.RemoveEmptyEntries);
 
                     //we're always going to start at the doc
                     XmlNode startingXmlElement = doc.DocumentElement;
                     StringBuilder sb = new StringBuilder();
 
-                    for (int i = 0; i < pathArray2.Length; i++)
+                    for (int i = 0; i < steps.Length; i++)
                     {
-                        string[] array = pathArray2[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
+                        string[] array = steps[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
                         sb.Append(string.Format("/*[local-name()='{0}']", array[1]));
 
                         XmlNode xmlToCopy = doc.SelectSingleNode(sb.ToString());

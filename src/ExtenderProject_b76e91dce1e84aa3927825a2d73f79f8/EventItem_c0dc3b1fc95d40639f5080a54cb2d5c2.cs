@@ -46,7 +46,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         }
         
         private void PerformMapping0() {
-            object Result0 = this.K2.ResolverManager.GetValue("<Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;" +
+            object result = this.K2.ResolverManager.GetValue("<Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;" +
                     "Properties&gt;&lt;Locals&gt;&lt;Local&gt;&lt;Name&gt;MethodType&lt;/Name&gt;&lt;Value&gt;&lt;Field&gt;&lt;PartData&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;read&amp;lt;/Resolver&amp;gt;&lt;/PartData&gt;&lt;/Field&gt;&lt;/Value&gt;&lt;/Local&gt;" +
                     "&lt;Local&gt;&lt;Name&gt;Type&lt;/Name&gt;&lt;Value&gt;&lt;Field&gt;&lt;PartData&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;SourceCode.SmartFunctions.Syntax.Expressions.SmartObjectExp&amp;lt;/Resolver&amp;gt;&lt;/PartData&gt;&lt;/Field&gt;&lt;/Value&gt;&lt;/Local&gt;" +
                     "&lt;Local&gt;&lt;Name&gt;MethodName&lt;/Name&gt;&lt;Value&gt;&lt;Field&gt;&lt;PartData&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Read&amp;lt;/Resolver&amp;gt;&lt;/PartData&gt;&lt;/Field&gt;&lt;/Value&gt;&lt;/Local&gt;" +
@@ -74,15 +74,15 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     "&lt;Return&gt;&lt;Name&gt;ActionTakerEmployeeID&lt;/Name&gt;&lt;Type&gt;Text&lt;/Type&gt;&lt;Value&gt;&lt;Field /&gt;&lt;/Value&gt;&lt;IsList&gt;False&lt;/IsList&gt;&lt;IsSelected&gt;False&lt;/IsSelected&gt;&lt;/Return&gt;" +
                     "&lt;Return&gt;&lt;Name&gt;ActionTakerFullName&lt;/Name&gt;&lt;Type&gt;Text&lt;/Type&gt;&lt;Value&gt;&lt;Field /&gt;&lt;/Value&gt;&lt;IsList&gt;False&lt;/IsList&gt;&lt;IsSelected&gt;False&lt;/IsSelected&gt;&lt;/Return&gt;" +
                     "&lt;Return&gt;&lt;Name&gt;ActionTakerUserID&lt;/Name&gt;&lt;Type&gt;Text&lt;/Type&gt;&lt;Value&gt;&lt;Field /&gt;&lt;/Value&gt;&lt;IsList&gt;False&lt;/IsList&gt;&lt;IsSelected&gt;True&lt;/IsSelected&gt;&lt;/Return&gt;&lt;/Returns&gt;&lt;ListOptions /&gt;&lt;/Properties&gt;</Resolver>");
-            Result0 = this.FlattenList(Result0);
-            if ((Result0 != null)) {
+            result = this.FlattenList(result);
+            if ((result != null)) {
                 this.K2.ResolverManager.SetValue("<Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\">Process," +
-                        "TaskActioner_USER_ID,None</Resolver>", Result0);
+                        "TaskActioner_USER_ID,None</Resolver>", result);
             }
         }
         
         private void PerformMapping1() {
-            object Result1 = this.K2.ResolverManager.GetValue("<Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;" +
+            object result = this.K2.ResolverManager.GetValue("<Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;" +
                     "Properties&gt;&lt;Locals&gt;&lt;Local&gt;&lt;Name&gt;MethodType&lt;/Name&gt;&lt;Value&gt;&lt;Field&gt;&lt;PartData&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;read&amp;lt;/Resolver&amp;gt;&lt;/PartData&gt;&lt;/Field&gt;&lt;/Value&gt;&lt;/Local&gt;" +
                     "&lt;Local&gt;&lt;Name&gt;Type&lt;/Name&gt;&lt;Value&gt;&lt;Field&gt;&lt;PartData&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;SourceCode.SmartFunctions.Syntax.Expressions.SmartObjectExp&amp;lt;/Resolver&amp;gt;&lt;/PartData&gt;&lt;/Field&gt;&lt;/Value&gt;&lt;/Local&gt;" +
                     "&lt;Local&gt;&lt;Name&gt;MethodName&lt;/Name&gt;&lt;Value&gt;&lt;Field&gt;&lt;PartData&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Read&amp;lt;/Resolver&amp;gt;&lt;/PartData&gt;&lt;/Field&gt;&lt;/Value&gt;&lt;/Local&gt;" +
@@ -110,15 +110,15 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     "&lt;Return&gt;&lt;Name&gt;ActionTakerEmployeeID&lt;/Name&gt;&lt;Type&gt;Text&lt;/Type&gt;&lt;Value&gt;&lt;Field /&gt;&lt;/Value&gt;&lt;IsList&gt;False&lt;/IsList&gt;&lt;IsSelected&gt;True&lt;/IsSelected&gt;&lt;/Return&gt;" +
                     "&lt;Return&gt;&lt;Name&gt;ActionTakerFullName&lt;/Name&gt;&lt;Type&gt;Text&lt;/Type&gt;&lt;Value&gt;&lt;Field /&gt;&lt;/Value&gt;&lt;IsList&gt;False&lt;/IsList&gt;&lt;IsSelected&gt;False&lt;/IsSelected&gt;&lt;/Return&gt;" +
                     "&lt;Return&gt;&lt;Name&gt;ActionTakerUserID&lt;/Name&gt;&lt;Type&gt;Text&lt;/Type&gt;&lt;Value&gt;&lt;Field /&gt;&lt;/Value&gt;&lt;IsList&gt;False&lt;/IsList&gt;&lt;IsSelected&gt;False&lt;/IsSelected&gt;&lt;/Return&gt;&lt;/Returns&gt;&lt;ListOptions /&gt;&lt;/Properties&gt;</Resolver>");
-            Result1 = this.FlattenList(Result1);
-            if ((Result1 != null)) {
+            result = this.FlattenList(result);
+            if ((result != null)) {
                 this.K2.ResolverManager.SetValue("<Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\">Process," +
-                        "TaskActioner_EMPLOYEE,None</Resolver>", Result1);
+                        "TaskActioner_EMPLOYEE,None</Resolver>", result);
             }
         }
         
         private void PerformMapping2() {
-            object Result2 = this.K2.ResolverManager.GetValue("<Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;" +
+            object result = this.K2.ResolverManager.GetValue("<Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;" +
                     "Properties&gt;&lt;Locals&gt;&lt;Local&gt;&lt;Name&gt;MethodType&lt;/Name&gt;&lt;Value&gt;&lt;Field&gt;&lt;PartData&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;read&amp;lt;/Resolver&amp;gt;&lt;/PartData&gt;&lt;/Field&gt;&lt;/Value&gt;&lt;/Local&gt;" +
                     "&lt;Local&gt;&lt;Name&gt;Type&lt;/Name&gt;&lt;Value&gt;&lt;Field&gt;&lt;PartData&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;SourceCode.SmartFunctions.Syntax.Expressions.SmartObjectExp&amp;lt;/Resolver&amp;gt;&lt;/PartData&gt;&lt;/Field&gt;&lt;/Value&gt;&lt;/Local&gt;" +
                     "&lt;Local&gt;&lt;Name&gt;MethodName&lt;/Name&gt;&lt;Value&gt;&lt;Field&gt;&lt;PartData&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Read&amp;lt;/Resolver&amp;gt;&lt;/PartData&gt;&lt;/Field&gt;&lt;/Value&gt;&lt;/Local&gt;" +
@@ -146,15 +146,15 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     "&lt;Return&gt;&lt;Name&gt;ActionTakerEmployeeID&lt;/Name&gt;&lt;Type&gt;Text&lt;/Type&gt;&lt;Value&gt;&lt;Field /&gt;&lt;/Value&gt;&lt;IsList&gt;False&lt;/IsList&gt;&lt;IsSelected&gt;False&lt;/IsSelected&gt;&lt;/Return&gt;" +
                     "&lt;Return&gt;&lt;Name&gt;ActionTakerFullName&lt;/Name&gt;&lt;Type&gt;Text&lt;/Type&gt;&lt;Value&gt;&lt;Field /&gt;&lt;/Value&gt;&lt;IsList&gt;False&lt;/IsList&gt;&lt;IsSelected&gt;True&lt;/IsSelected&gt;&lt;/Return&gt;" +
                     "&lt;Return&gt;&lt;Name&gt;ActionTakerUserID&lt;/Name&gt;&lt;Type&gt;Text&lt;/Type&gt;&lt;Value&gt;&lt;Field /&gt;&lt;/Value&gt;&lt;IsList&gt;False&lt;/IsList&gt;&lt;IsSelected&gt;False&lt;/IsSelected&gt;&lt;/Return&gt;&lt;/Returns&gt;&lt;ListOptions /&gt;&lt;/Properties&gt;</Resolver>");
-            Result2 = this.FlattenList(Result2);
-            if ((Result2 != null)) {
+            result = this.FlattenList(result);
+            if ((result != null)) {
                 this.K2.ResolverManager.SetValue("<Resolver id=\"A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2\" tc=\"18\" canRead=\"True\" canWrite=\"True\">Process," +
-                        "TaskActioner_FULL_NAME,None</Resolver>", Result2);
+                        "TaskActioner_FULL_NAME,None</Resolver>", result);
             }
         }
         
         private void PerformMapping3() {
-            object Result3 = this.K2.ResolverManager.GetValue("<Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;" +
+            object result = this.K2.ResolverManager.GetValue("<Resolver id=\"59F5D9BC-3B14-45ca-9C94-6FCB3C4D862F\" tc=\"18\" canRead=\"True\" canWrite=\"True\">&lt;" +
                     "Properties&gt;&lt;Locals&gt;&lt;Local&gt;&lt;Name&gt;MethodType&lt;/Name&gt;&lt;Value&gt;&lt;Field&gt;&lt;PartData&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;read&amp;lt;/Resolver&amp;gt;&lt;/PartData&gt;&lt;/Field&gt;&lt;/Value&gt;&lt;/Local&gt;" +
                     "&lt;Local&gt;&lt;Name&gt;Type&lt;/Name&gt;&lt;Value&gt;&lt;Field&gt;&lt;PartData&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;SourceCode.SmartFunctions.Syntax.Expressions.SmartObjectExp&amp;lt;/Resolver&amp;gt;&lt;/PartData&gt;&lt;/Field&gt;&lt;/Value&gt;&lt;/Local&gt;" +
                     "&lt;Local&gt;&lt;Name&gt;MethodName&lt;/Name&gt;&lt;Value&gt;&lt;Field&gt;&lt;PartData&gt;&amp;lt;Resolver id=\"103F7A63-4B27-4e64-8283-630D4D352EEE\" tc=\"18\" canRead=\"True\"&amp;gt;Read&amp;lt;/Resolver&amp;gt;&lt;/PartData&gt;&lt;/Field&gt;&lt;/Value&gt;&lt;/Local&gt;" +
@@ -182,9 +182,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     "&lt;Return&gt;&lt;Name&gt;ActionTakerEmployeeID&lt;/Name&gt;&lt;Type&gt;Text&lt;/Type&gt;&lt;Value&gt;&lt;Field /&gt;&lt;/Value&gt;&lt;IsList&gt;False&lt;/IsList&gt;&lt;IsSelected&gt;False&lt;/IsSelected&gt;&lt;/Return&gt;" +
                     "&lt;Return&gt;&lt;Name&gt;ActionTakerFullName&lt;/Name&gt;&lt;Type&gt;Text&lt;/Type&gt;&lt;Value&gt;&lt;Field /&gt;&lt;/Value&gt;&lt;IsList&gt;False&lt;/IsList&gt;&lt;IsSelected&gt;False&lt;/IsSelected&gt;&lt;/Return&gt;" +
                     "&lt;Return&gt;&lt;Name&gt;ActionTakerUserID&lt;/Name&gt;&lt;Type&gt;Text&lt;/Type&gt;&lt;Value&gt;&lt;Field /&gt;&lt;/Value&gt;&lt;IsList&gt;False&lt;/IsList&gt;&lt;IsSelected&gt;False&lt;/IsSelected&gt;&lt;/Return&gt;&lt;/Returns&gt;&lt;ListOptions /&gt;&lt;/Properties&gt;</Resolver>");
-            Result3 = this.FlattenList(Result3);
-            if ((Result3 != null)) {
-                this.K2.ResolverManager.SetValue(@"<Resolver id=""A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2"" tc=""18"" canRead=""True"" canWrite=""True"">Process,TaskActioner_DEPT_NAME,None</Resolver>", Result3);
+            result = this.FlattenList(result);
+            if ((result != null)) {
+                this.K2.ResolverManager.SetValue(@"<Resolver id=""A6A4C4F4-180F-4c11-8D9E-D9CE81EFEFC2"" tc=""18"" canRead=""True"" canWrite=""True"">Process,TaskActioner_DEPT_NAME,None</Resolver>", result);
             }
         }
         

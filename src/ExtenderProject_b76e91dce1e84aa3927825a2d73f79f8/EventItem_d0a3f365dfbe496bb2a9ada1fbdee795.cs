@@ -789,8 +789,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 			{
 					if ((doc.SelectNodes(xpath).Count == 0)) 
 					{
-							string[] n1 = xpath.Split(new string[] { "/@" }, StringSplitOptions.RemoveEmptyEntries); // ends with @ is allowed
-							string[] nodes = n1[0].Split(new string[] { "/*" }, StringSplitOptions.RemoveEmptyEntries); // does not end with @ is allowed
+							string[] attributeSplit = xpath.Split(new string[] { "/@" }, StringSplitOptions.RemoveEmptyEntries); // ends with @ is allowed
+							string[] nodes = attributeSplit[0].Split(new string[] { "/*" }, StringSplitOptions.RemoveEmptyEntries); // does not end with @ is allowed
 							
 							System.Xml.XmlNode n,previous;
                             System.Xml.XmlNode current = doc.DocumentElement;
@@ -828,9 +828,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 								current = doc.SelectSingleNode(newPath.ToString()); 
 							}
 
-							if (n1.Length > 1)
+							if (attributeSplit.Length > 1)
 							{
-								System.Xml.XmlAttribute attr = doc.CreateAttribute(n1[1]);
+								System.Xml.XmlAttribute attr = doc.CreateAttribute(attributeSplit[1]);
 								current.Attributes.Append(attr);
 							}
 						} 
