@@ -74,71 +74,71 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         }
 
         private void soExecuteList(object sender, EventArgs e) {
-            List<int> _returnset = new List<int>();
-            List<int> _xmlreturnset = new List<int>();
-            SmartListMethod _smo = this.HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
-            PropertyReferenceCollection _pc = this.HostedSmartObjects.GetListMethodInputProperties(_smo);
+            List<int> returnset = new List<int>();
+            List<int> xmlreturnset = new List<int>();
+            SmartListMethod smo = this.HostedSmartObjects.GetListMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
+            PropertyReferenceCollection pc = this.HostedSmartObjects.GetListMethodInputProperties(smo);
             for (int i = 1; i <= K2.Configuration.InputPropertyCount; i++) {
-                string _name = GetK2Configuration(CollectionType.InputName, i).ToString();
-                string _type = GetK2Configuration(CollectionType.InputType, i).ToString();
-                object _value = CheckForIPAttachment(GetK2Configuration(CollectionType.InputValue, i));
-                this.HostedSmartObjects.SetPropertyValue(_pc, _name, _type, _value);
+                string name = GetK2Configuration(CollectionType.InputName, i).ToString();
+                string type = GetK2Configuration(CollectionType.InputType, i).ToString();
+                object value = CheckForIPAttachment(GetK2Configuration(CollectionType.InputValue, i));
+                this.HostedSmartObjects.SetPropertyValue(pc, name, type, value);
             }
-            SmartObjectReader _sor = this.HostedSmartObjects.ExecuteListReaderMethod(_smo);
-            if (_sor.HasRows) {
-                _returnset.Clear();
-                _xmlreturnset.Clear();
+            SmartObjectReader sor = this.HostedSmartObjects.ExecuteListReaderMethod(smo);
+            if (sor.HasRows) {
+                returnset.Clear();
+                xmlreturnset.Clear();
                 for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++) {
                     // Each return goes either to an XML field or to a process setting, never to
                     // both. Settings are included only if a writable ReturnPropertyValueN exists.
-                    bool _returnIsXMLField = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
-                    if (_returnIsXMLField) {
-                        _xmlreturnset.Add(i);
+                    bool returnIsXMLField = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
+                    if (returnIsXMLField) {
+                        xmlreturnset.Add(i);
                     }
                     else if (GetK2ConfigurationHasSet(CollectionType.ReturnValue, i)) {
-                        _returnset.Add(i);
+                        returnset.Add(i);
                     }
                 }
                 // Every row is read, and each row adds one value per configured XML return. A
                 // field path therefore ends up with one node per result row, for example 4 rows
                 // give 4 nodes.
-                if (_xmlreturnset.Count > 0) {
-                    while (_sor.Read()) {
-                        for (int _i = 0; _i <= _xmlreturnset.Count - 1; _i++) {
-                            string _name = GetK2Configuration(CollectionType.ReturnName, _xmlreturnset[_i]).ToString();
-                            string _type = GetK2Configuration(CollectionType.ReturnType, _xmlreturnset[_i]).ToString();
-                            object _value = this.HostedSmartObjects.GetPropertyValue(_sor, _smo.ReturnProperties, _name, _type);
-                            SetXmlFieldValue(_xmlreturnset[_i], _value, _type);
+                if (xmlreturnset.Count > 0) {
+                    while (sor.Read()) {
+                        for (int i = 0; i <= xmlreturnset.Count - 1; i++) {
+                            string name = GetK2Configuration(CollectionType.ReturnName, xmlreturnset[i]).ToString();
+                            string type = GetK2Configuration(CollectionType.ReturnType, xmlreturnset[i]).ToString();
+                            object value = this.HostedSmartObjects.GetPropertyValue(sor, smo.ReturnProperties, name, type);
+                            SetXmlFieldValue(xmlreturnset[i], value, type);
                         }
                     }
                     // All values are collected first and written once, because resizing an XPath
                     // needs the full value count.
                     SetXmlField();
                 }
-                if (_returnset.Count > 0) {
-                    if (_xmlreturnset.Count == 0) {
+                if (returnset.Count > 0) {
+                    if (xmlreturnset.Count == 0) {
                         // Reached only when no XML returns exist, so the reader has not yet been
                         // advanced by Read. This positions it before the single-value returns are
                         // read. When XML returns exist, the rows are already consumed, and the
                         // values come from wherever the reader stopped.
-                        _sor.Seek(_sor.RecordsAffected);
+                        sor.Seek(sor.RecordsAffected);
                     }
-                    if (_sor.HasRows) {
-                        for (int i = 0; i <= _returnset.Count - 1; i++) {
-                            string _name = GetK2Configuration(CollectionType.ReturnName, _returnset[i]).ToString();
-                            string _type = GetK2Configuration(CollectionType.ReturnType, _returnset[i]).ToString();
-                            object _value = this.HostedSmartObjects.GetPropertyValue(_sor, _smo.ReturnProperties, _name, _type);
-                            SetK2Configuration(CollectionType.ReturnValue, _returnset[i], _value);
+                    if (sor.HasRows) {
+                        for (int i = 0; i <= returnset.Count - 1; i++) {
+                            string name = GetK2Configuration(CollectionType.ReturnName, returnset[i]).ToString();
+                            string type = GetK2Configuration(CollectionType.ReturnType, returnset[i]).ToString();
+                            object value = this.HostedSmartObjects.GetPropertyValue(sor, smo.ReturnProperties, name, type);
+                            SetK2Configuration(CollectionType.ReturnValue, returnset[i], value);
                         }
                     }
                 }
             }
-            _sor.Close();
-            _sor = null;
-            _returnset.Clear();
-            _returnset = null;
-            _xmlreturnset.Clear();
-            _xmlreturnset = null;
+            sor.Close();
+            sor = null;
+            returnset.Clear();
+            returnset = null;
+            xmlreturnset.Clear();
+            xmlreturnset = null;
         }
 
         private void soIsSingleMethod(object sender, ConditionalEventArgs e) {
@@ -146,26 +146,26 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         }
 
         private void soExecuteSingle(object sender, EventArgs e) {
-            SmartMethod _smo = this.HostedSmartObjects.GetSingleMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
-            PropertyReferenceCollection _pc = this.HostedSmartObjects.GetSingleMethodInputProperties(_smo);
+            SmartMethod smo = this.HostedSmartObjects.GetSingleMethod(new Guid(K2.Configuration.SmartObjectGuid), K2.Configuration.MethodName);
+            PropertyReferenceCollection pc = this.HostedSmartObjects.GetSingleMethodInputProperties(smo);
             for (int i = 1; i <= K2.Configuration.InputPropertyCount; i++) {
-                string _name = GetK2Configuration(CollectionType.InputName, i).ToString();
-                string _type = GetK2Configuration(CollectionType.InputType, i).ToString();
-                object _value = CheckForIPAttachment(GetK2Configuration(CollectionType.InputValue, i));
-                this.HostedSmartObjects.SetPropertyValue(_pc, _name, _type, _value);
+                string name = GetK2Configuration(CollectionType.InputName, i).ToString();
+                string type = GetK2Configuration(CollectionType.InputType, i).ToString();
+                object value = CheckForIPAttachment(GetK2Configuration(CollectionType.InputValue, i));
+                this.HostedSmartObjects.SetPropertyValue(pc, name, type, value);
             }
-            this.HostedSmartObjects.ExecuteSingleMethod(_smo);
-            _pc = this.HostedSmartObjects.GetSingleMethodReturnProperties(_smo);
+            this.HostedSmartObjects.ExecuteSingleMethod(smo);
+            pc = this.HostedSmartObjects.GetSingleMethodReturnProperties(smo);
             for (int i = 1; i <= K2.Configuration.ReturnPropertyCount; i++) {
-                string _name = GetK2Configuration(CollectionType.ReturnName, i).ToString();
-                string _type = GetK2Configuration(CollectionType.ReturnType, i).ToString();
-                object _value = this.HostedSmartObjects.GetPropertyValue(_pc, _name, _type);
-                bool _returnIsXMLField = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
-                if (_returnIsXMLField) {
-                    SetXmlFieldValue(i, _value, _type);
+                string name = GetK2Configuration(CollectionType.ReturnName, i).ToString();
+                string type = GetK2Configuration(CollectionType.ReturnType, i).ToString();
+                object value = this.HostedSmartObjects.GetPropertyValue(pc, name, type);
+                bool returnIsXMLField = (bool)GetK2Configuration(CollectionType.ReturnValueIsXmlField, i);
+                if (returnIsXMLField) {
+                    SetXmlFieldValue(i, value, type);
                 }
                 else {
-                    SetK2Configuration(CollectionType.ReturnValue, i, _value);
+                    SetK2Configuration(CollectionType.ReturnValue, i, value);
                 }
             }
             SetXmlField();
@@ -185,11 +185,11 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         /// means the setting has no place to receive a value.
         /// </summary>
         private bool GetK2ConfigurationHasSet(CollectionType type, int setIdx) {
-            string _name = string.Format("ReturnPropertyValue{0}", setIdx);
-            PropertyInfo _prop = K2.Configuration.GetType().GetProperty(_name);
-            if (_prop == null)
+            string name = string.Format("ReturnPropertyValue{0}", setIdx);
+            PropertyInfo prop = K2.Configuration.GetType().GetProperty(name);
+            if (prop == null)
                 return false;
-            return _prop.CanWrite;
+            return prop.CanWrite;
         }
 
         /// <summary>
@@ -198,46 +198,46 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         /// unhandled type gives an empty name, which finds no property.
         /// </summary>
         private object GetK2Configuration(CollectionType type, int setIdx) {
-            string _name = string.Empty;
+            string name = string.Empty;
             switch (type) {
                 case CollectionType.InputName:
-                    _name = string.Format("InputPropertyName{0}", setIdx);
+                    name = string.Format("InputPropertyName{0}", setIdx);
                     break;
                 case CollectionType.InputType:
-                    _name = string.Format("InputPropertyType{0}", setIdx);
+                    name = string.Format("InputPropertyType{0}", setIdx);
                     break;
                 case CollectionType.InputValue:
-                    _name = string.Format("InputPropertyValue{0}", setIdx);
+                    name = string.Format("InputPropertyValue{0}", setIdx);
                     break;
                 case CollectionType.ReturnName:
-                    _name = string.Format("ReturnPropertyName{0}", setIdx);
+                    name = string.Format("ReturnPropertyName{0}", setIdx);
                     break;
                 case CollectionType.ReturnType:
-                    _name = string.Format("ReturnPropertyType{0}", setIdx);
+                    name = string.Format("ReturnPropertyType{0}", setIdx);
                     break;
                 case CollectionType.ReturnValue:
-                    _name = string.Format("ReturnPropertyValue{0}", setIdx);
+                    name = string.Format("ReturnPropertyValue{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueIsXmlField:
-                    _name = string.Format("ReturnPropertyValueIsXmlField{0}", setIdx);
+                    name = string.Format("ReturnPropertyValueIsXmlField{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueXmlFieldName:
-                    _name = string.Format("ReturnPropertyValueXmlFieldName{0}", setIdx);
+                    name = string.Format("ReturnPropertyValueXmlFieldName{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueXmlFieldScope:
-                    _name = string.Format("ReturnPropertyValueXmlFieldScope{0}", setIdx);
+                    name = string.Format("ReturnPropertyValueXmlFieldScope{0}", setIdx);
                     break;
                 case CollectionType.ReturnValueXmlFieldPath:
-                    _name = string.Format("ReturnPropertyValueXmlFieldPath{0}", setIdx);
+                    name = string.Format("ReturnPropertyValueXmlFieldPath{0}", setIdx);
                     break;
             }
-            PropertyInfo _prop = K2.Configuration.GetType().GetProperty(_name);
-            if (_prop == null)
+            PropertyInfo prop = K2.Configuration.GetType().GetProperty(name);
+            if (prop == null)
                 return string.Empty;
-            MethodInfo _method = _prop.GetGetMethod();
-            if (_method == null)
+            MethodInfo method = prop.GetGetMethod();
+            if (method == null)
                 return string.Empty;
-            return _method.Invoke(K2.Configuration, null);
+            return method.Invoke(K2.Configuration, null);
         }
 
         /// <summary>
@@ -245,34 +245,34 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         /// the write is silently dropped.
         /// </summary>
         private void SetK2Configuration(CollectionType type, int setIdx, object value) {
-            string _name = string.Empty;
+            string name = string.Empty;
             switch (type) {
                 case CollectionType.InputName:
-                    _name = string.Format("InputPropertyName{0}", setIdx);
+                    name = string.Format("InputPropertyName{0}", setIdx);
                     break;
                 case CollectionType.InputType:
-                    _name = string.Format("InputPropertyType{0}", setIdx);
+                    name = string.Format("InputPropertyType{0}", setIdx);
                     break;
                 case CollectionType.InputValue:
-                    _name = string.Format("InputPropertyValue{0}", setIdx);
+                    name = string.Format("InputPropertyValue{0}", setIdx);
                     break;
                 case CollectionType.ReturnName:
-                    _name = string.Format("ReturnPropertyName{0}", setIdx);
+                    name = string.Format("ReturnPropertyName{0}", setIdx);
                     break;
                 case CollectionType.ReturnType:
-                    _name = string.Format("ReturnPropertyType{0}", setIdx);
+                    name = string.Format("ReturnPropertyType{0}", setIdx);
                     break;
                 case CollectionType.ReturnValue:
-                    _name = string.Format("ReturnPropertyValue{0}", setIdx);
+                    name = string.Format("ReturnPropertyValue{0}", setIdx);
                     break;
             }
-            PropertyInfo _prop = K2.Configuration.GetType().GetProperty(_name);
-            if (_prop == null)
+            PropertyInfo prop = K2.Configuration.GetType().GetProperty(name);
+            if (prop == null)
                 return;
-            MethodInfo _method = _prop.GetSetMethod();
-            if (_method == null)
+            MethodInfo method = prop.GetSetMethod();
+            if (method == null)
                 return;
-            _method.Invoke(K2.Configuration, new object[] { value });
+            method.Invoke(K2.Configuration, new object[] { value });
         }
 
 
@@ -283,23 +283,23 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         /// unchanged. A null input throws on ToString and is caught, so it also passes through.
         /// </summary>
         private object CheckForIPAttachment(object input) {
-            object _return = input;
-            Attachment _ipAtt = null;
+            object result = input;
+            Attachment ipAtt = null;
             try {
                 if (IsBase64String(input.ToString())) {
-                    _ipAtt = new Attachment(input.ToString());
-                    if (_ipAtt.IsIpAttachment) {
-                        _return = Base64.ByteArrayToBase64String(_ipAtt.File);
+                    ipAtt = new Attachment(input.ToString());
+                    if (ipAtt.IsIpAttachment) {
+                        result = Base64.ByteArrayToBase64String(ipAtt.File);
                     }
                 }
             }
             catch {
-                _return = input;
+                result = input;
             }
             finally {
-                _ipAtt = null;
+                ipAtt = null;
             }
-            return _return;
+            return result;
         }
         #region helpers
         private bool IsBase64String(string str) {
@@ -340,55 +340,55 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
         /// order under the path.
         /// </summary>
         private void SetXmlFieldValue(int setIdx, object value, string type) {
-            string _name = GetK2Configuration(CollectionType.ReturnValueXmlFieldName, setIdx).ToString();
+            string name = GetK2Configuration(CollectionType.ReturnValueXmlFieldName, setIdx).ToString();
             // The scope setting must parse exactly as Process, Activity or Destination, otherwise
             // Enum.Parse throws.
-            K2Scope _scope = (K2Scope)Enum.Parse(typeof(K2Scope), GetK2Configuration(CollectionType.ReturnValueXmlFieldScope, setIdx).ToString());
+            K2Scope scope = (K2Scope)Enum.Parse(typeof(K2Scope), GetK2Configuration(CollectionType.ReturnValueXmlFieldScope, setIdx).ToString());
             // The field's current value and schema are captured from the process only the first
             // time. Later calls reuse the cached entry, so earlier appends survive.
-            if (!XmlHelper.XMLFields.Contains(_name, _scope)) {
-                string _xmlValue = string.Empty;
-                string _schemaUri = string.Empty;
-                switch (_scope) {
+            if (!XmlHelper.XMLFields.Contains(name, scope)) {
+                string xmlValue = string.Empty;
+                string schemaUri = string.Empty;
+                switch (scope) {
                     case K2Scope.Process:
-                        _xmlValue = K2.ProcessInstance.XmlFields[_name].Value;
-                        _schemaUri = K2.ProcessInstance.XmlFields[_name].Schema;
+                        xmlValue = K2.ProcessInstance.XmlFields[name].Value;
+                        schemaUri = K2.ProcessInstance.XmlFields[name].Schema;
                         break;
                     case K2Scope.Activity:
-                        _xmlValue = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[_name].Value;
-                        _schemaUri = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[_name].Schema;
+                        xmlValue = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[name].Value;
+                        schemaUri = K2.ActivityInstanceDestination.ActivityInstance.XmlFields[name].Schema;
                         break;
                     case K2Scope.Destination:
-                        _xmlValue = K2.ActivityInstanceDestination.XmlFields[_name].Value;
-                        _schemaUri = K2.ActivityInstanceDestination.XmlFields[_name].Schema;
+                        xmlValue = K2.ActivityInstanceDestination.XmlFields[name].Value;
+                        schemaUri = K2.ActivityInstanceDestination.XmlFields[name].Schema;
                         break;
                 }
-                XmlHelper.XMLFields.Add(new XMLHelper_XMLField(_name, _scope, _xmlValue, _schemaUri));
+                XmlHelper.XMLFields.Add(new XMLHelper_XMLField(name, scope, xmlValue, schemaUri));
             }
-            string _path = GetK2Configuration(CollectionType.ReturnValueXmlFieldPath, setIdx).ToString();
-            if (!XmlHelper.XMLFields[_name, _scope].XPaths.Contains(_path)) {
-                XmlHelper.XMLFields[_name, _scope].XPaths.Add(new XMLHelper_XPath(_path));
+            string path = GetK2Configuration(CollectionType.ReturnValueXmlFieldPath, setIdx).ToString();
+            if (!XmlHelper.XMLFields[name, scope].XPaths.Contains(path)) {
+                XmlHelper.XMLFields[name, scope].XPaths.Add(new XMLHelper_XPath(path));
             }
             if (value != null) {
                 switch ((PropertyType)Enum.Parse(typeof(PropertyType), type)) {
                     case PropertyType.DateTime:
                         // DateTime is written in round-trip ISO form with offset, for example
                         // 2010-05-01T13:45:00.0000000+02:00, to suit xs:dateTime.
-                        XmlHelper.XMLFields[_name, _scope].XPaths[_path].Values.Add(Convert.ToDateTime(value.ToString()).ToString("yyyy-MM-ddTHH:mm:ss.fffffffzzz"));
+                        XmlHelper.XMLFields[name, scope].XPaths[path].Values.Add(Convert.ToDateTime(value.ToString()).ToString("yyyy-MM-ddTHH:mm:ss.fffffffzzz"));
                         break;
                     case PropertyType.YesNo:
                         // YesNo values are lowercased, because xs:boolean takes only true or
                         // false, not True or False.
-                        XmlHelper.XMLFields[_name, _scope].XPaths[_path].Values.Add(value.ToString().ToLower());
+                        XmlHelper.XMLFields[name, scope].XPaths[path].Values.Add(value.ToString().ToLower());
                         break;
                     default:
-                        XmlHelper.XMLFields[_name, _scope].XPaths[_path].Values.Add(value.ToString());
+                        XmlHelper.XMLFields[name, scope].XPaths[path].Values.Add(value.ToString());
                         break;
                 }
             }
             else {
                 // A null result still takes a slot, so node positions stay aligned with the rows.
-                XmlHelper.XMLFields[_name, _scope].XPaths[_path].Values.Add(string.Empty);
+                XmlHelper.XMLFields[name, scope].XPaths[path].Values.Add(string.Empty);
             }
         }
 
@@ -425,8 +425,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 
         private void InitializeComponent() {
             this.CanModifyActivities = true;
-            CodeCondition _singleCondition = new CodeCondition();
-            CodeCondition _listCondition = new CodeCondition();
+            CodeCondition singleCondition = new CodeCondition();
+            CodeCondition listCondition = new CodeCondition();
             this.ExecuteSingle = new CodeActivity();
             this.ExecuteList = new CodeActivity();
             this.SingleMethod = new IfElseBranchActivity();
@@ -439,12 +439,12 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
             this.ExecuteList.Name = "ExecuteList";
             this.ExecuteList.ExecuteCode += new EventHandler(this.soExecuteList);
             this.SingleMethod.Activities.Add(this.ExecuteSingle);
-            _singleCondition.Condition += new EventHandler<ConditionalEventArgs>(this.soIsSingleMethod);
-            this.SingleMethod.Condition = _singleCondition;
+            singleCondition.Condition += new EventHandler<ConditionalEventArgs>(this.soIsSingleMethod);
+            this.SingleMethod.Condition = singleCondition;
             this.SingleMethod.Name = "SingleMethod";
             this.ListMethod.Activities.Add(this.ExecuteList);
-            _listCondition.Condition += new EventHandler<ConditionalEventArgs>(this.soIsListMethod);
-            this.ListMethod.Condition = _listCondition;
+            listCondition.Condition += new EventHandler<ConditionalEventArgs>(this.soIsListMethod);
+            this.ListMethod.Condition = listCondition;
             this.ListMethod.Name = "ListMethod";
             this.CloseConnection.Name = "CloseConnection";
             this.CloseConnection.ExecuteCode += new EventHandler(this.soCloseConnection);
@@ -493,76 +493,76 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
             }
 
             public void SaveToXmlFile(string filename) {
-                string _xmlString = string.Empty;
-                XmlSerializer _serializer = null;
-                MemoryStream _stream = null;
-                XmlSerializerNamespaces _xmlns = null;
-                StreamReader _streamReader = null;
-                System.Xml.XmlDocument _doc = null;
+                string xmlString = string.Empty;
+                XmlSerializer serializer = null;
+                MemoryStream stream = null;
+                XmlSerializerNamespaces xmlns = null;
+                StreamReader streamReader = null;
+                System.Xml.XmlDocument doc = null;
                 try {
                     // The helper round-trips through XmlSerializer. Members must stay public with
                     // parameterless constructors, or the round-trip fails.
-                    _serializer = new XmlSerializer(this.GetType());
-                    _stream = new MemoryStream();
-                    _xmlns = new XmlSerializerNamespaces();
-                    _xmlns.Add(string.Empty, string.Empty);
-                    _serializer.Serialize(_stream, this, _xmlns);
-                    _stream.Position = 0;
-                    _streamReader = new StreamReader(_stream, System.Text.Encoding.UTF8);
-                    _doc = new System.Xml.XmlDocument();
-                    _doc.LoadXml(_streamReader.ReadToEnd().ToString());
-                    _xmlString = _doc.DocumentElement.OuterXml;
-                    _stream.Close();
-                    _streamReader.Close();
+                    serializer = new XmlSerializer(this.GetType());
+                    stream = new MemoryStream();
+                    xmlns = new XmlSerializerNamespaces();
+                    xmlns.Add(string.Empty, string.Empty);
+                    serializer.Serialize(stream, this, xmlns);
+                    stream.Position = 0;
+                    streamReader = new StreamReader(stream, System.Text.Encoding.UTF8);
+                    doc = new System.Xml.XmlDocument();
+                    doc.LoadXml(streamReader.ReadToEnd().ToString());
+                    xmlString = doc.DocumentElement.OuterXml;
+                    stream.Close();
+                    streamReader.Close();
                 }
                 catch (Exception ex) {
                     throw ex;
                 }
                 finally {
-                    _serializer = null;
-                    _stream = null;
-                    _xmlns = null;
-                    _streamReader = null;
-                    _doc = null;
+                    serializer = null;
+                    stream = null;
+                    xmlns = null;
+                    streamReader = null;
+                    doc = null;
                 }
                 using (TextWriter tw = new StreamWriter(filename)) {
-                    tw.WriteLine(_xmlString);
+                    tw.WriteLine(xmlString);
                     tw.Close();
                 }
             }
 
             public static XMLHelper LoadFromXmlFile(string filename) {
-                string _xmlString = string.Empty;
+                string xmlString = string.Empty;
                 using (TextReader tr = new StreamReader(filename)) {
-                    _xmlString = tr.ReadToEnd();
+                    xmlString = tr.ReadToEnd();
                     tr.Close();
                 }
-                XMLHelper _xmlhelper = new XMLHelper();
-                XmlSerializer _serializer = null;
-                MemoryStream _stream = null;
-                System.Xml.XmlDocument _doc = null;
+                XMLHelper helper = new XMLHelper();
+                XmlSerializer serializer = null;
+                MemoryStream stream = null;
+                System.Xml.XmlDocument doc = null;
                 try {
-                    _doc = new System.Xml.XmlDocument();
+                    doc = new System.Xml.XmlDocument();
                     // Clearing the resolver stops the parser from fetching external DTDs or
                     // entities.
-                    _doc.XmlResolver = null;
-                    _doc.LoadXml(_xmlString);
-                    _stream = new MemoryStream();
-                    _doc.Save(_stream);
-                    _serializer = new XmlSerializer(_xmlhelper.GetType());
-                    _stream.Position = 0;
-                    _xmlhelper = (XMLHelper)_serializer.Deserialize(_stream);
-                    _stream.Close();
+                    doc.XmlResolver = null;
+                    doc.LoadXml(xmlString);
+                    stream = new MemoryStream();
+                    doc.Save(stream);
+                    serializer = new XmlSerializer(helper.GetType());
+                    stream.Position = 0;
+                    helper = (XMLHelper)serializer.Deserialize(stream);
+                    stream.Close();
                 }
                 catch (Exception ex) {
                     throw ex;
                 }
                 finally {
-                    _serializer = null;
-                    _stream = null;
-                    _doc = null;
+                    serializer = null;
+                    stream = null;
+                    doc = null;
                 }
-                return _xmlhelper;
+                return helper;
             }
         }
 
@@ -651,20 +651,20 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
             public System.Xml.Schema.XmlSchemaSet SchemaSet {
                 get {
                     if (!string.IsNullOrEmpty(this.SchemaUri)) {
-                        System.Xml.Schema.XmlSchemaSet _xss = new System.Xml.Schema.XmlSchemaSet();
-                        System.Xml.XmlDocument _doc = new System.Xml.XmlDocument();
-                        _doc.XmlResolver = null;
-                        _doc.LoadXml(this.SchemaUri);
-                        if (_doc.SelectNodes("Schemas/Schema").Count > 0) {
-                            foreach (System.Xml.XmlNode _node in _doc.SelectNodes("Schemas/Schema")) {
-                                _xss.Add(System.Xml.Schema.XmlSchema.Read(new StringReader(_node.InnerText), null));
+                        System.Xml.Schema.XmlSchemaSet xss = new System.Xml.Schema.XmlSchemaSet();
+                        System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+                        doc.XmlResolver = null;
+                        doc.LoadXml(this.SchemaUri);
+                        if (doc.SelectNodes("Schemas/Schema").Count > 0) {
+                            foreach (System.Xml.XmlNode node in doc.SelectNodes("Schemas/Schema")) {
+                                xss.Add(System.Xml.Schema.XmlSchema.Read(new StringReader(node.InnerText), null));
                             }
                         }
                         else {
-                            _xss.Add(System.Xml.Schema.XmlSchema.Read(new StringReader(this.SchemaUri), null));
+                            xss.Add(System.Xml.Schema.XmlSchema.Read(new StringReader(this.SchemaUri), null));
                         }
-                        _doc = null;
-                        return _xss;
+                        doc = null;
+                        return xss;
                     }
                     else {
                         return null;
@@ -702,19 +702,19 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
             /// </summary>
             private void EnsureXmlValue() {
                 if (string.IsNullOrEmpty(XMLValue)) {
-                    XmlSampleGenerator _xsg = new XmlSampleGenerator(this.SchemaSet, System.Xml.XmlQualifiedName.Empty);
-                    _xsg.MaxThreshold = 1;
-                    using (MemoryStream _ms = new MemoryStream()) {
-                        using (System.Xml.XmlTextWriter _xtw = new System.Xml.XmlTextWriter(_ms, null)) {
-                            _xtw.Formatting = System.Xml.Formatting.Indented;
-                            _xsg.WriteXml(_xtw);
-                            _ms.Position = 0;
-                            using (StreamReader _sr = new StreamReader(_ms)) {
-                                XMLValue = _sr.ReadToEnd();
+                    XmlSampleGenerator xsg = new XmlSampleGenerator(this.SchemaSet, System.Xml.XmlQualifiedName.Empty);
+                    xsg.MaxThreshold = 1;
+                    using (MemoryStream ms = new MemoryStream()) {
+                        using (System.Xml.XmlTextWriter xtw = new System.Xml.XmlTextWriter(ms, null)) {
+                            xtw.Formatting = System.Xml.Formatting.Indented;
+                            xsg.WriteXml(xtw);
+                            ms.Position = 0;
+                            using (StreamReader sr = new StreamReader(ms)) {
+                                XMLValue = sr.ReadToEnd();
                             }
                         }
                     }
-                    _xsg = null;
+                    xsg = null;
                 }
             }
 
@@ -734,38 +734,38 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
             public void EnsureXpathExists(System.Xml.XmlDocument doc, string xpath, System.Xml.XmlDocument initialDoc) {
                 if (doc.SelectNodes(xpath).Count == 0) {
                     // The attribute part, if present, sits at index 1 after the split.
-                    string[] _xpathAttribSplit = xpath.Split(new string[] { "/@" }, StringSplitOptions.RemoveEmptyEntries);
-                    string[] _xpathSplit = _xpathAttribSplit[0].Split(new string[] { "/*" }, StringSplitOptions.RemoveEmptyEntries);
-                    System.Xml.XmlNode _parentNode = doc.DocumentElement;
-                    System.Text.StringBuilder _xpathString = new System.Text.StringBuilder();
-                    for (int _i = 0; _i < _xpathSplit.Length; _i++) {
-                        string[] _nodeName = _xpathSplit[_i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
-                        _xpathString.Append(string.Format("/*[local-name()='{0}']", _nodeName[1]));
-                        System.Xml.XmlNode _node = doc.SelectSingleNode(_xpathString.ToString());
-                        if (_node == null) {
-                            System.Xml.XmlNode _initialNode = initialDoc.SelectSingleNode(_xpathString.ToString());
-                            _node = doc.ImportNode(_initialNode, false);
+                    string[] xpathAttribSplit = xpath.Split(new string[] { "/@" }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] xpathSplit = xpathAttribSplit[0].Split(new string[] { "/*" }, StringSplitOptions.RemoveEmptyEntries);
+                    System.Xml.XmlNode parentNode = doc.DocumentElement;
+                    System.Text.StringBuilder xpathString = new System.Text.StringBuilder();
+                    for (int i = 0; i < xpathSplit.Length; i++) {
+                        string[] nodeName = xpathSplit[i].Split(new char[] { '\'' }, StringSplitOptions.RemoveEmptyEntries);
+                        xpathString.Append(string.Format("/*[local-name()='{0}']", nodeName[1]));
+                        System.Xml.XmlNode node = doc.SelectSingleNode(xpathString.ToString());
+                        if (node == null) {
+                            System.Xml.XmlNode initialNode = initialDoc.SelectSingleNode(xpathString.ToString());
+                            node = doc.ImportNode(initialNode, false);
 
                             //insert node
-                            bool _inserted = false;
-                            while ((_initialNode.PreviousSibling != null) && (!_inserted)) {
-                                foreach (System.Xml.XmlNode _childNode in _parentNode.ChildNodes) {
-                                    if (_childNode.Name == _initialNode.PreviousSibling.Name) {
-                                        _inserted = true;
-                                        _parentNode.InsertAfter(_node, _childNode);
+                            bool inserted = false;
+                            while ((initialNode.PreviousSibling != null) && (!inserted)) {
+                                foreach (System.Xml.XmlNode childNode in parentNode.ChildNodes) {
+                                    if (childNode.Name == initialNode.PreviousSibling.Name) {
+                                        inserted = true;
+                                        parentNode.InsertAfter(node, childNode);
                                         break;
                                     }
                                 }
-                                _initialNode = _initialNode.PreviousSibling;
+                                initialNode = initialNode.PreviousSibling;
                             }
-                            if (!_inserted)
-                                _parentNode.PrependChild(_node);
+                            if (!inserted)
+                                parentNode.PrependChild(node);
                         }
-                        _parentNode = doc.SelectSingleNode(_xpathString.ToString());
+                        parentNode = doc.SelectSingleNode(xpathString.ToString());
                     }
-                    if (_xpathAttribSplit.Length != 1) {
-                        System.Xml.XmlAttribute _attrib = doc.CreateAttribute(_xpathAttribSplit[1]);
-                        _parentNode.Attributes.Append(_attrib);
+                    if (xpathAttribSplit.Length != 1) {
+                        System.Xml.XmlAttribute attrib = doc.CreateAttribute(xpathAttribSplit[1]);
+                        parentNode.Attributes.Append(attrib);
                     }
                 }
             }
@@ -847,51 +847,51 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
             }
 
             public string Update(string xmlValue, System.Xml.Schema.XmlSchemaSet schemaset) {
-                string _updatedXml = string.Empty;
+                string updatedXml = string.Empty;
 
-                System.Xml.XmlDocument _xmldoc = new System.Xml.XmlDocument();
-                _xmldoc.XmlResolver = null;
-                _xmldoc.Schemas.Add(schemaset);
-                _xmldoc.LoadXml(xmlValue);
+                System.Xml.XmlDocument xmldoc = new System.Xml.XmlDocument();
+                xmldoc.XmlResolver = null;
+                xmldoc.Schemas.Add(schemaset);
+                xmldoc.LoadXml(xmlValue);
 
-                if (_xmldoc.SelectNodes(this.XPath).Count != 0) {
+                if (xmldoc.SelectNodes(this.XPath).Count != 0) {
                     // Resizes the node set one node per pass, re-selecting after each change,
                     // until it matches the value count. The loop also stops if a removal leaves no
                     // nodes. Example: 1 node and 3 values takes two clone passes, and 5 nodes with
                     // 2 values takes three removal passes.
-                    while (_xmldoc.SelectNodes(XPath).Count != Values.Count && _xmldoc.SelectNodes(XPath).Count != 0) {
-                        System.Xml.XmlNodeList _xmlnodelist = _xmldoc.SelectNodes(XPath);
-                        if (_xmlnodelist.Count < this.Values.Count) {
+                    while (xmldoc.SelectNodes(XPath).Count != Values.Count && xmldoc.SelectNodes(XPath).Count != 0) {
+                        System.Xml.XmlNodeList xmlnodelist = xmldoc.SelectNodes(XPath);
+                        if (xmlnodelist.Count < this.Values.Count) {
                             //increase nodecount by 1
-                            if (_xmlnodelist[0] is System.Xml.XmlAttribute) {
-                                (_xmlnodelist[0] as System.Xml.XmlAttribute).OwnerElement.ParentNode.AppendChild((_xmlnodelist[0] as System.Xml.XmlAttribute).OwnerElement.CloneNode(true));
+                            if (xmlnodelist[0] is System.Xml.XmlAttribute) {
+                                (xmlnodelist[0] as System.Xml.XmlAttribute).OwnerElement.ParentNode.AppendChild((xmlnodelist[0] as System.Xml.XmlAttribute).OwnerElement.CloneNode(true));
                             }
-                            if (_xmlnodelist[0] is System.Xml.XmlElement) {
-                                System.Xml.XmlElement _e = null;
+                            if (xmlnodelist[0] is System.Xml.XmlElement) {
+                                System.Xml.XmlElement e = null;
                                 // When the match's parent is not the root, the parent is cloned,
                                 // so a repeating group copies as a whole. A child of the root is
                                 // cloned itself, because cloning the root would give a second
                                 // document element.
-                                if ((_xmlnodelist[0] as System.Xml.XmlElement).ParentNode != _xmldoc.DocumentElement) {
-                                    _e = (System.Xml.XmlElement)(_xmlnodelist[0] as System.Xml.XmlElement).ParentNode;
+                                if ((xmlnodelist[0] as System.Xml.XmlElement).ParentNode != xmldoc.DocumentElement) {
+                                    e = (System.Xml.XmlElement)(xmlnodelist[0] as System.Xml.XmlElement).ParentNode;
                                 }
                                 else {
-                                    _e = _xmlnodelist[0] as System.Xml.XmlElement;
+                                    e = xmlnodelist[0] as System.Xml.XmlElement;
                                 }
                                 // The clone is deep and carries the old values along. They are
                                 // overwritten below, because every selected node up to the value
                                 // count gets assigned.
-                                _e.ParentNode.InsertAfter(_e.CloneNode(true), _e);
+                                e.ParentNode.InsertAfter(e.CloneNode(true), e);
                             }
                         }
-                        if (_xmlnodelist.Count > this.Values.Count) {
+                        if (xmlnodelist.Count > this.Values.Count) {
                             //decrease nodecount by 1
-                            if (_xmlnodelist[_xmlnodelist.Count - 1] is System.Xml.XmlAttribute) {
-                                (_xmlnodelist[_xmlnodelist.Count - 1] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild((_xmlnodelist[_xmlnodelist.Count - 1] as System.Xml.XmlAttribute).OwnerElement);
+                            if (xmlnodelist[xmlnodelist.Count - 1] is System.Xml.XmlAttribute) {
+                                (xmlnodelist[xmlnodelist.Count - 1] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild((xmlnodelist[xmlnodelist.Count - 1] as System.Xml.XmlAttribute).OwnerElement);
                             }
-                            if (_xmlnodelist[_xmlnodelist.Count - 1] is System.Xml.XmlElement) {
-                                System.Xml.XmlNode last = _xmlnodelist[_xmlnodelist.Count - 1];
-                                if (last.ParentNode != _xmldoc.DocumentElement) { last = last.ParentNode; }
+                            if (xmlnodelist[xmlnodelist.Count - 1] is System.Xml.XmlElement) {
+                                System.Xml.XmlNode last = xmlnodelist[xmlnodelist.Count - 1];
+                                if (last.ParentNode != xmldoc.DocumentElement) { last = last.ParentNode; }
                                 last.ParentNode.RemoveChild(last);
                             }
                         }
@@ -905,27 +905,27 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 
                 // This selection is taken after resizing. When the loop ended normally, it holds
                 // exactly as many nodes as there are values, and index i matches value i.
-                System.Xml.XmlNodeList _selectednodes = _xmldoc.SelectNodes(XPath);
-                for (int _i = 0; _i <= Values.Count - 1; _i++) {
-                    if (_selectednodes[_i] is System.Xml.XmlAttribute) {
-                        _selectednodes[_i].Value = Values[_i];
+                System.Xml.XmlNodeList selectednodes = xmldoc.SelectNodes(XPath);
+                for (int i = 0; i <= Values.Count - 1; i++) {
+                    if (selectednodes[i] is System.Xml.XmlAttribute) {
+                        selectednodes[i].Value = Values[i];
                     }
-                    if (_selectednodes[_i] is System.Xml.XmlElement) {
-                        System.Xml.XPath.XPathNavigator _navigator = _selectednodes[_i].CreateNavigator();
-                        if (!string.IsNullOrEmpty(Values[_i])) {
+                    if (selectednodes[i] is System.Xml.XmlElement) {
+                        System.Xml.XPath.XPathNavigator navigator = selectednodes[i].CreateNavigator();
+                        if (!string.IsNullOrEmpty(Values[i])) {
                             // A non-empty value cannot stand on an element marked xsi:nil, or
                             // schema validation would fail. The nil attribute is removed first.
                             // Empty values keep it.
-                            if (_navigator.MoveToAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance")) {
-                                _navigator.DeleteSelf();
+                            if (navigator.MoveToAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance")) {
+                                navigator.DeleteSelf();
                             }
                         }
-                        _navigator.SetValue(Values[_i]);
+                        navigator.SetValue(Values[i]);
                     }
                 }
-                _updatedXml = _xmldoc.OuterXml;
-                _xmldoc = null;
-                return _updatedXml;
+                updatedXml = xmldoc.OuterXml;
+                xmldoc = null;
+                return updatedXml;
             }
         }
         #endregion
