@@ -1016,19 +1016,19 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     throw new Exception(string.Format("Unable to retrieve xpath({0}) from xml document.", XPath));
                 }
 
-                XmlNodeList nextedNodesList = xmldoc.SelectNodes(XPath);
+                XmlNodeList nestedNodesList = xmldoc.SelectNodes(XPath);
                 // Values are written to the matching nodes in document order, one per node, so
                 // Values[i] lands in the i-th match. This relies on the loop above having made the
                 // counts equal.
                 for (int i = 0; i <= Values.Count - 1; i++)
                 {
-                    if (nextedNodesList[i] is XmlAttribute)
+                    if (nestedNodesList[i] is XmlAttribute)
                     {
-                        nextedNodesList[i].Value = Values[i];
+                        nestedNodesList[i].Value = Values[i];
                     }
-                    if (nextedNodesList[i] is XmlElement)
+                    if (nestedNodesList[i] is XmlElement)
                     {
-                        XPathNavigator nav = nextedNodesList[i].CreateNavigator();
+                        XPathNavigator nav = nestedNodesList[i].CreateNavigator();
                         // An element marked xsi:nil may not carry content. The nil attribute is
                         // removed before a non-empty value is written, and it is kept when the
                         // value is empty.

@@ -933,9 +933,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 						onode = doc.SelectSingleNode(osb.ToString());
 					}
 					if ((scxpath.Length > 1)) {
-						System.Xml.XmlAttribute osxmlattriubte = doc.CreateAttribute(scxpath[1]);
+						System.Xml.XmlAttribute osxmlattribute = doc.CreateAttribute(scxpath[1]);
 						
-						onode.Attributes.Append(osxmlattriubte);
+						onode.Attributes.Append(osxmlattribute);
 					}
 				}
 			}

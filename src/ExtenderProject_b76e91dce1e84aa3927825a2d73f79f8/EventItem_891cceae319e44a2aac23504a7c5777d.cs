@@ -855,26 +855,26 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 							// document. It is then placed after the first earlier sibling that
 							// already exists under the parent, so schema order is kept. If no
 							// earlier sibling exists, it becomes the first child.
-							XmlNode previuos = initialDoc.SelectSingleNode(query.ToString());
-							XmlNode current = doc.ImportNode(previuos, false);
+							XmlNode previous = initialDoc.SelectSingleNode(query.ToString());
+							XmlNode current = doc.ImportNode(previous, false);
 
 							Boolean isInserted = false;
 
-							while (previuos.PreviousSibling != null && !isInserted)
+							while (previous.PreviousSibling != null && !isInserted)
 							{
 								// Values and matching nodes are paired by position, so after the
 								// loop above the i-th value goes into the i-th node selected by
 								// the XPath.
 								foreach (XmlNode node in parentnode.ChildNodes)
 								{
-									if (node.Name == previuos.PreviousSibling.Name)
+									if (node.Name == previous.PreviousSibling.Name)
 									{
 										isInserted = true;
 										parentnode.InsertAfter(current, node);
 										break;
 									}
 								}
-								previuos = previuos.PreviousSibling;
+								previous = previous.PreviousSibling;
 
 							}
 

@@ -797,8 +797,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 							System.Text.StringBuilder newPath = new System.Text.StringBuilder(); 
 							for (int i = 0;i < nodes.Length ; i ++ ) 
 							{ 
-								string[] checkNAmespace = nodes[i].Split(new char[]{'\''},StringSplitOptions.RemoveEmptyEntries);
-								newPath.Append(string.Format("/*[local-name()='{0}']",checkNAmespace[1])); 
+								string[] checkNamespace = nodes[i].Split(new char[]{'\''},StringSplitOptions.RemoveEmptyEntries);
+								newPath.Append(string.Format("/*[local-name()='{0}']",checkNamespace[1])); 
 								n = doc.SelectSingleNode(newPath.ToString()); 
 								if ((n == null)) 
 								{ 

@@ -467,7 +467,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                 System.Xml.Serialization.XmlSerializer xmlserializer = null;
                 System.IO.MemoryStream memstream = null;
                 System.Xml.Serialization.XmlSerializerNamespaces ns = null;
-                System.IO.StreamReader stremreader = null;
+                System.IO.StreamReader streamReader = null;
                 System.Xml.XmlDocument xmldocument = null;
                 try {
                     // The empty namespace mapping removes the xsi and xsd declarations from the
@@ -478,12 +478,12 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     ns.Add(string.Empty, string.Empty);
                     xmlserializer.Serialize(memstream, this, ns);
                     memstream.Position = 0;
-                    stremreader = new System.IO.StreamReader(memstream, System.Text.Encoding.UTF8);
+                    streamReader = new System.IO.StreamReader(memstream, System.Text.Encoding.UTF8);
                     xmldocument = new System.Xml.XmlDocument();
-                    xmldocument.LoadXml(stremreader.ReadToEnd().ToString());
+                    xmldocument.LoadXml(streamReader.ReadToEnd().ToString());
                     strXml = xmldocument.DocumentElement.OuterXml;
                     memstream.Close();
-                    stremreader.Close();
+                    streamReader.Close();
                 }
                 catch (Exception ex) {
                     throw ex;
@@ -492,7 +492,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     xmlserializer = null;
                     memstream = null;
                     ns = null;
-                    stremreader = null;
+                    streamReader = null;
                     xmldocument = null;
                 }
                 using (System.IO.TextWriter streamWriter = new System.IO.StreamWriter(filename)) {

@@ -391,7 +391,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                 string output = string.Empty;
                 System.Xml.Serialization.XmlSerializer serializer = null;
                 System.IO.MemoryStream memStream = null;
-                System.Xml.Serialization.XmlSerializerNamespaces emptyNamepsaces = null;
+                System.Xml.Serialization.XmlSerializerNamespaces emptyNamespaces = null;
                 System.IO.StreamReader reader = null;
                 System.Xml.XmlDocument doc = null;
                 try {
@@ -399,10 +399,10 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     // OuterXml is written, so the file has no XML declaration.
                     serializer = new System.Xml.Serialization.XmlSerializer(this.GetType());
                     memStream = new System.IO.MemoryStream();
-                    emptyNamepsaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-                    emptyNamepsaces.Add(string.Empty, string.Empty);
+                    emptyNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+                    emptyNamespaces.Add(string.Empty, string.Empty);
                     // serialize the object with XML headers removed.
-                    serializer.Serialize(memStream, this, emptyNamepsaces);
+                    serializer.Serialize(memStream, this, emptyNamespaces);
                     memStream.Position = 0;
                     reader = new System.IO.StreamReader(memStream, System.Text.Encoding.UTF8);
                     // create a the xml document to be saved.
@@ -419,7 +419,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                 finally {
                     serializer = null;
                     memStream = null;
-                    emptyNamepsaces = null;
+                    emptyNamespaces = null;
                     reader = null;
                     doc = null;
                 }
