@@ -183,11 +183,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
                 if (returnPropertyValue.Count > 0) 
                 {
-                    // When no XML-field returns are set, the reader has not been advanced by the
-                    // loop above. This seeks before the plain-variable values are read. When XML
-                    // fields were read, the reader is left at its last position and those values
-                    // come from there.
-                    if (returnPropertyXml.Count == 0) { reader.Seek(reader.RecordsAffected); }
+                    // The reader seeks to its last record before the plain-variable values are
+                    // read, whether or not the XML-field loop above has read it to the end.
+                    reader.Seek(reader.RecordsAffected);
 
                     if (reader.HasRows)
                     {

@@ -103,12 +103,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
                 if (returnPropertyIndexes.Count > 0)
                 {
-                    // With no XML-field returns, reader.Read() has not moved the reader, so the
-                    // reader seeks to RecordsAffected before the scalar returns are read. In the
-                    // XML branch the read loop has already moved the reader past the rows, so no
-                    // seek happens. The position reached there is whatever the loop left.
-                    if (xmlFieldIndexes.Count == 0)
-                        reader.Seek(reader.RecordsAffected);
+                    // The reader seeks to RecordsAffected before the scalar returns are read, also
+                    // after the XML branch's read loop has moved it past the rows.
+                    reader.Seek(reader.RecordsAffected);
 
                     if (reader.HasRows)
                     {

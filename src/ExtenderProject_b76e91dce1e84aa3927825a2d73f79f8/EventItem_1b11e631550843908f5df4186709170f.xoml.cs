@@ -121,14 +121,10 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 				// now reports is the one copied.
 				if(Output_IncludeInEvent.Count > 0)
 				{
-					if(Output_XmlSetNumbers.Count == 0)
-					{
-						// This path runs only when no return value goes to an XML field, so the
-						// rows have not been read yet. The reader is moved to the record given by
-						// RecordsAffected, and only that one row's values are copied into the
-						// settings.
-						reader.Seek(reader.RecordsAffected);	//Record count can only be zero if we only have set values included in event
-					}
+					// The reader is moved to the record given by RecordsAffected, also after the
+					// XML-field loop has read the rows, and only that one row's values are copied
+					// into the settings.
+					reader.Seek(reader.RecordsAffected);	//Record count can only be zero if we only have set values included in event
 
 					// HasRows is checked again after the seek, and no setting is written unless it
 					// reports rows.

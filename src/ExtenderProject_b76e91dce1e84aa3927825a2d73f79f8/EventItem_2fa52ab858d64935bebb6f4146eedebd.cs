@@ -146,12 +146,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                if (outputIndexs.Count > 0)
                {
                    //Always move list to last record so output parameters only contains last result
-                   if (xmlfieldIndex.Count == 0)
-                   {
-                       // With no XML-field returns, the reader has not been consumed, so it seeks
-                       // to the last record. Only that record's values reach the step settings.
-                       reader.Seek(reader.RecordsAffected);
-                   }
+                   reader.Seek(reader.RecordsAffected);
                    if (reader.HasRows)
                    {
                        for (int idx = 0; idx <= outputIndexs.Count - 1; idx++)

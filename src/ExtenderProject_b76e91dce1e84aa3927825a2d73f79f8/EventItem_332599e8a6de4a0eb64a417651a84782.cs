@@ -141,11 +141,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                 //If there are other datatables after this one, output those back to the SO Instance/K2
                 if (returnPropertyIndexes.Count > 0) {
                     /* HACK - SmartDataReader.Seek() in GetPropertyValue BROKE my ability to iterate through a shifted NextResults so I do it in the reverse order always! */
-                    if (xmlPropertyIndexes.Count == 0) {
-                        // This seek only runs when no XML rows were read; otherwise the reader
-                        // stays where the read loop above left it.
-                        reader.Seek(reader.RecordsAffected);
-                    }
+                    reader.Seek(reader.RecordsAffected);
 
                     //Setup rest of the expected outputs from the other datatable if there is any rows in it
                     

@@ -111,14 +111,10 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
                 if (returnPropertyIndexes.Count > 0)
                 {
-                    // Once the XML loop has run, the reader is already past the rows, and setting
-                    // values are read from its current position. Without XML slots, it is moved to
-                    // the position given by RecordsAffected.
-                    if (xmlFieldIndexes.Count == 0)
-                    {
-                        // HasRows is checked again after the seek, before any values are read.
-                        reader.Seek(reader.RecordsAffected);
-                    }
+                    // The reader is moved to the position given by RecordsAffected, also after the
+                    // XML loop has run past the rows. HasRows is checked again after the seek,
+                    // before any values are read.
+                    reader.Seek(reader.RecordsAffected);
 
                     if (reader.HasRows)
                     {

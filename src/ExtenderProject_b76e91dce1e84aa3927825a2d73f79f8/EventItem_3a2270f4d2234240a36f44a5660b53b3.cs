@@ -97,8 +97,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                 // will be forced to persist at this step. Then
                 // add the other Scalar Return Values as necessary.
                 if ((xmlFieldIndexes.Count > 0)) {
-                    // Reading every row leaves the reader past the last row, so the scalar block
-                    // below uses whatever values the reader exposes at that point.
+                    // Reading every row leaves the reader past the last row, until the scalar
+                    // block below seeks it again.
                     while (dr.Read()) {
                         for (int setIdx = 0; (setIdx <= (xmlFieldIndexes.Count - 1)); setIdx = (setIdx + 1)) {
                             string returnPropertyName = this.GetK2Configuration(CollectionType.ReturnName, xmlFieldIndexes[setIdx]).ToString();
@@ -111,11 +111,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     this.SetXmlField();
                 }
                 if ((returnPropertyIndexes.Count > 0)) {
-                    if ((xmlFieldIndexes.Count == 0)) {
-                        // Without XML fields, the reader is positioned with Seek(RecordsAffected)
-                        // before the scalar returns are read.
-                        dr.Seek(dr.RecordsAffected);
-                    }
+                    // The reader is positioned with Seek(RecordsAffected) before the scalar
+                    // returns are read, also after the XML loop has read it to the end.
+                    dr.Seek(dr.RecordsAffected);
                     if (dr.HasRows) {
                         for (int setIdx = 0; (setIdx <= (returnPropertyIndexes.Count - 1)); setIdx = (setIdx + 1)) {
                             string returnPropertyName = this.GetK2Configuration(CollectionType.ReturnName, returnPropertyIndexes[setIdx]).ToString();

@@ -141,14 +141,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
                 if (retList.Count > 0)
                 {
-                    if (retXMLList.Count == 0)
-                    {
-                        // With no XML fields, the reader is moved to the position given by
-                        // RecordsAffected before the single-value read; with XML fields, the
-                        // reader has already been read to the end by the loop above, and the
-                        // values come from wherever it stands.
-                        reader.Seek(reader.RecordsAffected);
-                    }
+                    // The reader is moved to the position given by RecordsAffected before the
+                    // single-value read, also after the loop above has read it to the end.
+                    reader.Seek(reader.RecordsAffected);
                     if (reader.HasRows)
                     {
                         for (int i = 0; i <= retList.Count - 1; i++)

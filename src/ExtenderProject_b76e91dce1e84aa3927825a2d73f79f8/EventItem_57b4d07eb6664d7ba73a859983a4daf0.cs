@@ -194,8 +194,8 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
                 }
                 if (xmlReturnPropertyIdxs.Count > 0)
                 {
-                    // Reading through every row leaves the reader at the end. The plain properties
-                    // below are then read at that position.
+                    // Reading through every row leaves the reader at the end, until the plain
+                    // properties below seek it again.
                     while (returnValue.Read())
                     {
                         for (int i = 0; i <= xmlReturnPropertyIdxs.Count - 1; i++)
@@ -212,13 +212,9 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
                 }
                 if (returnPropertyIdxs.Count > 0)
                 {
-					// Without XML fields the reader has not been advanced, so it is moved to the
-					// record at RecordsAffected before reading. The comment says this is the last
-					// record.
-					if (xmlReturnPropertyIdxs.Count == 0)
-					{
-						returnValue.Seek(returnValue.RecordsAffected); //seek to the last record
-					}
+					// The reader is moved to the record at RecordsAffected before reading, also
+					// after the XML loop has read it to the end.
+					returnValue.Seek(returnValue.RecordsAffected); //seek to the last record
 					if (returnValue.HasRows)
 					{
 						for (int i = 0; i <= returnPropertyIdxs.Count - 1; i++)

@@ -141,14 +141,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
 				if (outputPropertyValueSetIdxCollection.Count > 0 )
 				{
-					if (returnPropertyXmlFieldSetIdxCollection.Count == 0)
-					{
-						// This branch runs only when no XML-field rows were read, so the reader
-						// has not advanced yet. Seeking positions it on one record for the scalar
-						// outputs. When XML fields were read, the outputs take the values of the
-						// record left after the last Read.
-						listReader.Seek(listReader.RecordsAffected);
-					}
+					// Seeking positions the reader on one record for the scalar outputs, also
+					// after the XML-field loop has read it to the end.
+					listReader.Seek(listReader.RecordsAffected);
 
 					// HasRows is checked again after the seek. Outputs are written only when the
 					// reader reports rows, so configured outputs keep their previous values when

@@ -116,13 +116,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     SetXmlField();
                 }
                 if (returnset.Count > 0) {
-                    if (xmlreturnset.Count == 0) {
-                        // Reached only when no XML returns exist, so the reader has not yet been
-                        // advanced by Read. This positions it before the single-value returns are
-                        // read. When XML returns exist, the rows are already consumed, and the
-                        // values come from wherever the reader stopped.
-                        sor.Seek(sor.RecordsAffected);
-                    }
+                    // The reader is positioned before the single-value returns are read, also
+                    // after the XML loop has consumed the rows.
+                    sor.Seek(sor.RecordsAffected);
                     if (sor.HasRows) {
                         for (int i = 0; i <= returnset.Count - 1; i++) {
                             string name = GetK2Configuration(CollectionType.ReturnName, returnset[i]).ToString();

@@ -126,14 +126,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 				}
 				
 				if ((avalidreturnproperties.Count > 0)) {
-					if ((axmlfields.Count == 0)) {
-						// With no XML fields the reader was never advanced, so it seeks to the
-						// position given by RecordsAffected. When XML fields are present, the Read
-						// loop above has already left the reader on its last row, and the scalar
-						// return values are taken from that row.
-						srdr.Seek(srdr.RecordsAffected);
-						
-					}
+					// The reader seeks to the position given by RecordsAffected before the scalar
+					// return values are read, also after the Read loop above has run to the end.
+					srdr.Seek(srdr.RecordsAffected);
 					
 					if ((srdr.HasRows != false)) {
 						for (int i = 0; (i <= (avalidreturnproperties.Count - 1)); i = (i + 1)) {

@@ -175,16 +175,11 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     // validated a single time.
                     SetXmlField();
                 }
-                // When XML fields are also configured the reader has already been read through
-                // every row, so single-value returns are taken from wherever the reader stopped.
                 if (singleIndex.Count > 0)
                 {
-                    if (xmlfieldIndex.Count == 0)
-                    {
-                        // With no XML-field returns the rows were never read, so the reader is
-                        // moved to a position before the single-value returns are read.
-                        xResults.Seek(xResults.RecordsAffected);
-                    }
+                    // The reader is moved to RecordsAffected before the single-value returns
+                    // are read, also after the XML loop has read through every row.
+                    xResults.Seek(xResults.RecordsAffected);
 
                     if (xResults.HasRows == true)
                     {

@@ -94,8 +94,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                 // Non-XML returns are written into the settings once, not once per row.
                 if (xmlFldExRetIndex.Count > 0)
                 {
-                    if (xmlFldRetIndex.Count == 0)
-                        reader.Seek(reader.RecordsAffected);
+                    reader.Seek(reader.RecordsAffected);
                     if (reader.HasRows)
                     {
                         for (int x = 0; x <= xmlFldExRetIndex.Count - 1; x++)

@@ -121,12 +121,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
 					if (returnPropertyIndices.Count > 0)
 					{
-						if (xmlFieldIndices.Count == 0)
-						{
-							// With no XML-field pass, nothing has read the rows yet, so the reader
-							// is moved straight to a record before the plain fields are read.
-							returnProperties.Seek(returnProperties.RecordsAffected);
-						}
+						returnProperties.Seek(returnProperties.RecordsAffected);
 
 						// K2 field write backs done on last record of reader.  Should be single record of results anyway.
 						if (returnProperties.HasRows)

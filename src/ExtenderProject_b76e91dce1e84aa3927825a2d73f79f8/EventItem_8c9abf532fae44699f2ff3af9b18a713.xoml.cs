@@ -140,15 +140,10 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                 }
                 if ((returnPropertySetIdxs.Count > 0))
                 {
-                    // With no XML fields the reader has not moved yet, so it is moved to the
-                    // record given by RecordsAffected before values are read. When XML fields are
-                    // present, the reader stays where the read loop above left it.
-                    if ((xmlFieldSetIdxs.Count == 0))
-                    {
-                        reader.Seek(reader.RecordsAffected);
-                    }
-                    // HasRows is checked again because the seek or the read loop may have left no
-                    // row to read from.
+                    // The reader is moved to the record given by RecordsAffected before values
+                    // are read, also after the read loop above has run to the end.
+                    reader.Seek(reader.RecordsAffected);
+                    // HasRows is checked again because the seek may have left no row to read from.
                     if ((reader.HasRows == true))
                     {
                         for (global::System.Int32 idx = 0; (idx <= (returnPropertySetIdxs.Count - 1)); idx++)

@@ -158,14 +158,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                 if (returnPropertyIndexes.Count > 0)
                 {
                     //Make sure reader has at least run read() once so it is pointing at some data, and not before the beginning
-                    if ((xmlFieldIndexes.Count == 0))
-                    {
-                        // With no XML return values the reader has not yet been read, so it is
-                        // positioned explicitly before values are pulled; when XML values were
-                        // read, the reader is left on the last row, so plain return properties
-                        // take the last record's values.
-                        reader.Seek(reader.RecordsAffected);
-                    }
+                    reader.Seek(reader.RecordsAffected);
                     if (reader.HasRows)
                     {
                         for (int i = 0; (i <= (returnPropertyIndexes.Count - 1)); i++)

@@ -112,11 +112,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                     
                     if (returnPropertyIndexes.Count > 0)
                     {
-                        // Repositioning with Seek happens only when no XML field has consumed the
-                        // reader. Otherwise the process settings are read from wherever the Read
-                        // loop left the reader.
-                        if (xmlFieldIndexes.Count == 0)
-                            results.Seek(results.RecordsAffected);
+                        // The reader is moved with Seek to its last record before the process
+                        // settings are read, also after an XML field's Read loop has consumed it.
+                        results.Seek(results.RecordsAffected);
                         
                         					    				    if (results.HasRows)
 					    				    {

@@ -151,14 +151,9 @@ List<int> returnPropertyIdx = new List<int>();
                 }
                 if (returnPropertyIdx.Count > 0)
                 {
-                    if (xmlIdx.Count == 0)
-                    {
-                        // With no XML returns, the reader is moved to its last record, so the
-                        // single-value settings get the final row. When XML returns are present,
-                        // the read loop has already gone past the end, and the same settings take
-                        // whatever the reader holds then.
-                        reader.Seek(reader.RecordsAffected);
-                    }
+                    // The reader is moved to its last record, so the single-value settings get the
+                    // final row, also after the read loop has gone past the end.
+                    reader.Seek(reader.RecordsAffected);
                     if (reader.HasRows)
                     {
                         for (int i = 0; i <= returnPropertyIdx.Count - 1; i++)

@@ -114,11 +114,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 					SetXmlField();
 				}				
 				if (singleReturns.Count > 0){
-					// Only when no XML returns consumed the reader does it still point before the
-					// first row. The seek positions it on a row so single values can be read. When
-					// XML returns ran, the reader has already been read to its end.
-					if(xmlFieldReturns.Count == 0)
-						reader.Seek(reader.RecordsAffected);					
+					// The seek positions the reader on a row so single values can be read, also
+					// after the XML returns have read it to its end.
+					reader.Seek(reader.RecordsAffected);
 					if(reader.HasRows)
 						for (int i = 0; i <= singleReturns.Count - 1; i++)
 						{

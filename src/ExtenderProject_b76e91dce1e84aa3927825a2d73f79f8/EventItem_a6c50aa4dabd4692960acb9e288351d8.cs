@@ -106,8 +106,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 				if (resultPropertiesXml.Count > 0)
 				{
 					// Every row is read to build up the XML value lists. The reader is left
-					// exhausted, so the plain return properties that follow are taken from
-					// whatever position the reader is at now.
+					// exhausted until the plain return properties that follow seek it again.
 					while (results.Read())
 					{
 						for (int i = 0; i <= resultPropertiesXml.Count - 1; i++)
@@ -126,13 +125,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
 				if (resultPropertiesToSet.Count > 0)
 				{
-					if (resultPropertiesXml.Count == 0)
-					{
-						// Only plain return properties are wanted and no XML pass has read the
-						// rows, so the reader is moved straight to the position given by
-						// RecordsAffected before values are taken from it.
-						results.Seek(results.RecordsAffected);
-					}
+					// The reader is moved to the position given by RecordsAffected before
+					// values are taken from it, also after an XML pass has read the rows.
+					results.Seek(results.RecordsAffected);
 
 					if (results.HasRows)
 					{

@@ -163,11 +163,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     SetXmlField();
                 }
                 if ((indexes.Count > 0)) {
-                    // The seek is skipped when the XML loop above has already moved the reader
+                    // The seek also runs when the XML loop above has already moved the reader
                     // through the rows.
-                    if ((xmlField_Indexes.Count == 0)) {
-                        returnProperties.Seek(returnProperties.RecordsAffected);
-                    }
+                    returnProperties.Seek(returnProperties.RecordsAffected);
                     if (returnProperties.HasRows) {
                         for ( int i = 0; (i <= (indexes.Count - 1)); i = (i + 1) ) {
                             string name = GetK2Configuration(CollectionType.ReturnName, indexes[i]).ToString();

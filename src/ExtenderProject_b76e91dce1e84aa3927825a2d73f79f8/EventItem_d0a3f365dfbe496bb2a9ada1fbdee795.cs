@@ -182,14 +182,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 					// Update non XML field data values
 					if (returnpropertysetters.Count > 0) 
 					{
-							// When no XML field consumed the rows, the reader is moved with Seek
-							// before the values are read. When rows were consumed above, the
-							// values come from wherever the reader stopped.
-							if ((xmlfieldsetters.Count == 0))
-							{
-									// Move to start XMLFieldSetters do not store the return data
-									reader.Seek(reader.RecordsAffected);
-								}
+							// The reader is moved with Seek before the values are read, also when
+							// rows were consumed above.
+							reader.Seek(reader.RecordsAffected);
 							
 							// Store the last return data
 							if (reader.HasRows) 

@@ -127,12 +127,10 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                     this.SetXmlField();
                 }
                 if ((SetIndexesToUpdate.Count > 0)) {
-                    // When the XML pass has already read to the end, no seek is done. Otherwise
-                    // the reader is positioned by RecordsAffected, so the plain return values come
-                    // from the record at that position and not from every row.
-                    if ((XmlReturnIndexes.Count == 0)) {
-                        so_list_reader.Seek(so_list_reader.RecordsAffected);
-                    }
+                    // The reader is positioned by RecordsAffected, also after the XML pass has
+                    // read to the end, so the plain return values come from the record at that
+                    // position and not from every row.
+                    so_list_reader.Seek(so_list_reader.RecordsAffected);
                     // HasRows is checked again after the seek. The plain return values are set
                     // only if a current row can still be read.
                     if (so_list_reader.HasRows) {

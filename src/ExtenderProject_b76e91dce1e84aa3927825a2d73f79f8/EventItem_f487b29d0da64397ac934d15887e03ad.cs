@@ -130,10 +130,8 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 
                 // Process hard k2 return properties.
                 if (returnValues.Count > 0) {
-                    // If there are no xml field properties to process, move the cursor ahead before processing the return properties.
-                    if (xmlReturnFields.Count == 0) {
-                        reader.Seek(reader.RecordsAffected);
-                    }
+                    // Move the cursor ahead before processing the return properties, also after the xml field properties were processed.
+                    reader.Seek(reader.RecordsAffected);
                     // Make sure the Has rows check after we call seek above otherwise it will kill the k2 property return.
                     // Also need to move the reader cursor when there are xml fields to process but no k2 hard properties hence
                     // the double Has rows check.

@@ -212,12 +212,10 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 
 				if (returnPropertyIndexes.Count > 0)
 				{
-					// When no XML-field pass has moved the reader through the rows, it is sought
-					// to the position given by RecordsAffected before the setting values are read.
-					if (xmlFieldIndexes.Count == 0)
-					{
-						smartObjectReader.Seek(smartObjectReader.RecordsAffected);
-					}
+					// The reader is sought to the position given by RecordsAffected before the
+					// setting values are read, also after an XML-field pass has moved it through
+					// the rows.
+					smartObjectReader.Seek(smartObjectReader.RecordsAffected);
 
 					if (smartObjectReader.HasRows)
 					{

@@ -207,13 +207,10 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                 }
                 
                 if (retparas.Count > 0) {
-                    // With no XML returns, the reader has not been advanced yet. Seeking to the
-                    // RecordsAffected position picks which row feeds the plain return values. With
-                    // XML returns, the read loop has already consumed the reader and its last row
-                    // position is used.
-                    if (xmlparas.Count == 0) {
-                        reader.Seek(reader.RecordsAffected);
-                    }
+                    // Seeking to the RecordsAffected position picks which row feeds the plain
+                    // return values, also after the read loop has consumed the reader for XML
+                    // returns.
+                    reader.Seek(reader.RecordsAffected);
                     
                     // Check if Return Properties has got data or not
                     if (reader.HasRows) {
