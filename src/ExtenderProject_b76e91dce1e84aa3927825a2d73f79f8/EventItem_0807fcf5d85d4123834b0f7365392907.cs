@@ -1024,7 +1024,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                             if (nodes[nodes.Count - 1] is System.Xml.XmlElement)
                             {
                                 System.Xml.XmlElement last = (nodes[nodes.Count - 1] as System.Xml.XmlElement);
-                                if (last.ParentNode != doc.DocumentElement) { last = (last.ParentNode as System.Xml.XmlElement); }
+                                if (last.ParentNode != doc.DocumentElement && (nodes.Count == 1 || nodes[nodes.Count - 2].ParentNode != last.ParentNode)) { last = (last.ParentNode as System.Xml.XmlElement); }
                                 last.ParentNode.RemoveChild(last);
                             }
                         }

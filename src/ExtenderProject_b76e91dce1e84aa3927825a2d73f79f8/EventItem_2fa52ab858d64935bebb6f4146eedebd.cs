@@ -997,7 +997,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                             if (nodesList[nodesList.Count - 1] is XmlElement)
                             {
                                 XmlNode lastElement = nodesList[nodesList.Count - 1];
-                                if (lastElement.ParentNode != xmldoc.DocumentElement)
+                                if (lastElement.ParentNode != xmldoc.DocumentElement && (nodesList.Count == 1 || nodesList[nodesList.Count - 2].ParentNode != lastElement.ParentNode))
                                 {
                                     lastElement = lastElement.ParentNode;
                                 }

@@ -1145,7 +1145,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                             if (tempNodeList[tempNodeList.Count - 1] is XmlElement)
                             {
                                 XmlNode last = tempNodeList[tempNodeList.Count - 1];
-                                if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+                                if (last.ParentNode != doc.DocumentElement && (tempNodeList.Count == 1 || tempNodeList[tempNodeList.Count - 2].ParentNode != last.ParentNode)) { last = last.ParentNode; }
                                 last.ParentNode.RemoveChild(last);
                             }
                         }

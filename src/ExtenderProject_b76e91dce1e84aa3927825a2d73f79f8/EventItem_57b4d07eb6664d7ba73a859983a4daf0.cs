@@ -1248,7 +1248,7 @@ private global::System.Workflow.Activities.CodeActivity CreateConnection;
                             if (nodelst[nodelst.Count - 1] is System.Xml.XmlElement)
                             {
                                 System.Xml.XmlNode last = nodelst[nodelst.Count - 1];
-                                if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+                                if (last.ParentNode != doc.DocumentElement && (nodelst.Count == 1 || nodelst[nodelst.Count - 2].ParentNode != last.ParentNode)) { last = last.ParentNode; }
                                 last.ParentNode.RemoveChild(last);
                             }
                         }

@@ -1053,7 +1053,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 							if( xNodes[xNodes.Count-1] is XmlElement )
 							{
 								XmlNode last = xNodes[xNodes.Count - 1];
-								if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+								if (last.ParentNode != doc.DocumentElement && (xNodes.Count == 1 || xNodes[xNodes.Count - 2].ParentNode != last.ParentNode)) { last = last.ParentNode; }
 								last.ParentNode.RemoveChild(last);
 							}
 						}

@@ -887,7 +887,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                             }
                             if (xmlnodelist[xmlnodelist.Count - 1] is System.Xml.XmlElement) {
                                 System.Xml.XmlNode last = xmlnodelist[xmlnodelist.Count - 1];
-                                if (last.ParentNode != xmldoc.DocumentElement) { last = last.ParentNode; }
+                                if (last.ParentNode != xmldoc.DocumentElement && (xmlnodelist.Count == 1 || xmlnodelist[xmlnodelist.Count - 2].ParentNode != last.ParentNode)) { last = last.ParentNode; }
                                 last.ParentNode.RemoveChild(last);
                             }
                         }

@@ -1192,7 +1192,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                         if (nodes[nodes.Count - 1] is XmlElement)
                         {
                             XmlNode last = nodes[nodes.Count - 1];
-                            if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+                            if (last.ParentNode != doc.DocumentElement && (nodes.Count == 1 || nodes[nodes.Count - 2].ParentNode != last.ParentNode)) { last = last.ParentNode; }
                             last.ParentNode.RemoveChild(last);
                         }
                     }

@@ -863,7 +863,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                             if (list[list.Count - 1] is XmlElement)
                             {
                                 XmlNode last = list[list.Count - 1];
-                                if (last.ParentNode != xml.DocumentElement) { last = last.ParentNode; }
+                                if (last.ParentNode != xml.DocumentElement && (list.Count == 1 || list[list.Count - 2].ParentNode != last.ParentNode)) { last = last.ParentNode; }
                                 last.ParentNode.RemoveChild(last);
                             }
                         }

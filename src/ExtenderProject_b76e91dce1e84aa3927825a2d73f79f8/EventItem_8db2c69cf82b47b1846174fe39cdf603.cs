@@ -1140,7 +1140,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
                             if (nodeList[nodeList.Count - 1] is XmlElement)
                             {
                                 XmlNode last = nodeList[nodeList.Count - 1];
-                                if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+                                if (last.ParentNode != doc.DocumentElement && (nodeList.Count == 1 || nodeList[nodeList.Count - 2].ParentNode != last.ParentNode)) { last = last.ParentNode; }
                                 last.ParentNode.RemoveChild(last);
                             }
                         }

@@ -1108,8 +1108,9 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                         
                         if (valuenodes.Count > Values.Count)
                         {
-                            // Shrinking always removes the last match, or for an attribute its
-                            // owner element, one node per pass.
+                            // Shrinking removes the last match's record, one per pass: for an
+                            // attribute its owner element, for a deeper element its parent
+                            // unless another match shares that parent.
                             if (valuenodes[valuenodes.Count - 1] is System.Xml.XmlAttribute)
                             {
                                 (valuenodes[valuenodes.Count - 1] as System.Xml.XmlAttribute).OwnerElement.ParentNode.RemoveChild((valuenodes[valuenodes.Count - 1] as System.Xml.XmlAttribute).OwnerElement);
@@ -1117,7 +1118,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
                             if (valuenodes[valuenodes.Count - 1] is System.Xml.XmlElement)
                             {
                                 System.Xml.XmlNode last = valuenodes[valuenodes.Count - 1];
-                                if (last.ParentNode != xmldoc.DocumentElement) { last = last.ParentNode; }
+                                if (last.ParentNode != xmldoc.DocumentElement && (valuenodes.Count == 1 || valuenodes[valuenodes.Count - 2].ParentNode != last.ParentNode)) { last = last.ParentNode; }
                                 last.ParentNode.RemoveChild(last);
                             }
                         }

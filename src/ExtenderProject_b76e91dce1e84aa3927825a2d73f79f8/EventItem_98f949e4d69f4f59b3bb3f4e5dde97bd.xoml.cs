@@ -903,7 +903,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8 {
 						}
 						if(xnl[xnl.Count-1] is XmlElement){
 							XmlNode last = xnl[xnl.Count - 1];
-							if (last.ParentNode != doc.DocumentElement) { last = last.ParentNode; }
+							if (last.ParentNode != doc.DocumentElement && (xnl.Count == 1 || xnl[xnl.Count - 2].ParentNode != last.ParentNode)) { last = last.ParentNode; }
 							last.ParentNode.RemoveChild(last);
 						}
 					}

@@ -1006,7 +1006,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 							if (currentXmlNodeList[currentXmlNodeList.Count - 1] is XmlElement)
 							{
 								XmlNode last = currentXmlNodeList[currentXmlNodeList.Count - 1];
-								if (last.ParentNode != outputXmlDoc.DocumentElement) { last = last.ParentNode; }
+								if (last.ParentNode != outputXmlDoc.DocumentElement && (currentXmlNodeList.Count == 1 || currentXmlNodeList[currentXmlNodeList.Count - 2].ParentNode != last.ParentNode)) { last = last.ParentNode; }
 								last.ParentNode.RemoveChild(last);
 							}
 						}

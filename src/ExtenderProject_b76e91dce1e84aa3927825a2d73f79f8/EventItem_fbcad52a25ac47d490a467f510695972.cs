@@ -1124,7 +1124,7 @@ namespace ExtenderProject_b76e91dce1e84aa3927825a2d73f79f8
 							if (xmlNodeList[xmlNodeList.Count - 1] as XmlElement != null)
 							{
 								XmlNode last = xmlNodeList[xmlNodeList.Count - 1];
-								if (last.ParentNode != xmlDoc.DocumentElement) { last = last.ParentNode; }
+								if (last.ParentNode != xmlDoc.DocumentElement && (xmlNodeList.Count == 1 || xmlNodeList[xmlNodeList.Count - 2].ParentNode != last.ParentNode)) { last = last.ParentNode; }
 								last.ParentNode.RemoveChild(last);
 							}
 						}
