@@ -250,34 +250,28 @@ namespace Tests
   </xs:sequence></xs:complexType></xs:element>
 </xs:schema>";
 
-        /// <summary>A field holding more records than the method returned rows loses whole records, not just their values.</summary>
-        [Theory]
-        [InlineData(ListEvent)]
-        [InlineData("EventItem_2fa52ab858d64935bebb6f4146eedebd")]
-        [InlineData("EventItem_9691c9eeee114c098380c5200a1d1c0d")]
-        public void AnXmlFieldWithMoreRecordsThanRowsDropsTheLastRecords(string extender)
-        {
-            string xml = UpdateXmlField(extender, "<Orders><Order><Id>1</Id></Order><Order><Id>2</Id></Order><Order><Id>3</Id></Order></Orders>",
-                OrdersSchema, "/Orders/Order/Id", "7", "8");
-            Assert.Equal("<Orders><Order><Id>7</Id></Order><Order><Id>8</Id></Order></Orders>", xml);
-        }
-
         private const string OrderListSchema = @"<xs:schema xmlns:xs='http://www.w3.org/2001/XMLSchema'>
   <xs:element name='Orders'><xs:complexType><xs:sequence><xs:element name='List'><xs:complexType><xs:sequence>
     <xs:element name='Order' type='xs:int' maxOccurs='unbounded' />
   </xs:sequence></xs:complexType></xs:element></xs:sequence></xs:complexType></xs:element>
 </xs:schema>";
 
-        /// <summary>Records that share one container below the root lose only the surplus records, not the container.</summary>
+        /// <summary>
+        /// A field holding more records than the method returned rows loses whole records, not just their values; records
+        /// that share one container below the root lose only the surplus records, not the container.
+        /// </summary>
         [Theory]
         [InlineData(ListEvent)]
         [InlineData("EventItem_2fa52ab858d64935bebb6f4146eedebd")]
         [InlineData("EventItem_9691c9eeee114c098380c5200a1d1c0d")]
-        public void AnXmlFieldWhoseRecordsShareAContainerKeepsItAndDropsTheLastRecords(string extender)
+        public void AnXmlFieldWithMoreRecordsThanRowsDropsTheLastRecords(string extender)
         {
-            string xml = UpdateXmlField(extender, "<Orders><List><Order>1</Order><Order>2</Order><Order>3</Order></List></Orders>",
-                OrderListSchema, "/Orders/List/Order", "7", "8");
-            Assert.Equal("<Orders><List><Order>7</Order><Order>8</Order></List></Orders>", xml);
+            Assert.Equal("<Orders><Order><Id>7</Id></Order><Order><Id>8</Id></Order></Orders>",
+                UpdateXmlField(extender, "<Orders><Order><Id>1</Id></Order><Order><Id>2</Id></Order><Order><Id>3</Id></Order></Orders>",
+                    OrdersSchema, "/Orders/Order/Id", "7", "8"));
+            Assert.Equal("<Orders><List><Order>7</Order><Order>8</Order></List></Orders>",
+                UpdateXmlField(extender, "<Orders><List><Order>1</Order><Order>2</Order><Order>3</Order></List></Orders>",
+                    OrderListSchema, "/Orders/List/Order", "7", "8"));
         }
 
         /// <summary>Runs the event's XML helper on one field: the values go to the XPath, then the field is validated.</summary>
